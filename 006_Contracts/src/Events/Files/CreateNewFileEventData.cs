@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Contracts.Data;
+
+namespace Contracts.Events.Files
+{
+    /// <summary>
+    /// A request to create a file, optionally from the document named by base_doc_id. The two flags
+    /// choose how replacements and resolved attributes are stored.
+    /// </summary>
+    [DataContract]
+    public class CreateNewFileEventData : EventData
+    {
+        [DataMember]
+        public string file_name = "";
+
+        [DataMember]
+        public EntityID base_doc_id;
+
+        [DataMember]
+        public EntityID folder_id;
+
+        [DataMember]
+        public FileChangeData change_data;
+
+        [DataMember]
+        public Dictionary<string, EntityID> resolved_attributes;
+
+        [DataMember]
+        public Dictionary<string, string> replacements;
+
+        [DataMember]
+        public bool create_replacements_as_file_attributes;
+
+        [DataMember]
+        public bool create_resolved_as_plain_text;
+    }
+}

@@ -1,0 +1,13 @@
+using Contracts.Data;
+using System.Runtime.Serialization;
+
+namespace Contracts.Events.Users
+{
+	/// <summary>
+	/// Message with no payload; the type alone carries the request.
+	/// </summary>
+	[DataContract]
+	public class AllocateMissingPersonalProjectEventData : EventData
+	{
+	}
+}
