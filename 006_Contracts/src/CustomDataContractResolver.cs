@@ -37,7 +37,7 @@ namespace Contracts
 				// Type name only, so ResolveName must rebuild the full type name from the
 				// namespace's last segment.
 				type_name = dic.Add(type.Name);
-				type_namespace = dic.Add("http://www.contracts-vendor.example/");
+				type_namespace = dic.Add("http://www.contracts-vendor.example/" + type.Namespace);
 
 				return true;
 			}

@@ -266,7 +266,7 @@ namespace Contracts {
 		/// IOException when throw_exception is true and returns false otherwise.
 		/// </summary>
 		public static bool ReadData(Stream s, byte[] data_to_read, int offset, int size, bool throw_exception) {
-			int totalRead = s.Read(data_to_read, 0, size);
+			int totalRead = s.Read(data_to_read, offset, size);
 			// A first read of zero means the stream held no data at all.
 			if(totalRead == 0) {
 				if(throw_exception) throw new IOException("No data is available on the stream!");
@@ -275,7 +275,7 @@ namespace Contracts {
 
 			// A later zero-length read means the stream ended part way through the block.
 			while(totalRead < size) {
-				int read = s.Read(data_to_read, totalRead, (size - totalRead));
+				int read = s.Read(data_to_read, offset + totalRead, (size - totalRead));
 				if(read == 0) {
 					if(throw_exception) throw new IOException("No data is available on the stream!");
 					else return false;

@@ -172,7 +172,7 @@ namespace SynergyServerScripting
                 cmd.AddParameter("?", _last_run);
                 cmd.ExecuteNonQuery();
 
-                Log("Starting task " + GetName(), ServerTaskLogLevel.DEBUG);
+                Log("Starting task " + GetName(), ServerTaskLogLevel.General);
 
                 // run the script
                 OperationResponse resp = PerformTask(user_id, named_inputs, db);
@@ -181,18 +181,18 @@ namespace SynergyServerScripting
                 // reach the catch below.
                 if (!resp.Ok)
                 {
-                    Log(resp.Message, ServerTaskLogLevel.ERROR);
+                    Log(resp.Message, ServerTaskLogLevel.Error);
                 }
                 else
                 {
-                    Log("Task finished", ServerTaskLogLevel.DEBUG);
+                    Log("Task finished", ServerTaskLogLevel.General);
                 }
 
                 return resp;
             }
             catch (Exception e)
             {
-                Log("Error running task! Error :- " + e.Message, ServerTaskLogLevel.ERROR);
+                Log("Error running task! Error :- " + e.Message, ServerTaskLogLevel.Error);
                 // The rethrown exception keeps only the message text.
                 throw new Exception("Unable to run task! Error :- " + e.Message);
             }

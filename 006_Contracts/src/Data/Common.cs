@@ -5,7 +5,6 @@ using Contracts.Databases;
 using System.Runtime.Serialization;
 using System.Reflection;
 using System.IO;
-using Utility;
 
 namespace Contracts.Data
 {

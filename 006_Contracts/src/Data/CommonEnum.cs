@@ -87,7 +87,9 @@ namespace Contracts.Data
 		/// None is last, not zero, so a default-initialised field reads as Image rather than None.
 		/// </summary>
 		[EnumMember]
-		None
+		None,
+		[EnumMember]
+		Unknown
 	}
 
 	[DataContract]
@@ -215,6 +217,12 @@ namespace Contracts.Data
 		[EnumMember]
         [Description("Can moderate forums and categories")]
 		CanModerateForum = 0x8000000,
+		[EnumMember]
+		[Description("Export")]
+		Export = 0x10000000,
+		[EnumMember]
+		[Description("Import")]
+		Import = 0x20000000,
 	}
 
 	/// <summary>
@@ -348,7 +356,9 @@ namespace Contracts.Data
 		[EnumMember]
 		FixedAttribute,
 		[EnumMember]
-		FixedString
+		FixedString,
+		[EnumMember]
+		Keyword
 	}
 
 	[DataContract]

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Utility;
 using System.ServiceModel;
 
 namespace Contracts.Data

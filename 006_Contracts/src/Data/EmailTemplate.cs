@@ -536,7 +536,7 @@ $EndOfEmail<BODY>
     <HTML><BODY>$StartOfEmail
         Hello,<BR/><BR/>
         You are receiving this email because published file $FileName has been downloaded 
-        [[if $ContactName != ""]]by $ContactName[[endif]].
+        [[if $ContactName != """"]]by $ContactName[[endif]].
     $EndOfEmail<BODY></HTML>
 ");
                 }

@@ -38,7 +38,7 @@ namespace Contracts.Data {
 	/// <summary>
 	/// Not a DataContract itself; the persistence fields below are not DataMembers.
 	/// </summary>
-	public class ProjectNoteInfo : NoteInfo, BaseEFEntity, ChangeTracker.IImportTarget, ChangeTracker.IChangeTrackable {
+	public class ProjectNoteInfo : NoteInfo, BaseEFEntity, IImportTarget, IChangeTrackable {
 		public ProjectNoteInfo()
 			: base() {
 			this.target = NoteTarget.Project;

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System;
-using ChangeTracker;
 using System.Reflection;
 
 namespace Contracts.Data {

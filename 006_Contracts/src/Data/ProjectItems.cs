@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Contracts.Interface;
 using System.Runtime.Serialization;
 
 namespace Contracts.Data

@@ -12,7 +12,6 @@ using Contracts.Events.Forums;
 using Contracts.Data.ImportModel;
 using System.Reflection; // get Obfuscation
 using Contracts.Events.Folders;
-using TeamDocument;
 
 namespace Contracts.Events
 {

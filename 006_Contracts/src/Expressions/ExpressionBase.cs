@@ -8,8 +8,6 @@ using Contracts.DocManagement;
 using Contracts.Expressions.CommonFunctions;
 
 using Odbc = System.Data.Odbc; // for OdbcCommand signature in execute method
-using Contracts.Helpers.Dump;
-using Contracts.IPC.Broker;
 
 namespace Contracts.Expressions
 {

@@ -23,7 +23,8 @@ namespace Contracts.IPC
             // accept in time.
             m_pipe.Connect(timeout);
             // ReadMode can only be set once connected, so this must follow Connect.
-            m_pipe.ReadMode = PipeTransmissionMode.Message;
+            // Platforms without message-mode pipes (Mono on Linux) keep the byte stream.
+            try { m_pipe.ReadMode = PipeTransmissionMode.Message; } catch (System.PlatformNotSupportedException) { }
             return m_pipe;
         }
     }

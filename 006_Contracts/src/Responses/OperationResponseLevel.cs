@@ -1,6 +1,5 @@
 using Contracts.Data;
 using Contracts.Events.Attributes;
-using Contracts.Responses.Properties;
 using System.Reflection; // get Obfuscation
 
 namespace Contracts.Responses 

@@ -95,7 +95,7 @@ namespace SynergyServerScripting.Connectors
             {
                 if (this._logger != null) 
                 {
-                    _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.DEBUG);
+                    _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.Debug);
                 }
 
                 CheckVersion();
@@ -107,7 +107,7 @@ namespace SynergyServerScripting.Connectors
                 // ApplyTestModeFiltering pass is expected to consume settings through
                 // GetTestModeSetting. The loop stops when the list is empty or after at most the
                 // starting Count passes, so a pass that removes nothing cannot loop forever.
-                if (_connector_run_type == ConnectorRunType.TEST_MODE)
+                if (_connector_run_type == ConnectorRunType.Manual)
                 {
                     for (var x = _manual_mode_settings.Count; _manual_mode_settings.Any() && x > 0; x--)
                     {
@@ -121,7 +121,7 @@ namespace SynergyServerScripting.Connectors
             catch (System.Threading.ThreadAbortException)
             {
                 // This handler dereferences _logger without the null check used above.
-                _logger.LogMessage("Connector thread is being aborted", LogLevel.INFO);
+                _logger.LogMessage("Connector thread is being aborted", LogLevel.General);
                 return null;
             }
             catch (System.Threading.Tasks.TaskCanceledException e)
@@ -191,7 +191,7 @@ namespace SynergyServerScripting.Connectors
         {
             try
             {
-                _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.DEBUG);
+                _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.Debug);
                 return MyExtractPreLoadAttributes();
             }
             catch (Exception e)
@@ -213,7 +213,7 @@ namespace SynergyServerScripting.Connectors
         {
             try
             {
-                _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.DEBUG);
+                _logger.LogMessage("ConnectorEngine appdomain is '" + System.AppDomain.CurrentDomain.FriendlyName + "'", LogLevel.Debug);
                 MyConnectionTest();
             }
             catch (Exception e)

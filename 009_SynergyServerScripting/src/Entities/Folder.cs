@@ -10,7 +10,6 @@ using Contracts;
 using Contracts.Data;
 using Contracts.ServiceContracts;
 using Contracts.Databases;
-using Contracts.Databases.Assets.TeamDevelop;
 
 namespace SynergyServerScripting.Entities {
 		/// <summary>

@@ -1,7 +1,6 @@
 using Contracts.Data;
 using Contracts.Databases;
 using Contracts.Events.Forums;
-using Contracts.Exceptions.Projects.Projects;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

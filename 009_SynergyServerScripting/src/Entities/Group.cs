@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Contracts.Data;
 using Contracts.Databases;
-using Contracts.Interfaces;
 namespace SynergyServerScripting.Entities
 {
 	[System.Reflection.Obfuscation(ApplyToMembers=true, Exclude=true)]

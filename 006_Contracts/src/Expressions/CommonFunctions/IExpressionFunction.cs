@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using Contracts.Data;
 using Contracts.DocManagement;
 using Contracts.Events.Attributes;
-using Contracts.Expressions.Entities;
 using Contracts.Expressions.Tokens;
 
 namespace Contracts.Expressions.CommonFunctions

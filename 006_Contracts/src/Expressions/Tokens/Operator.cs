@@ -2,7 +2,6 @@ using Contracts.Data;
 using Contracts.Events.Attributes;
 using Contracts.DocManagement;
 using Contracts.Expressions.Clauses;
-using Contracts.Expressions.Entities;
 
 namespace Contracts.Expressions.Tokens
 {
