@@ -18,6 +18,7 @@ namespace SynergyFileServerContracts
     [KnownType(typeof(IndexDocument))]
     [KnownType(typeof(PurgeFileChange))]
     [KnownType(typeof(PurgeFile))]
+    [KnownType(typeof(ManageReferences))]
     public abstract class FileOperation
     {
         [DataMember]

@@ -50,7 +50,7 @@ END
 
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

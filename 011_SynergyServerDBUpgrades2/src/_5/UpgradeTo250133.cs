@@ -51,7 +51,7 @@ END
 
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

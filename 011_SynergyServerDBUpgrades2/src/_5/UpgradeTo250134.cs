@@ -49,7 +49,7 @@ FROM Connector
 WHERE ID = @CONTACTS_ID
 END
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

@@ -35,7 +35,7 @@ GO
 ALTER TABLE dbo.IssuedFileSetFileChanges SET (LOCK_ESCALATION = TABLE)
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

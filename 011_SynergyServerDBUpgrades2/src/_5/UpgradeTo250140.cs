@@ -29,7 +29,7 @@ ALTER TABLE AttributeContactValue
 ALTER COLUMN ContactServerID INT NULL
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

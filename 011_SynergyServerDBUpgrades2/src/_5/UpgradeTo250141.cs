@@ -29,7 +29,7 @@ ALTER TABLE [dbo].[ScriptedEvent] CHECK CONSTRAINT [FK_ScriptedEvent_Contact]
 END
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

@@ -21,7 +21,7 @@ GO
 INSERT INTO [Setting] (Name, Value) VALUES ('UseNumericalSortingInJobTree', '1');
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace SynergyServerDBUpgrades._2._5
 update Contact set Email = LTRIM(RTRIM(Email))
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

@@ -50,7 +50,7 @@ GO
 	INSERT INTO SETTING (Name, Value) VALUES ('TotlSynergyRefreshTokenExpiry', '');
 GO
 ";
-            Upgrader.Execute(sql, conn, trans);
+            Execute(sql, conn, trans);
         }
     }
 }

@@ -1,0 +1,1004 @@
+// Stand-in for Microsoft SQL Server: runs the statements of one connection against the in-memory
+// tables. Plain CREATE TABLE, INSERT, SELECT, UPDATE and DELETE on one table (conditions with =, <>,
+// <, >, LIKE, IN, IS NULL joined by AND / OR), @@IDENTITY and SCOPE_IDENTITY(), variables, USE and
+// transactions do work; every other statement (DDL, IF ..., EXEC, SET options) is accepted with no effect.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Threading;
+
+namespace SqlServer
+{
+    class Session
+    {
+        static int _nextId;
+        static long _nextDescriptor;
+        readonly Server _server;
+        public Server Server { get { return _server; } }
+        readonly int _id = Interlocked.Increment(ref _nextId);
+        public string Database = "master";
+        public long Descriptor;
+        int _tranCount;
+        Dictionary<string, Table> _snapshot;
+        Database _snapshotDb;
+        object _identity, _scopeIdentity;
+        long _rowCount;
+        Dictionary<string, object> _vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        // The statement being run: its tokens, the end index, the parameters.
+        List<Tok> _t;
+        int _e;
+
+        class Ctx
+        {
+            public Table Table;
+            public object[] Row;
+        }
+
+        public Session(Server server)
+        {
+            _server = server;
+        }
+
+        Database Db { get { return _server.Get(Database); } }
+
+        public void Close()
+        {
+            lock (_server.Lock)
+                if (_tranCount > 0)
+                    Rollback();
+        }
+
+        public IEnumerable<Result> Execute(string sql, Dictionary<string, object> parameters)
+        {
+            _scopeIdentity = null;
+            _vars = parameters ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            List<Tok> toks = Sql.Lex(sql);
+            string prm = parameters == null || parameters.Count == 0 ? "" : " " + string.Join(", ", parameters.Select(p => p.Key + " = " + Literal(p.Value)));
+            return Block(sql, toks, 0, toks.Count, prm);
+        }
+
+        static string Literal(object v)
+        {
+            if (v == null) return "NULL";
+            if (v is string) return "N'" + ((string)v).Replace("'", "''") + "'";
+            if (v is DateTime) return "'" + ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
+            if (v is Guid) return "'" + v + "'";
+            if (v is byte[]) return "0x" + BitConverter.ToString((byte[])v).Replace("-", "");
+            return Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+
+        IEnumerable<Result> Block(string sql, List<Tok> t, int s, int e, string prm)
+        {
+            int i = s;
+            while (i < e)
+            {
+                if (t[i].Is(";")) { i++; continue; }
+                int end = Sql.StatementEnd(t, i, e);
+                if (end <= i) end = i + 1;
+                string k = t[i].Up;
+                if (k == "BEGIN" && !Sql.IsTranWord(t, i + 1, e))
+                {
+                    // A BEGIN ... END block (or BEGIN TRY ... END TRY) runs its statements; a CATCH block is skipped.
+                    bool tc = i + 1 < end && (t[i + 1].Is("TRY") || t[i + 1].Is("CATCH"));
+                    if (!(tc && t[i + 1].Is("CATCH")))
+                        foreach (Result r in Block(sql, t, i + (tc ? 2 : 1), end - (tc ? 2 : 1), prm))
+                            yield return r;
+                    i = end;
+                    continue;
+                }
+                _server.Log("-- connection " + _id + ", database " + Database + prm + "\n" + sql.Substring(t[i].Start, t[end - 1].End - t[i].Start) + "\n");
+                Result res;
+                lock (_server.Lock)
+                {
+                    _t = t;
+                    _e = end;
+                    try { res = Statement(i); }
+                    catch (NotRun)
+                    {
+                        // Forms beyond one plain table (joins, subqueries, CASE ...) are taken as done, with no effect.
+                        _server.Log("-- (form not run by the stand-in: taken as done, with no effect)\n");
+                        res = new Result();
+                    }
+                }
+                if (res != null)
+                    yield return res;
+                i = end;
+            }
+        }
+
+        Result Statement(int s)
+        {
+            string k = _t[s].Up;
+            switch (k)
+            {
+                case "SELECT": return Select(s + 1, true);
+                case "INSERT": return Insert(s + 1);
+                case "UPDATE": return Update(s + 1);
+                case "DELETE": return Delete(s + 1);
+                case "CREATE":
+                    if (s + 1 < _e && _t[s + 1].Is("TABLE"))
+                        return CreateTable(s + 2);
+                    break;
+                case "TRUNCATE":
+                    {
+                        int i = s + 2;
+                        Table tab = TableRef(ref i);
+                        tab.Rows.Clear();
+                        return new Result();
+                    }
+                case "BEGIN": return Begin();
+                case "COMMIT":
+                    if (_tranCount == 0)
+                        throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                    if (--_tranCount == 0)
+                    {
+                        _snapshot = null;
+                        return new Result { EnvType = 9 };
+                    }
+                    return new Result();
+                case "ROLLBACK":
+                    if (_tranCount == 0)
+                        throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                    return Rollback();
+                case "SAVE": return new Result();
+                case "USE":
+                    {
+                        string old = Database;
+                        Database = _t[s + 1].Text;
+                        return new Result { EnvType = 1, EnvValue = Database, EnvOld = old };
+                    }
+                case "DECLARE": return Declare(s + 1);
+                case "SET":
+                    if (s + 1 < _e && _t[s + 1].Kind == T.Var)
+                    {
+                        int i = s + 3;
+                        _vars[_t[s + 1].Text] = Expr(ref i, null);
+                    }
+                    break;
+                case "IF":
+                    {
+                        // Only the transaction test clients send ("IF @@TRANCOUNT > 0 COMMIT") is evaluated.
+                        int i = s + 1;
+                        if (_t[i].Text.Equals("@@TRANCOUNT", StringComparison.OrdinalIgnoreCase))
+                        {
+                            bool? c = Cond(ref i, null);
+                            return c == true ? Statement(i) : new Result();
+                        }
+                        break;
+                    }
+            }
+            return new Result();
+        }
+
+        Result Begin()
+        {
+            if (_tranCount++ > 0)
+                return new Result();
+            Descriptor = Interlocked.Increment(ref _nextDescriptor);
+            _snapshotDb = Db;
+            _snapshot = _snapshotDb.Copy();
+            return new Result { EnvType = 8 };
+        }
+
+        Result Rollback()
+        {
+            _tranCount = 0;
+            if (_snapshotDb != null)
+                _snapshotDb.Tables = _snapshot;
+            _snapshot = null;
+            _snapshotDb = null;
+            return new Result { EnvType = 10 };
+        }
+
+        // ---- statements ----
+
+        Result Declare(int i)
+        {
+            while (i < _e && _t[i].Kind == T.Var)
+            {
+                string name = _t[i++].Text;
+                int depth = 0;
+                while (i < _e && !(depth == 0 && (_t[i].Is(",") || _t[i].Is("="))))
+                {
+                    if (_t[i].Is("(")) depth++;
+                    if (_t[i].Is(")")) depth--;
+                    i++;
+                }
+                object v = null;
+                if (i < _e && _t[i].Is("="))
+                {
+                    i++;
+                    v = Expr(ref i, null);
+                }
+                _vars[name] = v;
+                if (i < _e && _t[i].Is(",")) i++;
+            }
+            return new Result();
+        }
+
+        Result CreateTable(int i)
+        {
+            string name = Name(ref i);
+            var table = new Table { Name = name };
+            Expect(ref i, "(");
+            while (i < _e && !_t[i].Is(")"))
+            {
+                int start = i, depth = 0;
+                while (i < _e && !(depth == 0 && (_t[i].Is(",") || _t[i].Is(")"))))
+                {
+                    if (_t[i].Is("(")) depth++;
+                    if (_t[i].Is(")")) depth--;
+                    i++;
+                }
+                ColumnDef(table, start, i);
+                if (i < _e && _t[i].Is(",")) i++;
+            }
+            Db.Tables[name] = table;
+            return new Result();
+        }
+
+        void ColumnDef(Table table, int s, int e)
+        {
+            string first = _t[s].Up;
+            if (first == "CONSTRAINT" || first == "PRIMARY" || first == "UNIQUE" || first == "FOREIGN" || first == "CHECK" || first == "INDEX" || s + 1 >= e)
+                return;
+            var col = new Column { Name = _t[s].Text, Type = _t[s + 1].Text };
+            int i = s + 2;
+            if (i < e && _t[i].Is("("))
+            {
+                var sb = new StringBuilder("(");
+                for (i++; i < e && !_t[i].Is(")"); i++) sb.Append(_t[i].Text);
+                col.Type += sb.Append(")").ToString();
+                i++;
+            }
+            for (; i < e; i++)
+            {
+                if (_t[i].Is("IDENTITY"))
+                {
+                    col.Identity = true;
+                    if (i + 4 < e && _t[i + 1].Is("("))
+                    {
+                        col.Seed = long.Parse(_t[i + 2].Text, CultureInfo.InvariantCulture);
+                        col.Step = long.Parse(_t[i + 4].Text, CultureInfo.InvariantCulture);
+                    }
+                }
+                else if (_t[i].Is("DEFAULT") && i + 1 < e)
+                {
+                    int j = i + 1, depth = 0;
+                    do
+                    {
+                        if (_t[j].Is("(")) depth++;
+                        if (_t[j].Is(")")) depth--;
+                        j++;
+                    } while (j < e && (depth > 0 || _t[j].Is("(")));
+                    col.Default = _t.GetRange(i + 1, j - i - 1);
+                    i = j - 1;
+                }
+            }
+            table.Columns.Add(col);
+        }
+
+        Result Insert(int i)
+        {
+            if (_t[i].Is("INTO")) i++;
+            Table table = TableRef(ref i);
+            var cols = new List<int>();
+            if (_t[i].Is("("))
+            {
+                i++;
+                while (!_t[i].Is(")"))
+                {
+                    cols.Add(ColumnIndex(table, Name(ref i), true));
+                    if (_t[i].Is(",")) i++;
+                }
+                i++;
+            }
+            else
+            {
+                for (int c = 0; c < table.Columns.Count; c++)
+                    if (!table.Columns[c].Identity)
+                        cols.Add(c);
+            }
+            var rows = new List<object[]>();
+            if (_t[i].Is("VALUES"))
+            {
+                i++;
+                while (i < _e && _t[i].Is("("))
+                {
+                    i++;
+                    var vals = new List<object>();
+                    while (!_t[i].Is(")"))
+                    {
+                        vals.Add(Expr(ref i, null));
+                        if (_t[i].Is(",")) i++;
+                    }
+                    i++;
+                    rows.Add(vals.ToArray());
+                    if (i < _e && _t[i].Is(",")) i++;
+                }
+            }
+            else if (_t[i].Is("SELECT"))
+            {
+                rows = Select(i + 1, false).Rows;
+                i = _e;
+            }
+            else if (_t[i].Is("DEFAULT") && _t[i + 1].Is("VALUES"))
+            {
+                cols.Clear();
+                rows.Add(new object[0]);
+                i += 2;
+            }
+            else
+                throw Unsupported();
+            if (i < _e && !_t[i].Is(";"))
+                throw Unsupported();
+
+            object identity = null;
+            foreach (object[] vals in rows)
+            {
+                if (vals.Length != cols.Count)
+                    throw new SqlError(110, "There are fewer columns in the INSERT statement than values specified in the VALUES clause.");
+                var row = new object[table.Columns.Count];
+                var given = new bool[row.Length];
+                for (int c = 0; c < cols.Count; c++)
+                {
+                    row[cols[c]] = Sql.Coerce(vals[c], table.Columns[cols[c]].Kind);
+                    given[cols[c]] = true;
+                }
+                for (int c = 0; c < row.Length; c++)
+                {
+                    Column col = table.Columns[c];
+                    if (col.Identity)
+                    {
+                        long id = given[c] && row[c] != null ? Convert.ToInt64(row[c]) : table.Ident == null ? col.Seed : table.Ident.Value + col.Step;
+                        if (!given[c] || table.Ident == null || id > table.Ident)
+                            table.Ident = id;
+                        row[c] = Sql.Coerce(id, col.Kind);
+                        identity = (decimal)id;
+                    }
+                    else if (!given[c] && col.Default != null)
+                        row[c] = Sql.Coerce(Eval(col.Default), col.Kind);
+                }
+                table.Rows.Add(row);
+            }
+            _identity = identity;
+            _scopeIdentity = identity ?? _scopeIdentity;
+            return Count(rows.Count);
+        }
+
+        Result Update(int i)
+        {
+            Table table = TableRef(ref i);
+            SkipHints(ref i);
+            Expect(ref i, "SET");
+            var sets = new List<KeyValuePair<int, int>>();
+            while (true)
+            {
+                string col = Name(ref i);
+                Expect(ref i, "=");
+                sets.Add(new KeyValuePair<int, int>(ColumnIndex(table, col, true), i));
+                SkipExpr(ref i);
+                if (i < _e && _t[i].Is(",")) { i++; continue; }
+                break;
+            }
+            List<object[]> rows = Where(table, ref i);
+            foreach (object[] row in rows)
+            {
+                var ctx = new Ctx { Table = table, Row = row };
+                var vals = sets.Select(p => { int j = p.Value; return Expr(ref j, ctx); }).ToList();
+                int r = table.Rows.IndexOf(row);
+                object[] updated = Widen(table, row);
+                for (int c = 0; c < sets.Count; c++)
+                    updated[sets[c].Key] = Sql.Coerce(vals[c], table.Columns[sets[c].Key].Kind);
+                table.Rows[r] = updated;
+            }
+            return Count(rows.Count);
+        }
+
+        Result Delete(int i)
+        {
+            if (_t[i].Is("FROM")) i++;
+            Table table = TableRef(ref i);
+            SkipHints(ref i);
+            List<object[]> rows = Where(table, ref i);
+            var gone = new HashSet<object[]>(rows);
+            table.Rows.RemoveAll(gone.Contains);
+            return Count(rows.Count);
+        }
+
+        Result Count(long n)
+        {
+            _rowCount = n;
+            return new Result { Count = n };
+        }
+
+        static object[] Widen(Table table, object[] row)
+        {
+            if (row.Length >= table.Columns.Count)
+                return row;
+            var r = new object[table.Columns.Count];
+            row.CopyTo(r, 0);
+            return r;
+        }
+
+        List<object[]> Where(Table table, ref int i)
+        {
+            List<Ctx> ctxs = Filter(table, table.Rows, ref i);
+            if (i < _e && !_t[i].Is(";"))
+                throw Unsupported();
+            return ctxs.Select(c => c.Row).ToList();
+        }
+
+        // Rows that meet the WHERE clause starting at i (if any); i moves past the clause.
+        List<Ctx> Filter(Table table, List<object[]> source, ref int i)
+        {
+            var ctxs = source.Select(r => new Ctx { Table = table, Row = r }).ToList();
+            if (i >= _e || !_t[i].Is("WHERE"))
+                return ctxs;
+            int start = i + 1, end = start, depth = 0;
+            for (; end < _e; end++)
+            {
+                if (_t[end].Is("(")) depth++;
+                if (_t[end].Is(")")) depth--;
+                if (depth == 0 && (_t[end].Is(";") || _t[end].Is("ORDER") || _t[end].Is("GROUP") || _t[end].Is("HAVING") || _t[end].Is("OPTION")))
+                    break;
+            }
+            ctxs = ctxs.Where(c =>
+            {
+                int j = start;
+                bool? ok = Cond(ref j, c);
+                if (j != end)
+                    throw Unsupported();
+                return ok == true;
+            }).ToList();
+            i = end;
+            return ctxs;
+        }
+
+        Result Select(int i, bool top)
+        {
+            if (_t[i].Is("DISTINCT") || _t[i].Is("ALL")) i++;
+            bool distinct = _t[i - 1].Is("DISTINCT");
+            long limit = -1;
+            if (_t[i].Is("TOP"))
+            {
+                i++;
+                limit = Convert.ToInt64(Expr(ref i, null));
+            }
+            // The select list: ranges of tokens, read again for every row.
+            var items = new List<int[]>();
+            while (true)
+            {
+                int start = i;
+                SkipExpr(ref i);
+                int alias = -1;
+                if (i < _e && _t[i].Is("AS")) { i++; alias = i++; }
+                else if (i < _e && (_t[i].Kind == T.Name || _t[i].Kind == T.Str || (_t[i].Kind == T.Word && !IsClause(_t[i].Up)))) alias = i++;
+                items.Add(new[] { start, alias });
+                if (i < _e && _t[i].Is(",")) { i++; continue; }
+                break;
+            }
+            Table table = null;
+            if (i < _e && _t[i].Is("FROM"))
+            {
+                i++;
+                table = TableRef(ref i);
+                if (i < _e && (_t[i].Is("AS") || (_t[i].IsName && !IsClause(_t[i].Up))))
+                    i += _t[i].Is("AS") ? 2 : 1;
+                SkipHints(ref i);
+            }
+            List<Ctx> ctxs = Filter(table, table == null ? new List<object[]> { new object[0] } : table.Rows, ref i);
+            if (i + 1 < _e && _t[i].Is("ORDER") && _t[i + 1].Is("BY"))
+            {
+                i += 2;
+                var keys = new List<KeyValuePair<int, bool>>();
+                while (i < _e)
+                {
+                    int start = i;
+                    SkipExpr(ref i);
+                    bool desc = i < _e && _t[i].Is("DESC");
+                    if (i < _e && (_t[i].Is("ASC") || _t[i].Is("DESC"))) i++;
+                    keys.Add(new KeyValuePair<int, bool>(start, desc));
+                    if (i < _e && _t[i].Is(",")) { i++; continue; }
+                    break;
+                }
+                var sorted = ctxs.Select(c => new { c, k = keys.Select(kv => { int j = kv.Key; return Expr(ref j, c); }).ToArray() }).ToList();
+                sorted.Sort((a, b) =>
+                {
+                    for (int n = 0; n < keys.Count; n++)
+                    {
+                        int r = a.k[n] == null ? (b.k[n] == null ? 0 : -1) : b.k[n] == null ? 1 : Sql.Compare(a.k[n], b.k[n]).Value;
+                        if (r != 0) return keys[n].Value ? -r : r;
+                    }
+                    return 0;
+                });
+                ctxs = sorted.Select(x => x.c).ToList();
+            }
+            if (i < _e && !_t[i].Is(";"))
+                throw Unsupported();
+
+            // Assignments (SELECT @v = ...) set variables and return no rows.
+            if (_t[items[0][0]].Kind == T.Var && items[0][0] + 1 < _e && _t[items[0][0] + 1].Is("="))
+            {
+                foreach (Ctx c in ctxs)
+                    foreach (int[] it in items)
+                    {
+                        int j = it[0] + 2;
+                        _vars[_t[it[0]].Text] = Expr(ref j, c);
+                    }
+                return new Result();
+            }
+
+            var cols = new List<OutColumn>();
+            var exprs = new List<int>();
+            var colIndex = new List<int>();
+            foreach (int[] it in items)
+            {
+                if (_t[it[0]].Is("*") || (it[0] + 2 < _e && _t[it[0] + 1].Is(".") && _t[it[0] + 2].Is("*")))
+                {
+                    if (table == null)
+                        throw new SqlError(263, "Must specify table to select from.");
+                    for (int c = 0; c < table.Columns.Count; c++)
+                    {
+                        cols.Add(new OutColumn { Name = table.Columns[c].Name });
+                        exprs.Add(-1);
+                        colIndex.Add(c);
+                    }
+                    continue;
+                }
+                int end = it[0];
+                SkipExpr(ref end);
+                string name = it[1] >= 0 ? _t[it[1]].Text : end == it[0] + 1 && _t[it[0]].IsName ? _t[it[0]].Text
+                    : end == it[0] + 3 && _t[it[0] + 1].Is(".") ? _t[it[0] + 2].Text : "";
+                int ci = table != null && end - it[0] <= 3 && _t[end - 1].IsName && (end == it[0] + 1 || _t[end - 2].Is(".")) ? table.Find(_t[end - 1].Text) : -1;
+                cols.Add(new OutColumn { Name = name });
+                exprs.Add(it[0]);
+                colIndex.Add(ci);
+            }
+
+            var rows = new List<object[]>();
+            bool aggregate = exprs.Any(x => x >= 0 && IsAggregateItem(x));
+            if (aggregate)
+            {
+                var row = new object[cols.Count];
+                for (int c = 0; c < cols.Count; c++)
+                    row[c] = exprs[c] >= 0 && IsAggregateItem(exprs[c]) ? Aggregate(exprs[c], ctxs) : ctxs.Count == 0 ? null : Value(exprs[c], colIndex[c], ctxs[0]);
+                rows.Add(row);
+            }
+            else
+                foreach (Ctx ctx in ctxs)
+                    rows.Add(Enumerable.Range(0, cols.Count).Select(c => Value(exprs[c], colIndex[c], ctx)).ToArray());
+            if (distinct)
+                rows = rows.GroupBy(r => string.Join("\u0001", r.Select(v => Literal(v).ToUpperInvariant()))).Select(g => g.First()).ToList();
+            if (limit >= 0 && rows.Count > limit)
+                rows = rows.Take((int)limit).ToList();
+
+            for (int c = 0; c < cols.Count; c++)
+            {
+                Column decl = colIndex[c] >= 0 && !(exprs[c] >= 0 && IsAggregateItem(exprs[c]) && _t[exprs[c]].Is("COUNT")) ? table.Columns[colIndex[c]] : null;
+                Kind? kind = decl != null ? decl.Kind : null;
+                if (kind == null)
+                {
+                    object first = rows.Select(r => r[c]).FirstOrDefault(v => v != null);
+                    kind = first == null ? (exprs[c] >= 0 && (_t[exprs[c]].Is("@@IDENTITY") || _t[exprs[c]].Is("SCOPE_IDENTITY")) ? Kind.Decimal : Kind.Int) : Sql.KindOfValue(first);
+                }
+                cols[c].Kind = kind.Value;
+                foreach (object[] r in rows)
+                    r[c] = Sql.Coerce(r[c], kind);
+                if (kind == Kind.Decimal)
+                    cols[c].Scale = rows.Select(r => r[c] == null ? 0 : (decimal.GetBits((decimal)r[c])[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max();
+                cols[c].Long = (decl != null && decl.Long) || rows.Any(r => (r[c] is string && ((string)r[c]).Length > 4000) || (r[c] is byte[] && ((byte[])r[c]).Length > 8000));
+            }
+            _rowCount = rows.Count;
+            return new Result { Columns = cols, Rows = rows };
+        }
+
+        object Value(int expr, int colIndex, Ctx ctx)
+        {
+            if (expr < 0)
+                return colIndex < ctx.Row.Length ? ctx.Row[colIndex] : null;
+            int j = expr;
+            return Expr(ref j, ctx);
+        }
+
+        bool IsAggregate(int i)
+        {
+            string u = _t[i].Up;
+            return (u == "COUNT" || u == "MAX" || u == "MIN" || u == "SUM" || u == "AVG" || u == "COUNT_BIG") && i + 1 < _e && _t[i + 1].Is("(");
+        }
+
+        // An item that is just an aggregate call, such as COUNT(*) or MAX(ID).
+        bool IsAggregateItem(int i)
+        {
+            if (!IsAggregate(i))
+                return false;
+            int end = i, j = i + 2, depth = 1;
+            SkipExpr(ref end);
+            for (; j < _e && depth > 0; j++)
+                depth += _t[j].Is("(") ? 1 : _t[j].Is(")") ? -1 : 0;
+            return j == end;
+        }
+
+        object Aggregate(int i, List<Ctx> ctxs)
+        {
+            string fn = _t[i].Up;
+            int arg = i + 2;
+            if (fn.StartsWith("COUNT") && _t[arg].Is("*"))
+                return ctxs.Count;
+            bool distinct = _t[arg].Is("DISTINCT");
+            if (distinct) arg++;
+            var vals = ctxs.Select(c => { int j = arg; return Expr(ref j, c); }).Where(v => v != null).ToList();
+            if (distinct)
+                vals = vals.GroupBy(v => Literal(v).ToUpperInvariant()).Select(g => g.First()).ToList();
+            if (fn.StartsWith("COUNT"))
+                return vals.Count;
+            if (vals.Count == 0)
+                return null;
+            if (fn == "MAX" || fn == "MIN")
+                return vals.Aggregate((a, b) => (Sql.Compare(a, b) > 0) == (fn == "MAX") ? a : b);
+            object sum = vals.Aggregate((a, b) => Sql.Arith("+", a, b));
+            return fn == "SUM" ? sum : Sql.Arith("/", sum, vals.Count);
+        }
+
+        static bool IsClause(string u)
+        {
+            return u == "FROM" || u == "WHERE" || u == "ORDER" || u == "GROUP" || u == "HAVING" || u == "WITH" || u == "INTO"
+                || u == "JOIN" || u == "INNER" || u == "LEFT" || u == "RIGHT" || u == "FULL" || u == "CROSS" || u == "OUTER"
+                || u == "UNION" || u == "EXCEPT" || u == "INTERSECT" || u == "OPTION" || u == "FOR" || u == "ON";
+        }
+
+        // ---- names ----
+
+        string Name(ref int i)
+        {
+            if (i >= _e || !_t[i].IsName)
+                throw Unsupported();
+            string name = _t[i++].Text;
+            while (i + 1 < _e && _t[i].Is(".") && (_t[i + 1].IsName || _t[i + 1].Is(".")))
+            {
+                i++;
+                if (_t[i].IsName)
+                    name = _t[i++].Text;
+            }
+            return name;
+        }
+
+        Table TableRef(ref int i)
+        {
+            string name = Name(ref i);
+            // A table never created here (its DDL ran elsewhere or inside a statement taken with no
+            // effect) is taken as an empty one.
+            Table table;
+            if (!Db.Tables.TryGetValue(name, out table))
+                Db.Tables[name] = table = new Table { Name = name };
+            return table;
+        }
+
+        void SkipHints(ref int i)
+        {
+            if (i + 1 < _e && _t[i].Is("WITH") && _t[i + 1].Is("("))
+            {
+                while (!_t[i].Is(")")) i++;
+                i++;
+            }
+        }
+
+        // Columns not declared by CREATE TABLE (added by a DDL statement, which has no effect here) are
+        // added on first write.
+        static int ColumnIndex(Table table, string name, bool add)
+        {
+            int c = table.Find(name);
+            if (c < 0 && add)
+            {
+                table.Columns.Add(new Column { Name = name });
+                c = table.Columns.Count - 1;
+            }
+            return c;
+        }
+
+        void Expect(ref int i, string s)
+        {
+            if (i >= _e || !_t[i].Is(s))
+                throw Unsupported();
+            i++;
+        }
+
+        class NotRun : Exception { }
+
+        static Exception Unsupported()
+        {
+            return new NotRun();
+        }
+
+        // ---- expressions ----
+
+        object Eval(List<Tok> toks)
+        {
+            List<Tok> t = _t;
+            int e = _e, i = 0;
+            _t = toks;
+            _e = toks.Count;
+            try { return Expr(ref i, null); }
+            finally { _t = t; _e = e; }
+        }
+
+        void SkipExpr(ref int i)
+        {
+            int depth = 0, start = i;
+            while (i < _e)
+            {
+                Tok x = _t[i];
+                if (x.Is("(")) depth++;
+                else if (x.Is(")")) { if (depth == 0) return; depth--; }
+                else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || x.Is("ASC") || x.Is("DESC") || (x.Kind == T.Word && IsClause(x.Up))))
+                    return;
+                else if (depth == 0 && i > start && (x.IsName || x.Kind == T.Str) && !IsOperand(_t[i - 1]))
+                    return;
+                i++;
+            }
+        }
+
+        // True when the token before a name leaves that name part of the same expression.
+        static bool IsOperand(Tok prev)
+        {
+            return prev.Kind == T.Sym && prev.Text != ")" || prev.Is("SELECT") || prev.Is("DISTINCT") || prev.Is("CASE") || prev.Is("WHEN")
+                || prev.Is("THEN") || prev.Is("ELSE") || prev.Is("AND") || prev.Is("OR") || prev.Is("NOT") || prev.Is("BY") || prev.Is("TOP")
+                || prev.Is("IS") || prev.Is("LIKE") || prev.Is("IN");
+        }
+
+        bool? Cond(ref int i, Ctx ctx)
+        {
+            bool? r = AndCond(ref i, ctx);
+            while (i < _e && _t[i].Is("OR"))
+            {
+                i++;
+                bool? b = AndCond(ref i, ctx);
+                r = r == true || b == true ? true : r == null || b == null ? (bool?)null : false;
+            }
+            return r;
+        }
+
+        bool? AndCond(ref int i, Ctx ctx)
+        {
+            bool? r = NotCond(ref i, ctx);
+            while (i < _e && _t[i].Is("AND"))
+            {
+                i++;
+                bool? b = NotCond(ref i, ctx);
+                r = r == false || b == false ? false : r == null || b == null ? (bool?)null : true;
+            }
+            return r;
+        }
+
+        bool? NotCond(ref int i, Ctx ctx)
+        {
+            if (_t[i].Is("NOT"))
+            {
+                i++;
+                bool? b = NotCond(ref i, ctx);
+                return b == null ? (bool?)null : !b.Value;
+            }
+            if (_t[i].Is("EXISTS"))
+                throw Unsupported();
+            if (_t[i].Is("("))
+            {
+                // A parenthesised condition, unless it is an expression followed by a comparison.
+                int j = i + 1;
+                int depth = 1;
+                while (depth > 0 && j < _e) { if (_t[j].Is("(")) depth++; if (_t[j].Is(")")) depth--; j++; }
+                if (j >= _e || !IsComparison(_t[j]))
+                {
+                    i++;
+                    bool? b = Cond(ref i, ctx);
+                    Expect(ref i, ")");
+                    return b;
+                }
+            }
+            object a = Expr(ref i, ctx);
+            bool not = false;
+            if (_t[i].Is("IS"))
+            {
+                i++;
+                if (_t[i].Is("NOT")) { not = true; i++; }
+                Expect(ref i, "NULL");
+                return (a == null) != not;
+            }
+            if (_t[i].Is("NOT")) { not = true; i++; }
+            string op = _t[i].Kind == T.Word ? _t[i].Up : _t[i].Text;
+            i++;
+            bool? r;
+            if (op == "LIKE")
+            {
+                object p = Expr(ref i, ctx);
+                r = a == null || p == null ? (bool?)null : Sql.Like(Convert.ToString(Sql.Coerce(a, Kind.String)), p.ToString());
+            }
+            else if (op == "IN")
+            {
+                Expect(ref i, "(");
+                if (_t[i].Is("SELECT")) throw Unsupported();
+                r = false;
+                while (true)
+                {
+                    int? c = Sql.Compare(a, Expr(ref i, ctx));
+                    if (c == 0) r = true;
+                    else if (c == null && r == false) r = null;
+                    if (_t[i].Is(",")) { i++; continue; }
+                    break;
+                }
+                Expect(ref i, ")");
+            }
+            else if (op == "BETWEEN")
+            {
+                object lo = Expr(ref i, ctx);
+                Expect(ref i, "AND");
+                object hi = Expr(ref i, ctx);
+                int? c1 = Sql.Compare(a, lo), c2 = Sql.Compare(a, hi);
+                r = c1 == null || c2 == null ? (bool?)null : c1 >= 0 && c2 <= 0;
+            }
+            else if (IsComparison(_t[i - 1]))
+            {
+                int? c = Sql.Compare(a, Expr(ref i, ctx));
+                r = c == null ? (bool?)null : op == "=" ? c == 0 : op == "<>" || op == "!=" ? c != 0 : op == "<" ? c < 0
+                    : op == ">" ? c > 0 : op == "<=" || op == "!>" ? c <= 0 : c >= 0;
+            }
+            else
+                throw Unsupported();
+            return r == null ? r : r.Value != not;
+        }
+
+        static bool IsComparison(Tok x)
+        {
+            return x.Kind == T.Sym && (x.Text == "=" || x.Text == "<>" || x.Text == "!=" || x.Text == "<" || x.Text == ">" || x.Text == "<=" || x.Text == ">=" || x.Text == "!<" || x.Text == "!>");
+        }
+
+        object Expr(ref int i, Ctx ctx)
+        {
+            object v = Term(ref i, ctx);
+            while (i < _e && (_t[i].Is("+") || _t[i].Is("-")))
+            {
+                string op = _t[i++].Text;
+                v = Sql.Arith(op, v, Term(ref i, ctx));
+            }
+            return v;
+        }
+
+        object Term(ref int i, Ctx ctx)
+        {
+            object v = Unary(ref i, ctx);
+            while (i < _e && (_t[i].Is("*") || _t[i].Is("/") || _t[i].Is("%")))
+            {
+                string op = _t[i++].Text;
+                v = Sql.Arith(op, v, Unary(ref i, ctx));
+            }
+            return v;
+        }
+
+        object Unary(ref int i, Ctx ctx)
+        {
+            if (_t[i].Is("-"))
+            {
+                i++;
+                return Sql.Arith("-", 0, Unary(ref i, ctx));
+            }
+            if (_t[i].Is("+")) i++;
+            return Primary(ref i, ctx);
+        }
+
+        object Primary(ref int i, Ctx ctx)
+        {
+            if (i >= _e)
+                throw Unsupported();
+            Tok x = _t[i++];
+            switch (x.Kind)
+            {
+                case T.Str: return x.Text;
+                case T.Num:
+                    if (x.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+                        return Enumerable.Range(0, (x.Text.Length - 2) / 2).Select(b => Convert.ToByte(x.Text.Substring(2 + 2 * b, 2), 16)).ToArray();
+                    if (x.Text.IndexOfAny(new[] { 'e', 'E' }) >= 0) return double.Parse(x.Text, CultureInfo.InvariantCulture);
+                    if (x.Text.Contains(".")) return decimal.Parse(x.Text, CultureInfo.InvariantCulture);
+                    long l = long.Parse(x.Text, CultureInfo.InvariantCulture);
+                    return l <= int.MaxValue ? (object)(int)l : l;
+                case T.Var:
+                    switch (x.Text.ToUpperInvariant())
+                    {
+                        case "@@IDENTITY": return _identity;
+                        case "@@ROWCOUNT": return (int)_rowCount;
+                        case "@@TRANCOUNT": return _tranCount;
+                        case "@@SPID": return _id;
+                        case "@@ERROR": return 0;
+                        case "@@VERSION": return "Microsoft SQL Server stand-in (TDS 7.4)";
+                        case "@@SERVERNAME": return Environment.MachineName;
+                    }
+                    object v;
+                    return _vars.TryGetValue(x.Text, out v) ? v : null;
+                case T.Sym:
+                    if (x.Is("("))
+                    {
+                        if (_t[i].Is("SELECT")) throw Unsupported();
+                        object inner = Expr(ref i, ctx);
+                        Expect(ref i, ")");
+                        return inner;
+                    }
+                    throw Unsupported();
+            }
+            string u = x.Kind == T.Word ? x.Up : null;
+            if (u == "NULL") return null;
+            if (u == "CASE") throw Unsupported();
+            if (x.Kind == T.Word && i < _e && _t[i].Is("("))
+                return Function(u, ref i, ctx);
+            // A column, maybe written as alias.column or table.column.
+            string name = x.Text;
+            while (i + 1 < _e && _t[i].Is(".") && _t[i + 1].IsName)
+            {
+                name = _t[i + 1].Text;
+                i += 2;
+            }
+            if (ctx == null || ctx.Table == null)
+                throw new SqlError(207, "Invalid column name '" + name + "'.");
+            int c = ctx.Table.Find(name);
+            return c >= 0 && c < ctx.Row.Length ? ctx.Row[c] : null;
+        }
+
+        object Function(string fn, ref int i, Ctx ctx)
+        {
+            Expect(ref i, "(");
+            var args = new List<object>();
+            if (fn == "CAST" || fn == "CONVERT")
+            {
+                string type;
+                object v;
+                if (fn == "CAST")
+                {
+                    v = Expr(ref i, ctx);
+                    Expect(ref i, "AS");
+                    type = _t[i++].Text;
+                }
+                else
+                {
+                    type = _t[i++].Text;
+                    if (_t[i].Is("(")) { while (!_t[i].Is(")")) i++; i++; }
+                    Expect(ref i, ",");
+                    v = Expr(ref i, ctx);
+                    if (_t[i].Is(",")) { i++; Expr(ref i, ctx); }
+                }
+                if (_t[i].Is("(")) { while (!_t[i].Is(")")) i++; i++; }
+                Expect(ref i, ")");
+                return Sql.Coerce(v, Sql.KindOf(type));
+            }
+            if (IsAggregate(i - 2))
+                throw Unsupported();
+            while (!_t[i].Is(")"))
+            {
+                args.Add(Expr(ref i, ctx));
+                if (_t[i].Is(",")) i++;
+            }
+            i++;
+            switch (fn)
+            {
+                case "GETDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP": return DateTime.Now;
+                case "GETUTCDATE": case "SYSUTCDATETIME": return DateTime.UtcNow;
+                case "NEWID": return Guid.NewGuid();
+                case "SCOPE_IDENTITY": return _scopeIdentity;
+                case "IDENT_CURRENT":
+                    {
+                        Table t;
+                        string n = Convert.ToString(args[0]);
+                        n = n.Substring(n.LastIndexOf('.') + 1).Trim('[', ']');
+                        return Db.Tables.TryGetValue(n, out t) && t.Ident != null ? (object)(decimal)t.Ident.Value : null;
+                    }
+                case "ISNULL": case "COALESCE": return args.FirstOrDefault(a => a != null);
+                case "UPPER": return args[0] == null ? null : args[0].ToString().ToUpperInvariant();
+                case "LOWER": return args[0] == null ? null : args[0].ToString().ToLowerInvariant();
+                case "LEN": return args[0] == null ? null : (object)Convert.ToString(args[0], CultureInfo.InvariantCulture).TrimEnd(' ').Length;
+                case "LTRIM": return args[0] == null ? null : args[0].ToString().TrimStart(' ');
+                case "RTRIM": return args[0] == null ? null : args[0].ToString().TrimEnd(' ');
+                case "DB_NAME": return Database;
+            }
+            throw Unsupported();
+        }
+    }
+}
