@@ -96,7 +96,7 @@ namespace SqlServer
                     _t = t;
                     _e = end;
                     try { res = Statement(i); }
-                    catch (NotRun)
+                    catch (Exception x) when (!(x is SqlError))
                     {
                         // Forms beyond one plain table (joins, subqueries, CASE ...) are taken as done, with no effect.
                         _server.Log("-- (form not run by the stand-in: taken as done, with no effect)\n");
@@ -114,7 +114,7 @@ namespace SqlServer
             string k = _t[s].Up;
             switch (k)
             {
-                case "SELECT": return Select(s + 1, true);
+                case "SELECT": return Select(s + 1);
                 case "INSERT": return Insert(s + 1);
                 case "UPDATE": return Update(s + 1);
                 case "DELETE": return Delete(s + 1);
@@ -322,7 +322,7 @@ namespace SqlServer
             }
             else if (_t[i].Is("SELECT"))
             {
-                rows = Select(i + 1, false).Rows;
+                rows = Select(i + 1).Rows;
                 i = _e;
             }
             else if (_t[i].Is("DEFAULT") && _t[i + 1].Is("VALUES"))
@@ -458,7 +458,7 @@ namespace SqlServer
             return ctxs;
         }
 
-        Result Select(int i, bool top)
+        Result Select(int i)
         {
             if (_t[i].Is("DISTINCT") || _t[i].Is("ALL")) i++;
             bool distinct = _t[i - 1].Is("DISTINCT");

@@ -67,6 +67,11 @@ namespace SqlServer
             catch (IOException) { }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
+            catch (Exception e)
+            {
+                try { _session.Server.Log("-- connection dropped: " + e); }
+                catch (Exception) { }
+            }
             finally
             {
                 _session.Close();
