@@ -1,0 +1,128 @@
+// Stand-in for the Windows programs that the server install runs and that can't be had here: the
+// Visual C++ runtime installers (vcredist_*.exe), SQL Server Express's Setup.exe and sc, the
+// service control manager. Copied under a tool's name (vcredist_2017_x86.exe, Setup.exe) it is that
+// tool; as WindowsTools.exe its first argument names the tool (the script "sc" runs it so).
+// Each call is appended to the log file named by WINDOWSTOOLS_LOG (default WindowsTools.log beside
+// the exe) as "tool arg1 arg2 ...". sc keeps its services in the file <log>.services, one line
+// "name state binPath" per service, and answers create/start/stop/delete/query/failure as sc does.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+
+namespace WindowsTools
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            string tool = Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location);
+            if (String.Equals(tool, "WindowsTools", StringComparison.OrdinalIgnoreCase) && args.Length > 0)
+            {
+                tool = args[0];
+                args = args.Skip(1).ToArray();
+            }
+
+            string log = Environment.GetEnvironmentVariable("WINDOWSTOOLS_LOG");
+            if (String.IsNullOrEmpty(log))
+                log = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "WindowsTools.log");
+            File.AppendAllText(log, tool + " " + String.Join(" ", args.Select(Quote)) + Environment.NewLine);
+
+            if (String.Equals(tool, "sc", StringComparison.OrdinalIgnoreCase))
+                return Sc(args, log + ".services");
+
+            // The runtime installers and SQL Server's setup report success.
+            return 0;
+        }
+
+        static string Quote(string arg)
+        {
+            return arg.Length == 0 || arg.Contains(" ") ? "\"" + arg + "\"" : arg;
+        }
+
+        /// <summary>sc verb name [option= value ...]; exit codes as sc's (1060: no such service,
+        /// 1073: it exists, 1056: already running, 1062: not started).</summary>
+        static int Sc(string[] args, string store)
+        {
+            if (args.Length < 2)
+            {
+                Console.WriteLine("DESCRIPTION:\n        SC is a command line program used for communicating with the\n        Service Control Manager and services.");
+                return args.Length == 0 ? 0 : 1639;
+            }
+            string verb = args[0].ToLowerInvariant(), name = args[1];
+            Dictionary<string, string[]> services = File.Exists(store)
+                ? File.ReadAllLines(store).Where(l => l.Length > 0).Select(l => l.Split(new[] { ' ' }, 3)).ToDictionary(p => p[0], StringComparer.OrdinalIgnoreCase)
+                : new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            string[] service;
+            bool exists = services.TryGetValue(name, out service);
+            if (verb != "create" && !exists)
+            {
+                Console.WriteLine("[SC] OpenService FAILED 1060:\n\nThe specified service does not exist as an installed service.");
+                return 1060;
+            }
+
+            switch (verb)
+            {
+                case "create":
+                    if (exists)
+                    {
+                        Console.WriteLine("[SC] CreateService FAILED 1073:\n\nThe specified service already exists.");
+                        return 1073;
+                    }
+                    services[name] = new[] { name, "STOPPED", Option(args, "binpath=") ?? "" };
+                    Console.WriteLine("[SC] CreateService SUCCESS");
+                    break;
+                case "start":
+                    if (service[1] == "RUNNING")
+                    {
+                        Console.WriteLine("[SC] StartService FAILED 1056:\n\nAn instance of the service is already running.");
+                        return 1056;
+                    }
+                    service[1] = "RUNNING";
+                    Query(name, "START_PENDING");
+                    break;
+                case "stop":
+                    if (service[1] != "RUNNING")
+                    {
+                        Console.WriteLine("[SC] ControlService FAILED 1062:\n\nThe service has not been started.");
+                        return 1062;
+                    }
+                    service[1] = "STOPPED";
+                    Query(name, "STOP_PENDING");
+                    break;
+                case "delete":
+                    services.Remove(name);
+                    Console.WriteLine("[SC] DeleteService SUCCESS");
+                    break;
+                case "query":
+                    Query(name, service[1]);
+                    return 0;
+                default:
+                    // config, failure, description ...: accepted.
+                    Console.WriteLine("[SC] Change" + (verb == "failure" ? "Service" : "") + "Config" + (verb == "failure" ? "2" : "") + " SUCCESS");
+                    break;
+            }
+            File.WriteAllLines(store, services.Values.Select(s => String.Join(" ", s)));
+            return 0;
+        }
+
+        static string Option(string[] args, string option)
+        {
+            int i = Array.FindIndex(args, a => String.Equals(a, option, StringComparison.OrdinalIgnoreCase));
+            return i >= 0 && i + 1 < args.Length ? args[i + 1] : null;
+        }
+
+        static void Query(string name, string state)
+        {
+            int code = state == "RUNNING" ? 4 : state == "STOPPED" ? 1 : state == "START_PENDING" ? 2 : 3;
+            Console.WriteLine("\nSERVICE_NAME: " + name);
+            Console.WriteLine("        TYPE               : 10  WIN32_OWN_PROCESS");
+            Console.WriteLine("        STATE              : " + code + "  " + state);
+            Console.WriteLine("        WIN32_EXIT_CODE    : 0  (0x0)");
+            Console.WriteLine("        SERVICE_EXIT_CODE  : 0  (0x0)");
+            Console.WriteLine("        CHECKPOINT         : 0x0");
+            Console.WriteLine("        WAIT_HINT          : 0x0");
+        }
+    }
+}
