@@ -42,7 +42,7 @@ namespace ProxyDocManager.Managers
                 // Opens for editing unless read_only is set.
                 _doc = WordprocessingDocument.Open(file, !read_only);
             }
-            catch (UriFormatException ou)
+            catch (Exception ou) when (ou is UriFormatException || ou.InnerException is UriFormatException)
             {
                 try
                 {
@@ -286,7 +286,7 @@ namespace ProxyDocManager.Managers
 
         public Contracts.Data.DocumentType GetDocumentType()
         {
-            return Contracts.Data.DocumentType.procdoc;
+            return Contracts.Data.DocumentType.Word;
         }
 
         public void BeginSave()

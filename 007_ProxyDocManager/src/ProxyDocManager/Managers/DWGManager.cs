@@ -604,7 +604,7 @@ namespace ProxyDocManager.Managers
 
 		public DocumentType GetDocumentType()
 		{
-			return DocumentType.AutocadDocument;
+			return DocumentType.DWG;
 		}
 
 		public List<string> GetPlaceHolders()
@@ -699,8 +699,8 @@ namespace ProxyDocManager.Managers
 
 				// Fields are evaluated again after the properties are written, so fields showing
 				// them pick up the new values.
-				TD_Db.oddbEvaluateFields(_db_file, 0x2, null, null, null, OdFd.EvalFields.kEvalRecursive, ref indexRecompute);
-				TD_Db.oddbEvaluateFields(_db_file, 0x20, null, null, null, OdFd.EvalFields.kEvalRecursive, ref indexRecompute);
+				TD_Db.oddbEvaluateFields(_db_file, 0x2, null, null, null, OdFd.EvalFields.kEvalRecursive, out indexRecompute);
+				TD_Db.oddbEvaluateFields(_db_file, 0x20, null, null, null, OdFd.EvalFields.kEvalRecursive, out indexRecompute);
 			}
 		}
 

@@ -5,11 +5,13 @@ using System.Text;
 using GemBox.Spreadsheet;
 using System.IO;
 using Contracts.DocManagement;
+using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using Contracts.Responses;
 using Contracts.Data;
 using System.Web;
+using DefinedName = GemBox.Spreadsheet.DefinedName;
 
 namespace ProxyDocManager.Managers
 {
