@@ -348,7 +348,7 @@ namespace Teigha.TD
         /// <summary>
         /// planarity is always set on return, alongside the plane filled into the given object.
         /// </summary>
-        public override OdResult getPlane(OdGePlane plane, out OdDbEntity.Planarity planarity)
+        public override OdResult getPlane(OdGePlane plane, out Planarity planarity)
         {
             OdResult ret = (OdResult)TD_DbPINVOKE.OdDbPolyFaceMesh_getPlane(this.swigCPtr, OdGePlane.getCPtr(plane), out planarity);
             if (TD_DbPINVOKE.SWIGPendingException.Pending)

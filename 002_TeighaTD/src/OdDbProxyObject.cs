@@ -350,7 +350,7 @@ public class OdDbPoint : OdDbEntity {
     return ret;
   }
 
-  public override Teigha.Core.OdResult getPlane(Teigha.Core.OdGePlane plane, out OdDbEntity.Planarity planarity) {
+  public override Teigha.Core.OdResult getPlane(Teigha.Core.OdGePlane plane, out Planarity planarity) {
     // planarity is always assigned by the native call. The result code reports whether plane was
     // filled.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbPoint_getPlane(swigCPtr, Teigha.Core.OdGePlane.getCPtr(plane), out planarity);

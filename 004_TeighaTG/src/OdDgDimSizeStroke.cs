@@ -2,7 +2,6 @@ namespace Teigha.TG {
 
 using System;
 using System.Runtime.InteropServices;
-using Teigha.Runtime;
 using Teigha.Core;
 
 

@@ -2,7 +2,6 @@ namespace Teigha.TG {
 
 using System;
 using System.Runtime.InteropServices;
-using Teigha.Runtime;
 
 /// <summary>
 /// Managed handle to a native dimension text settings object. swigCPtr holds the native address,

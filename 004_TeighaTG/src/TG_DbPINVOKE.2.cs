@@ -4,125 +4,7 @@ namespace Teigha.TG {
 /// Declarations of the native entry points in the Ortg_Db library, plus the helpers that turn
 /// errors raised in native code into managed exceptions.
 /// </summary>
-class TG_DbPINVOKE {
-
-  /// <summary>
-  /// Gives native code managed callbacks to call when it raises an error. The callbacks store the
-  /// exception, and every wrapper method throws it after its native call returns.
-  /// </summary>
-  public class SWIGExceptionHelper {
-
-    public delegate void SWIGExceptionDelegate(string message);
-    public delegate void SWIGExceptionArgumentDelegate(string message, string paramName);
-
-    /// <summary>
-    /// The delegates are held in static fields so the garbage collector keeps them alive while
-    /// native code still holds function pointers to them; a collected delegate would crash a later
-    /// native error report.
-    /// </summary>
-    static SWIGExceptionDelegate applicationDelegate = new SWIGExceptionDelegate(SetPendingApplicationException);
-    static SWIGExceptionArgumentDelegate argumentDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentException);
-
-    /// <summary>
-    /// Registration runs once, the first time the helper type is used, so the callbacks are in
-    /// place before the first native call that could report an error.
-    /// </summary>
-    static SWIGExceptionHelper() {
-      SWIGRegisterExceptionCallbacks_TG(applicationDelegate, argumentDelegate);
-    }
-
-    /// <summary>
-    /// Whatever was already pending is retrieved and attached as the inner exception, so two errors
-    /// raised in one native call are both kept and the earlier one is not lost.
-    /// </summary>
-    static void SetPendingApplicationException(string message) {
-      SWIGPendingException.Set(new System.ApplicationException(message, SWIGPendingException.Retrieve()));
-    }
-
-    /// <summary>
-    /// Same chaining as the application case, but keeps the parameter name that native code
-    /// reported.
-    /// </summary>
-    static void SetPendingArgumentException(string message, string paramName) {
-      SWIGPendingException.Set(new System.ArgumentException(message, paramName, SWIGPendingException.Retrieve()));
-    }
-  }
-
-  /// <summary>
-  /// Holds at most one pending exception per thread, because the field is thread-static. The shared
-  /// counter lets Pending skip the thread-local read whenever no thread has anything queued.
-  /// </summary>
-  public class SWIGPendingException {
-    /// <summary>
-    /// Thread-static, so an error raised by native code on one thread is thrown only on that
-    /// thread, by the wrapper call that caused it.
-    /// </summary>
-    [System.ThreadStatic]
-    static System.Exception pendingException = null;
-    /// <summary>
-    /// Counts pending exceptions across all threads. It is read without a lock, so it is only a
-    /// fast hint and the thread-local field decides.
-    /// </summary>
-    static int numExceptionsPending = 0;
-    /// <summary>
-    /// Created in the static constructor, before Set or Retrieve can lock on it.
-    /// </summary>
-    static object exceptionsLock = null;
-
-    /// <summary>
-    /// True only if some thread has a pending exception and this thread is one of them. Checking
-    /// the counter first keeps the common case with no errors cheap.
-    /// </summary>
-    public static bool Pending {
-      get {
-        bool pending = false;
-        if (numExceptionsPending > 0)
-          if (pendingException != null)
-            pending = true;
-        return pending;
-      }
-    }
-
-    /// <summary>
-    /// Stores an exception raised by native code for the current thread to throw later.
-    /// </summary>
-    public static void Set(System.Exception e) {
-      // A second error arriving before the first was thrown means a wrapper call skipped its
-      // Pending check. That is treated as fatal and thrown straight away, with the earlier error
-      // named in the message.
-      if (pendingException != null)
-        throw new System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
-      pendingException = e;
-      // The counter is shared by all threads, so it is only changed under the lock; the
-      // thread-static field needs no lock.
-      lock(exceptionsLock) {
-        numExceptionsPending++;
-      }
-    }
-
-    /// <summary>
-    /// Takes and clears this thread's pending exception, returning null if there is none. The
-    /// counter is decremented only when something was actually taken, so it stays equal to the
-    /// number of stored exceptions.
-    /// </summary>
-    public static System.Exception Retrieve() {
-      System.Exception e = null;
-      if (numExceptionsPending > 0) {
-        if (pendingException != null) {
-          e = pendingException;
-          pendingException = null;
-          lock(exceptionsLock) {
-            numExceptionsPending--;
-          }
-        }
-      }
-      return e;
-    }
-
-    static SWIGPendingException() {
-      exceptionsLock = new object();
-    }
-  }
+partial class TG_DbPINVOKE {
 
   /// <summary>
   /// Lets native code build managed strings by calling back into managed code. CreateString returns
@@ -153,7 +35,6 @@ class TG_DbPINVOKE {
   /// Creating these instances triggers the helpers' static constructors, so both callbacks are
   /// registered when TG_DbPINVOKE is first touched, before any entry point is called.
   /// </summary>
-  static protected SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
   static protected SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
   /// <summary>
@@ -199,7 +80,7 @@ class TG_DbPINVOKE {
   /// call; the caller must keep it reachable until the call returns.
   /// </summary>
   [global::System.Runtime.InteropServices.DllImport("Ortg_Db", EntryPoint="CSharp_Swig_OdDgTextStyleTableRecord_cast", SetLastError=true)]
-  public static extern global::System.IntPtr OdDgTextStyleTableRecord_cast(global::System.IntPtr jarg1);
+  public static extern global::System.IntPtr OdDgTextStyleTableRecord_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Ortg_Db", EntryPoint="CSharp_Swig_OdDgTextStyleTableRecord_desc", SetLastError=true)]
   public static extern global::System.IntPtr OdDgTextStyleTableRecord_desc();

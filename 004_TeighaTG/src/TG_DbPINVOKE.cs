@@ -4,14 +4,14 @@ namespace Teigha.TG {
 /// Static holder for the interop plumbing shared by the TG_Db wrappers, mainly the path that turns
 /// errors raised in native code into .NET exceptions.
 /// </summary>
-class TG_DbPINVOKE {
+partial class TG_DbPINVOKE {
 
   /// <summary>
   /// Registers managed callbacks with the native library. When native code reports an error, it
   /// calls one of these. The callback records a managed exception, and the wrapper that made the
   /// native call throws it once control returns to managed code.
   /// </summary>
-  protected class SWIGExceptionHelper {
+  public class SWIGExceptionHelper {
 
     /// <summary>
     /// Single-argument form, used for exception kinds that carry only a message.

@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Teigha.TD {
+
+public enum PlotStyleNameType {
+}
+
+}
