@@ -34,10 +34,6 @@ public class OdDbDimension : global::Teigha.TD.OdDbEntity {
     }
   }
 
-  public OdDbDimension(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbDimension(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

@@ -34,10 +34,6 @@ public class OdDbDimensionObjectContextData : global::Teigha.TD.OdDbObjectContex
     }
   }
 
-  public OdDbDimensionObjectContextData(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbDimensionObjectContextData(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

@@ -34,10 +34,6 @@ public class OdDbEntity : global::Teigha.TD.OdDbObject {
     }
   }
 
-  public OdDbEntity(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbEntity(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

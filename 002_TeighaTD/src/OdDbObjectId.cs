@@ -35,10 +35,6 @@ public class OdDbObjectId : IDisposable {
     }
   }
 
-  public OdDbObjectId(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbObjectId(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   public global::Teigha.TD.OdDbObject safeOpenObject(global::Teigha.TD.OpenMode kForWrite) {
     global::Teigha.TD.OdDbObject ret = (global::Teigha.TD.OdDbObject)Teigha.Core.Helpers.odrxCreateObjectInternal(TD_DbPINVOKE.OdDbObjectId_safeOpenObject(swigCPtr, (int)kForWrite), false);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

@@ -34,10 +34,6 @@ public class OdDbSurface : global::Teigha.TD.OdDbEntity {
     }
   }
 
-  public OdDbSurface(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbSurface(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

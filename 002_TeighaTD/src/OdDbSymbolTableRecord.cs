@@ -34,10 +34,6 @@ public class OdDbSymbolTableRecord : global::Teigha.TD.OdDbObject {
     }
   }
 
-  public OdDbSymbolTableRecord(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbSymbolTableRecord(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

@@ -34,10 +34,6 @@ public class OdDbVertex : global::Teigha.TD.OdDbEntity {
     }
   }
 
-  public OdDbVertex(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdDbVertex(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

@@ -34,10 +34,6 @@ public class OdOleItemHandlerBase : global::Teigha.Core.OdRxObject {
     }
   }
 
-  public OdOleItemHandlerBase(object arg1, bool cMemoryOwn) : this(TD_DbPINVOKE.new_OdOleItemHandlerBase(arg1, cMemoryOwn), true) {
-    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
 }
 
 }

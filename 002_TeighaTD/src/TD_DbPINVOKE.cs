@@ -7861,9 +7861,6 @@ class TD_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_OdDbObjectContext_uniqueIdentifier")]
   public static extern IntPtr OdDbObjectContext_uniqueIdentifier(HandleRef jarg1);
 
-  [DllImport(Lib, EntryPoint="CSharp_OdDbObjectId_openObject")]
-  public static extern IntPtr OdDbObjectId_openObject(HandleRef jarg1, int jarg2);
-
   [DllImport(Lib, EntryPoint="CSharp_OdDbObjectId_openObject__SWIG_0")]
   public static extern IntPtr OdDbObjectId_openObject__SWIG_0(HandleRef jarg1, int jarg2);
 
@@ -13018,9 +13015,6 @@ class TD_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_arrowName")]
   public static extern string arrowName(HandleRef jarg1);
 
-  [DllImport(Lib, EntryPoint="CSharp_delete_DictIterType")]
-  public static extern void delete_DictIterType(HandleRef jarg1);
-
   [DllImport(Lib, EntryPoint="CSharp_delete_EdgeArray")]
   public static extern void delete_EdgeArray(HandleRef jarg1);
 
@@ -13807,18 +13801,6 @@ class TD_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbDatabaseReactor")]
   public static extern IntPtr new_OdDbDatabaseReactor();
 
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbDimension")]
-  public static extern IntPtr new_OdDbDimension(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbDimensionObjectContextData")]
-  public static extern IntPtr new_OdDbDimensionObjectContextData(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbEntity")]
-  public static extern IntPtr new_OdDbEntity(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbGraphNode")]
-  public static extern IntPtr new_OdDbGraphNode(object jarg1, bool jarg2);
-
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbHardOwnershipId__SWIG_0")]
   public static extern IntPtr new_OdDbHardOwnershipId__SWIG_0();
 
@@ -13830,15 +13812,6 @@ class TD_DbPINVOKE {
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbIndexUpdateDataIterator")]
   public static extern IntPtr new_OdDbIndexUpdateDataIterator(HandleRef jarg1);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbObject")]
-  public static extern IntPtr new_OdDbObject(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbObjectContext")]
-  public static extern IntPtr new_OdDbObjectContext(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbObjectId")]
-  public static extern IntPtr new_OdDbObjectId(object jarg1, bool jarg2);
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbObjectReactor")]
   public static extern IntPtr new_OdDbObjectReactor();
@@ -13864,15 +13837,6 @@ class TD_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbSoftPointerId__SWIG_2")]
   public static extern IntPtr new_OdDbSoftPointerId__SWIG_2(HandleRef jarg1);
 
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbSurface")]
-  public static extern IntPtr new_OdDbSurface(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbSymbolTableIterator")]
-  public static extern IntPtr new_OdDbSymbolTableIterator(object jarg1, bool jarg2);
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbSymbolTableRecord")]
-  public static extern IntPtr new_OdDbSymbolTableRecord(object jarg1, bool jarg2);
-
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbTypedId__SWIG_0")]
   public static extern IntPtr new_OdDbTypedId__SWIG_0(HandleRef jarg1, int jarg2);
 
@@ -13881,9 +13845,6 @@ class TD_DbPINVOKE {
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbTypedId__SWIG_2")]
   public static extern IntPtr new_OdDbTypedId__SWIG_2();
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDbVertex")]
-  public static extern IntPtr new_OdDbVertex(object jarg1, bool jarg2);
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdDbXrefGraph")]
   public static extern IntPtr new_OdDbXrefGraph();
@@ -13933,14 +13894,8 @@ class TD_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_new_OdFieldValue__SWIG_9")]
   public static extern IntPtr new_OdFieldValue__SWIG_9(HandleRef jarg1);
 
-  [DllImport(Lib, EntryPoint="CSharp_new_OdOleItemHandlerBase")]
-  public static extern IntPtr new_OdOleItemHandlerBase(object jarg1, bool jarg2);
-
   [DllImport(Lib, EntryPoint="CSharp_new_OdThumbnailImage")]
   public static extern IntPtr new_OdThumbnailImage();
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdValue")]
-  public static extern IntPtr new_OdValue(object jarg1, bool jarg2);
 
   [DllImport(Lib, EntryPoint="CSharp_numFilters")]
   public static extern int numFilters(HandleRef jarg1);

@@ -34,10 +34,6 @@ public class OdDgDimTool : global::Teigha.Core.OdRxObject {
     }
   }
 
-  public OdDgDimTool(object arg1, bool cMemoryOwn) : this(TG_DbPINVOKE.new_OdDgDimTool(arg1, cMemoryOwn), true) {
-    if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   public virtual bool getStackExtLinesFlag() {
     bool ret = TG_DbPINVOKE.OdDgDimTool_getStackExtLinesFlag(swigCPtr);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();

@@ -34,10 +34,6 @@ public class OdDgXAttribute : global::Teigha.Core.OdRxObject {
     }
   }
 
-  public OdDgXAttribute(object arg1, bool cMemoryOwn) : this(TG_DbPINVOKE.new_OdDgXAttribute(arg1, cMemoryOwn), true) {
-    if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
     global::Teigha.Core.OdRxObject ret = (global::Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternal(TG_DbPINVOKE.OdDgXAttribute_queryX(swigCPtr, global::Teigha.Core.OdRxClass.getCPtr(protocolClass)), false);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();

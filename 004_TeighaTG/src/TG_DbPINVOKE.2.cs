@@ -75,10 +75,6 @@ partial class TG_DbPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("Ortg_Db", EntryPoint="CSharp_Swig_OdDgTextStyleTableRecord_getElementSubType", SetLastError=true)]
   public static extern byte OdDgTextStyleTableRecord_getElementSubType(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  /// <summary>
-  /// Takes a raw IntPtr rather than a HandleRef, so the argument wrapper is not kept alive by this
-  /// call; the caller must keep it reachable until the call returns.
-  /// </summary>
   [global::System.Runtime.InteropServices.DllImport("Ortg_Db", EntryPoint="CSharp_Swig_OdDgTextStyleTableRecord_cast", SetLastError=true)]
   public static extern global::System.IntPtr OdDgTextStyleTableRecord_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 

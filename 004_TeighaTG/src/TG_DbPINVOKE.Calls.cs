@@ -21919,9 +21919,6 @@ partial class TG_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_new_OdDgDimTextInfo")]
   public static extern IntPtr new_OdDgDimTextInfo();
 
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDgDimTool")]
-  public static extern IntPtr new_OdDgDimTool(object jarg1, bool jarg2);
-
   [DllImport(Lib, EntryPoint="CSharp_new_OdDgDimToolLabelLine")]
   public static extern IntPtr new_OdDgDimToolLabelLine();
 
@@ -22008,9 +22005,6 @@ partial class TG_DbPINVOKE {
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdDgV7FontsMapper")]
   public static extern IntPtr new_OdDgV7FontsMapper();
-
-  [DllImport(Lib, EntryPoint="CSharp_new_OdDgXAttribute")]
-  public static extern IntPtr new_OdDgXAttribute(object jarg1, bool jarg2);
 
   [DllImport(Lib, EntryPoint="CSharp_new_OdEdDgSSetTracker")]
   public static extern IntPtr new_OdEdDgSSetTracker();

@@ -157,10 +157,6 @@ public class OdAbstractViewPE : global::Teigha.Core.OdRxObject {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  public OdAbstractViewPE(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
-  }
-
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
     throw Sdk.Native();
   }
@@ -273,10 +269,6 @@ public class OdCmColorBase : IDisposable {
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
     }
-  }
-
-  public OdCmColorBase(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
   }
 
   public virtual global::Teigha.Core.OdCmEntityColor.ColorMethod colorMethod() {
@@ -403,10 +395,6 @@ public class OdCmEntityColor : IDisposable {
     }
   }
 
-  public OdCmEntityColor(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
-  }
-
   public enum ColorMethod {
   }
 
@@ -423,10 +411,6 @@ public class OdDbBaseFullSubentPath : global::Teigha.Core.OdRxObject {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  public OdDbBaseFullSubentPath(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
-  }
-
 }
 
 public class OdDbBaseHostAppServices : global::Teigha.Core.OdRxObject {
@@ -438,10 +422,6 @@ public class OdDbBaseHostAppServices : global::Teigha.Core.OdRxObject {
 
   public static HandleRef getCPtr(OdDbBaseHostAppServices obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  public OdDbBaseHostAppServices(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -599,10 +579,6 @@ public class OdDbHostAppProgressMeter : global::Teigha.Core.OdRxObject {
 
   public static HandleRef getCPtr(OdDbHostAppProgressMeter obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  public OdDbHostAppProgressMeter(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
   }
 
   public virtual void start(string displayString) {
@@ -1760,10 +1736,6 @@ public class OdGiDefaultContext : global::Teigha.Core.OdGiContext {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  public OdGiDefaultContext(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
-  }
-
   public global::Teigha.Core.OdRxObject clone() {
     throw Sdk.Native();
   }
@@ -2645,10 +2617,6 @@ public class OdSelectionSet : global::Teigha.Core.OdRxObject {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  public OdSelectionSet(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
-  }
-
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
     throw Sdk.Native();
   }
@@ -2676,10 +2644,6 @@ public class OdSelectionSetIterator : global::Teigha.Core.OdRxObject {
 
   public static HandleRef getCPtr(OdSelectionSetIterator obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  public OdSelectionSetIterator(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -2831,10 +2795,6 @@ public class OdUnitsFormatter : global::Teigha.Core.OdRxObject {
 
   public static HandleRef getCPtr(OdUnitsFormatter obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  public OdUnitsFormatter(object arg1, bool cMemoryOwn) : this(IntPtr.Zero, false) {
-    throw Sdk.Native();
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {

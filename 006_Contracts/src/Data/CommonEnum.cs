@@ -84,7 +84,7 @@ namespace Contracts.Data
 		[EnumMember]
 		PPTX,
 		/// <summary>
-		/// None is last, not zero, so a default-initialised field reads as Image rather than None.
+		/// None is not zero, so a default-initialised field reads as Image rather than None.
 		/// </summary>
 		[EnumMember]
 		None,
