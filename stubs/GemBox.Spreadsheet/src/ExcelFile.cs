@@ -1,6 +1,6 @@
 // Stand-in for GemBox.Spreadsheet (ExcelFile, SpreadsheetInfo, the load/save options), which is not
 // served. Only the members that ProxyDocManager's Program and XLSXManager call. Workbooks are read and
-// written as xlsx through DocumentFormat.OpenXml; saving to .csv or .html writes the active worksheet.
+// written as xlsx through DocumentFormat.OpenXml; saving as csv or to an .html file writes the active worksheet.
 // SpreadsheetInfo.SetLicense refuses every key.
 using System;
 using System.Collections.Generic;
@@ -120,27 +120,13 @@ namespace GemBox.Spreadsheet
             return file;
         }
 
-        /// <summary>The format follows the extension: .xlsx/.xlsm/.xltx/.xltm, .csv or .html/.htm.</summary>
+        /// <summary>The format follows the extension; the callers save only .html/.htm this way.</summary>
         public void Save(string path)
         {
-            switch (Path.GetExtension(path).ToLowerInvariant())
-            {
-                case ".xlsx":
-                case ".xlsm":
-                case ".xltx":
-                case ".xltm":
-                    Save(path, new XlsxSaveOptions());
-                    break;
-                case ".csv":
-                    Save(path, new CsvSaveOptions(','));
-                    break;
-                case ".htm":
-                case ".html":
-                    Save(path, new HtmlSaveOptions());
-                    break;
-                default:
-                    throw new NotSupportedException("Unsupported file format: " + path);
-            }
+            string extension = Path.GetExtension(path).ToLowerInvariant();
+            if (extension != ".html" && extension != ".htm")
+                throw new NotSupportedException("Unsupported file format: " + path);
+            Save(path, new HtmlSaveOptions());
         }
 
         public void Save(string path, SaveOptions options)
