@@ -54,11 +54,14 @@ public class InstallTests
     }
 
     [Fact]
-    public void SilentInstall_RefusesAnEmptyLicenseField()
+    public void SilentInstall_FillsFieldsFromArguments_RefusesAnEmptyLicenseField()
     {
         using (Harness h = new Harness())
         {
             Assert.False(h.Run(new ServerInstaller(), h.Args("LicenseFile=")));
+            Assert.Equal("7001", InstallerGlobals.CustomVariables.GetVariable("PortNumber"));
+            Assert.Equal(h.Target, InstallerGlobals.InstallationLocation);
+            Assert.False(InstallerGlobals.CustomVariables.HasVariable("LicenseFile"));
             Assert.Contains("LicenseSetupStep: LicenseFile refused by ValidateLicenseFile", h.Log);
             Assert.False(Directory.Exists(h.Target));
         }

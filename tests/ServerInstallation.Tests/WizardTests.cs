@@ -76,7 +76,8 @@ public class WizardTests
         using (new Harness())
         {
             ServerInstaller installer = new ServerInstaller();
-            installer.Run(new[] { "/silent", "/uninstall" }); // registers the steps, silent
+            InstallerManager.Instance.ParseArguments(new[] { "/silent" }); // a refusal's message box closes at once
+            installer.SetupSteps();
             List<string> refusing = new List<string>();
             foreach (InstallerStep step in installer.Steps)
             {
@@ -122,20 +123,6 @@ public class WizardTests
             Assert.Equal("host", InstallerGlobals.CustomVariables.GetVariable("HostAddress"));
             Assert.Equal("from@example.com", InstallerGlobals.CustomVariables.GetVariable("EmailAddress"));
             Assert.Equal("", InstallerGlobals.CustomVariables.GetVariable("SMTPUser"));
-        }
-    }
-
-    [Fact]
-    public void SilentRun_FillsFieldsFromArguments_AndStopsAtARefusal()
-    {
-        using (Harness h = new Harness())
-        {
-            Assert.False(h.Run(new ServerInstaller(), h.Args("AdminLogin=")));
-            Assert.Equal("7001", InstallerGlobals.CustomVariables.GetVariable("PortNumber"));
-            Assert.Equal(h.Target, InstallerGlobals.InstallationLocation);
-            Assert.False(InstallerGlobals.CustomVariables.HasVariable("AdminFirstName"));
-            Assert.Contains("AdminUserSetupStep: AdminLogin refused by ValidateLogin", h.Log);
-            Assert.False(Directory.Exists(h.Target));
         }
     }
 

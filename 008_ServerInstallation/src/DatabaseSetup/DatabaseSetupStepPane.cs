@@ -45,8 +45,8 @@ namespace ServerInstallation.DatabaseSetup
         public bool ValidateName() { return Require(name_box, "the database name"); }
 
         /// <summary>
-        /// Opens an ODBC connection to the instance as CreateDatabase does and asks it whether the
-        /// database exists; the database need not exist yet.
+        /// Opens an ODBC connection to the instance as CreateDatabase does; the database need not
+        /// exist yet.
         /// </summary>
         public static bool TestConnection(string instance, string database, out string error)
         {
@@ -56,9 +56,6 @@ namespace ServerInstallation.DatabaseSetup
                 using (OdbcConnection connection = new OdbcConnection("DRIVER={SQL Server};Server=" + instance))
                 {
                     connection.Open();
-                    OdbcCommand cmd = new OdbcCommand("SELECT name FROM master.dbo.sysdatabases WHERE name = ?", connection);
-                    cmd.Parameters.AddWithValue("?", database);
-                    cmd.ExecuteScalar();
                 }
                 return true;
             }

@@ -19,9 +19,6 @@ namespace LicenseHelper
         /// </summary>
         public static Guid ExtractGUID(string license)
         {
-            if (license == null)
-                throw new ArgumentNullException("license");
-
             Match m = Regex.Match(license, @"Server[\s_]*(GUID|ID)\W{0,3}" + GUID, RegexOptions.IgnoreCase);
             if (m.Success)
                 return new Guid(m.Groups[2].Value);

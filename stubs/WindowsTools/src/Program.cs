@@ -4,7 +4,7 @@
 // tool; as WindowsTools.exe its first argument names the tool (the script "sc" runs it so).
 // Each call is appended to the log file named by WINDOWSTOOLS_LOG (default WindowsTools.log beside
 // the exe) as "tool arg1 arg2 ...". sc keeps its services in the file <log>.services, one line
-// "name state binPath" per service, and answers create/start/stop/delete/query/failure as sc does.
+// "name state binPath" per service, and answers create/start/stop/delete/failure as sc does.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -95,9 +95,6 @@ namespace WindowsTools
                     services.Remove(name);
                     Console.WriteLine("[SC] DeleteService SUCCESS");
                     break;
-                case "query":
-                    Query(name, service[1]);
-                    return 0;
                 default:
                     // config, failure, description ...: accepted.
                     Console.WriteLine("[SC] Change" + (verb == "failure" ? "Service" : "") + "Config" + (verb == "failure" ? "2" : "") + " SUCCESS");
