@@ -1,8 +1,8 @@
 namespace Teigha.TG {
 
 /// <summary>
-/// Declarations of the native entry points in the Ortg_Db library, plus the helpers that turn
-/// errors raised in native code into managed exceptions.
+/// Declarations of the native entry points in the Ortg_Db library. The helpers that turn errors
+/// raised in native code into managed exceptions stand in TG_DbPINVOKE.cs.
 /// </summary>
 partial class TG_DbPINVOKE {
 

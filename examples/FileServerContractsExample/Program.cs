@@ -60,7 +60,7 @@ class Program
         ServerEncryptionHelper.Sign(data, out byte[] signature);
         Console.WriteLine("signature:         " + signature.Length + " bytes");
         Console.WriteLine("verifies:          " + ServerEncryptionHelper.VerifySignature(data, signature, ServerEncryptionHelper.PublicKey));
-        data[0] ^= 1;
+        data = Encoding.UTF8.GetBytes(line + "!");
         Console.WriteLine("tampered verifies: " + ServerEncryptionHelper.VerifySignature(data, signature, ServerEncryptionHelper.PublicKey));
         client.Close();
         listener.Stop();

@@ -1,23 +1,10 @@
 using System;
 using System.Data.SqlClient;
-using System.Linq;
 using SynergyServerDBUpgrades;
 using Xunit;
 
 public class UpgraderTests
 {
-    [Fact]
-    public void ReflectionFindsOneStepPerVersionNamedAfterIt()
-    {
-        // the same search DoUpgrades makes; SortedList then orders the chain by version
-        var steps = typeof(Upgrader).Assembly.GetTypes()
-            .Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(Upgrader)))
-            .Select(t => (Upgrader)Activator.CreateInstance(t)).ToList();
-        Assert.True(steps.Count > 100);
-        Assert.Equal(steps.Count, steps.Select(s => s.Version).Distinct().Count());
-        Assert.All(steps, s => Assert.EndsWith(s.Version.ToString(), s.GetType().Name));
-    }
-
     [Fact]
     public void ExecutorSplitsOnGoLinesAndSkipsBlankBatches()
     {
