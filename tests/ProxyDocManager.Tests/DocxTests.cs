@@ -136,6 +136,23 @@ namespace ProxyDocManager.Tests
         }
 
         [Fact]
+        public void GetUnmanagedReferences_leaves_out_managed_references()
+        {
+            using (var h = Word())
+            {
+                string file = h.PathOf("based.docx");
+                Documents.Docx(file, new[] { new[] { "x" } }, template: "file:///C:/Templates/Report.dotx");
+                using (var doc = WordprocessingDocument.Open(file, true))
+                    doc.MainDocumentPart.DocumentSettingsPart.AddExternalRelationship(
+                        "http://schemas.openxmlformats.org/officeDocument/2006/relationships/mailMergeSource", new Uri("Calretia://12_" + Server));
+                h.Open(file);
+                h.Call("FindReferences");
+
+                Assert.Equal(new[] { @"C:\Templates\Report.dotx" }, Strings(h.Call("GetUnmanagedReferences")));
+            }
+        }
+
+        [Fact]
         public void CreateFile_writes_an_empty_document()
         {
             using (var h = Word())

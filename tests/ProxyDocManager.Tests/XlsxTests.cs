@@ -79,6 +79,7 @@ namespace ProxyDocManager.Tests
                 Assert.Equal(name, attribute.full_name);
                 Assert.Equal(7, attribute.attribute_id.ID);
                 Assert.Equal(Server, attribute.attribute_id.ServerGUID);
+                Assert.Equal("Draft", attribute.value);
 
                 int name_value_map = 0;
                 h.Call("UpdateAttributes", w => { w.Write(name_value_map); w.Write(1); w.Write(name); w.Write("Final"); });
@@ -93,6 +94,30 @@ namespace ProxyDocManager.Tests
                     Assert.Equal(name, defined.Name.Value);
                     Assert.Equal("\"Final\"", defined.Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void Attribute_substituted_again_in_a_later_call_keeps_one_defined_name()
+        {
+            using (var h = Excel())
+            {
+                string file = h.PathOf("book.xlsx");
+                Documents.Xlsx(file, new[] { new[] { "[Status]" } });
+                h.Open(file);
+                h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(DocxTests.Status("Draft")); });
+                h.Call("EndSave", w => w.Write(file));
+                h.Send("Dispose");
+                using (var doc = SpreadsheetDocument.Open(file, true))
+                    doc.WorkbookPart.WorksheetParts.First().Worksheet.Descendants<Row>().First().Append(
+                        new Cell { CellReference = "B1", DataType = CellValues.InlineString, InlineString = new InlineString(new Text("[Status]")) });
+                h.Open(file);
+
+                Assert.True(h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(DocxTests.Status("Final")); }).ReadBoolean());
+                h.Call("EndSave", w => w.Write(file));
+
+                using (var doc = SpreadsheetDocument.Open(file, false))
+                    Assert.Single(doc.WorkbookPart.Workbook.DefinedNames.Elements<DefinedName>());
             }
         }
 

@@ -185,8 +185,7 @@ namespace ProxyDocManager
 
         public void GetUnmanagedReferences(SerializingBinaryReader reader, SerializingBinaryWriter writer)
         {
-            // This reads the same list as GetReferences, so both replies are identical.
-            List<string> placeholders = _doc_manager.GetReferences();
+            List<string> placeholders = _doc_manager.GetUnmanagedReferences();
             writer.Write(placeholders.Count);
             placeholders.ForEach(writer.Write);
         }

@@ -2,7 +2,8 @@
 // a wrapper over the native DebenuPDFLibrary(64)DLL1211.dll and its renderer DLL). Only the members that
 // ProxyDocManager's PDFManager calls. Page count and page text are read through the PdfPig package. The
 // page rendering calls stand for the library's renderer, which is not rebuilt here: they write a blank
-// white image of the page's size, at the DPI and in the format asked. UnlockKey refuses every key.
+// white image of the page's size at the DPI asked, as PNG or a multipage TIFF. Passwords are ignored.
+// UnlockKey refuses every key.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -53,7 +54,7 @@ namespace DebenuPDFLibraryDLL1211
         /// <summary>Returns a file handle, or 0 when the file cannot be opened.</summary>
         public int DAOpenFileReadOnly(string input_file_name, string password)
         {
-            PdfDocument doc = Open(input_file_name, password);
+            PdfDocument doc = Open(input_file_name);
             if (doc == null)
                 return 0;
             _direct_access[_next_handle] = doc;
@@ -94,24 +95,21 @@ namespace DebenuPDFLibraryDLL1211
             return ContentOrderTextExtractor.GetText(doc.GetPage(page_ref));
         }
 
-        /// <summary>Renders one page to a file; options is the image format (0 BMP, 1 JPEG, 5 PNG, 6 GIF, 7 TIFF).</summary>
+        /// <summary>Renders one page to a file; options is the image format, of which only 5 (PNG) is made.</summary>
         public int DARenderPageToFile(int file_handle, int page_ref, int options, double dpi, string image_file_name)
         {
             PdfDocument doc;
-            if (!_direct_access.TryGetValue(file_handle, out doc) || page_ref < 1 || page_ref > doc.NumberOfPages)
-                return 0;
-            ImageFormat format = FormatOf(options);
-            if (format == null)
+            if (!_direct_access.TryGetValue(file_handle, out doc) || page_ref < 1 || page_ref > doc.NumberOfPages || options != 5)
                 return 0;
             using (Bitmap page = BlankPage(doc, page_ref, dpi))
-                page.Save(image_file_name, format);
+                page.Save(image_file_name, ImageFormat.Png);
             return 1;
         }
 
         /// <summary>Loads a document as the selected one; 1 on success, 0 otherwise.</summary>
         public int LoadFromFile(string file_name, string password)
         {
-            PdfDocument doc = Open(file_name, password);
+            PdfDocument doc = Open(file_name);
             if (doc == null)
                 return 0;
             _selected?.Dispose();
@@ -125,14 +123,15 @@ namespace DebenuPDFLibraryDLL1211
         }
 
         /// <summary>
-        /// Writes the selected document's pages in page_range ("1-3,5") to one multipage TIFF, a frame per
-        /// page; 1 on success, 0 otherwise.
+        /// Writes the selected document's pages in page_range ("first-last") to one multipage TIFF, a frame
+        /// per page; 1 on success, 0 otherwise.
         /// </summary>
         public int RenderAsMultipageTIFFToFile(double dpi, string page_range, int image_type, int options, string file_name)
         {
             if (_selected == null)
                 return 0;
-            List<int> pages = ParseRange(page_range, _selected.NumberOfPages);
+            int[] ends = page_range.Split('-').Select(int.Parse).ToArray();
+            List<int> pages = Enumerable.Range(1, _selected.NumberOfPages).Where(p => p >= ends[0] && p <= ends[1]).ToList();
             if (pages.Count == 0)
                 return 0;
 
@@ -140,13 +139,11 @@ namespace DebenuPDFLibraryDLL1211
             return 1;
         }
 
-        private static PdfDocument Open(string file_name, string password)
+        private static PdfDocument Open(string file_name)
         {
             try
             {
-                return string.IsNullOrEmpty(password)
-                    ? PdfDocument.Open(file_name)
-                    : PdfDocument.Open(file_name, new ParsingOptions { Password = password });
+                return PdfDocument.Open(file_name);
             }
             catch
             {
@@ -229,36 +226,6 @@ namespace DebenuPDFLibraryDLL1211
             w.Write(type);
             w.Write(1u);
             w.Write(value);
-        }
-
-        private static ImageFormat FormatOf(int options)
-        {
-            switch (options)
-            {
-                case 0: return ImageFormat.Bmp;
-                case 1: return ImageFormat.Jpeg;
-                case 5: return ImageFormat.Png;
-                case 6: return ImageFormat.Gif;
-                case 7: return ImageFormat.Tiff;
-                default: return null;
-            }
-        }
-
-        private static List<int> ParseRange(string range, int page_count)
-        {
-            var pages = new List<int>();
-            foreach (string part in (range ?? "").Split(','))
-            {
-                string[] ends = part.Split('-');
-                int from, to;
-                if (!int.TryParse(ends[0].Trim(), out from))
-                    continue;
-                if (ends.Length < 2 || !int.TryParse(ends[1].Trim(), out to))
-                    to = from;
-                for (int p = Math.Max(1, from); p <= Math.Min(to, page_count); p++)
-                    pages.Add(p);
-            }
-            return pages;
         }
     }
 }

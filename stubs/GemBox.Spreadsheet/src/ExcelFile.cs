@@ -1,6 +1,7 @@
 // Stand-in for GemBox.Spreadsheet (ExcelFile, SpreadsheetInfo, the load/save options), which is not
 // served. Only the members that ProxyDocManager's Program and XLSXManager call. Workbooks are read and
-// written as xlsx through DocumentFormat.OpenXml; saving as csv or to an .html file writes the active worksheet.
+// written as xlsx through DocumentFormat.OpenXml; saving as csv, or as HTML when no options are given, writes
+// the active worksheet.
 // SpreadsheetInfo.SetLicense refuses every key.
 using System;
 using System.Collections.Generic;
@@ -38,8 +39,6 @@ namespace GemBox.Spreadsheet
 
     public sealed class XlsxSaveOptions : SaveOptions { }
 
-    public sealed class HtmlSaveOptions : SaveOptions { }
-
     public sealed class CsvSaveOptions : SaveOptions
     {
         public CsvSaveOptions(char separator)
@@ -71,9 +70,6 @@ namespace GemBox.Spreadsheet
 
         public static ExcelFile Load(string path, LoadOptions options)
         {
-            if (!(options is XlsxLoadOptions))
-                throw new NotSupportedException("Only xlsx workbooks can be loaded.");
-
             var file = new ExcelFile { _source = File.ReadAllBytes(path) };
 
             using (var stream = new MemoryStream(file._source, false))
@@ -109,7 +105,7 @@ namespace GemBox.Spreadsheet
                 if (wb.Workbook.DefinedNames != null)
                 {
                     foreach (X.DefinedName dn in wb.Workbook.DefinedNames.Elements<X.DefinedName>())
-                        file.DefinedNames.Load(dn.Name, dn.Text, dn.LocalSheetId == null ? -1 : (int)dn.LocalSheetId.Value);
+                        file.DefinedNames.AddDefinedName(dn.Name, dn.Text, dn.LocalSheetId == null ? -1 : (int)dn.LocalSheetId.Value);
                 }
 
                 var view = wb.Workbook.BookViews == null ? null : wb.Workbook.BookViews.GetFirstChild<X.WorkbookView>();
@@ -120,21 +116,16 @@ namespace GemBox.Spreadsheet
             return file;
         }
 
-        /// <summary>The format follows the extension; the callers save only .html/.htm this way.</summary>
+        /// <summary>Saves as HTML; the callers save only .html files this way.</summary>
         public void Save(string path)
         {
-            string extension = Path.GetExtension(path).ToLowerInvariant();
-            if (extension != ".html" && extension != ".htm")
-                throw new NotSupportedException("Unsupported file format: " + path);
-            Save(path, new HtmlSaveOptions());
+            File.WriteAllText(path, ToHtml(_worksheets[_active_index]), Encoding.UTF8);
         }
 
         public void Save(string path, SaveOptions options)
         {
             if (options is CsvSaveOptions)
                 File.WriteAllText(path, ToCsv(_worksheets[_active_index], ((CsvSaveOptions)options).Separator), Encoding.UTF8);
-            else if (options is HtmlSaveOptions)
-                File.WriteAllText(path, ToHtml(_worksheets[_active_index]), Encoding.UTF8);
             else
                 File.WriteAllBytes(path, ToXlsx());
         }
@@ -168,19 +159,14 @@ namespace GemBox.Spreadsheet
 
                     if (DefinedNames.Any())
                     {
-                        X.DefinedNames names = wb.Workbook.DefinedNames ?? (wb.Workbook.DefinedNames = new X.DefinedNames());
+                        // The collection holds the names read at load as well, so it replaces the workbook's.
+                        wb.Workbook.DefinedNames = new X.DefinedNames();
                         foreach (DefinedName dn in DefinedNames)
                         {
-                            X.DefinedName el = names.Elements<X.DefinedName>().FirstOrDefault(e =>
-                                e.Name == dn.Name && (e.LocalSheetId == null ? -1 : (int)e.LocalSheetId.Value) == dn.SheetIndex);
-                            if (el == null)
-                            {
-                                el = new X.DefinedName { Name = dn.Name };
-                                if (dn.SheetIndex >= 0)
-                                    el.LocalSheetId = (uint)dn.SheetIndex;
-                                names.Append(el);
-                            }
-                            el.Text = dn.Value;
+                            var el = new X.DefinedName { Name = dn.Name, Text = dn.Value };
+                            if (dn.SheetIndex >= 0)
+                                el.LocalSheetId = (uint)dn.SheetIndex;
+                            wb.Workbook.DefinedNames.Append(el);
                         }
                     }
                     wb.Workbook.Save();
@@ -256,32 +242,17 @@ namespace GemBox.Spreadsheet
             if (value == null)
                 return;
 
-            if (value is bool)
+            // The callers assign only text.
+            if (xc.CellFormula != null)
             {
-                xc.DataType = X.CellValues.Boolean;
-                xc.CellValue = new X.CellValue((bool)value ? "1" : "0");
-            }
-            else if (value is DateTime)
-            {
-                xc.CellValue = new X.CellValue(((DateTime)value).ToOADate().ToString("R", CultureInfo.InvariantCulture));
-            }
-            else if (value is string || !(value is IConvertible))
-            {
-                if (xc.CellFormula != null)
-                {
-                    // A formula's cached text result.
-                    xc.DataType = X.CellValues.String;
-                    xc.CellValue = new X.CellValue(value.ToString());
-                }
-                else
-                {
-                    xc.DataType = X.CellValues.InlineString;
-                    xc.InlineString = new X.InlineString(new X.Text(value.ToString()));
-                }
+                // A formula's cached text result.
+                xc.DataType = X.CellValues.String;
+                xc.CellValue = new X.CellValue(value.ToString());
             }
             else
             {
-                xc.CellValue = new X.CellValue(Convert.ToDouble(value, CultureInfo.InvariantCulture).ToString("R", CultureInfo.InvariantCulture));
+                xc.DataType = X.CellValues.InlineString;
+                xc.InlineString = new X.InlineString(new X.Text(value.ToString()));
             }
         }
 

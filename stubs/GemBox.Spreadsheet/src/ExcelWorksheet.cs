@@ -232,15 +232,8 @@ namespace GemBox.Spreadsheet
     {
         private readonly List<DefinedName> _names = new List<DefinedName>();
 
-        /// <summary>Adds a name for the workbook (sheet index -1) or one sheet; a name may stand once in each scope.</summary>
+        /// <summary>Adds a name for the workbook (sheet index -1) or one sheet.</summary>
         public void AddDefinedName(string name, string value, int sheet_index)
-        {
-            if (_names.Any(n => n.SheetIndex == sheet_index && string.Equals(n.Name, name, StringComparison.OrdinalIgnoreCase)))
-                throw new ArgumentException("A defined name '" + name + "' already exists.");
-            _names.Add(new DefinedName(name, value, sheet_index));
-        }
-
-        internal void Load(string name, string value, int sheet_index)
         {
             _names.Add(new DefinedName(name, value, sheet_index));
         }

@@ -488,7 +488,7 @@ namespace ProxyDocManager.Managers
                 string s = dn.Name;
                 if (s.StartsWith("SynergyAttribute"))
                 {
-                    ret_val[s] = dn.Value.Replace("\\\"", "");
+                    ret_val[s] = dn.Value.Trim('"');
                 }
             }
             return ret_val;
@@ -807,15 +807,14 @@ namespace ProxyDocManager.Managers
                                         if (!added.Contains(var_name))
                                         {
                                             added.Add(var_name);
-                                            // This check is keyed on attrib.Name, while
-                                            // GetDefinedNames returns full "SynergyAttribute..."
-                                            // names, so the two key forms differ.
-                                            if (!defined_names.ContainsKey(attrib.Name))
+                                            // A name the workbook already defines is not added
+                                            // again.
+                                            if (!defined_names.ContainsKey(var_name))
                                             {
-                                                defined_names[attrib.Name] = "";
+                                                defined_names[var_name] = "";
                                                 // The value is stored as a quoted string literal.
-                                                // GetDefinedNames strips escaped quotes when it
-                                                // reads the value back.
+                                                // GetDefinedNames strips the quotes when it reads
+                                                // the value back.
                                                 file.DefinedNames.AddDefinedName(var_name, String.Format("\"{0}\"", text_version), -1);
                                             }
                                         }
