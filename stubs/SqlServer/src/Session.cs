@@ -1,7 +1,8 @@
 // Stand-in for Microsoft SQL Server: runs the statements of one connection against the in-memory
-// tables. Plain CREATE TABLE, INSERT, SELECT, UPDATE and DELETE on one table (conditions with =, <>,
-// <, >, LIKE, IN, IS NULL joined by AND / OR), @@IDENTITY and SCOPE_IDENTITY(), variables, USE and
-// transactions do work; every other statement (DDL, IF ..., EXEC, SET options) is accepted with no effect.
+// tables. Plain CREATE TABLE, INSERT, SELECT, UPDATE and DELETE on one table (conditions with =, LIKE
+// without wildcards and IS NULL joined by AND / OR; TOP, COUNT, MAX; GETUTCDATE, LTRIM, RTRIM),
+// @@IDENTITY, variables, USE and transactions do work; every other statement (DDL, IF ..., EXEC, SET
+// options) is accepted with no effect.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -23,8 +24,7 @@ namespace SqlServer
         int _tranCount;
         Dictionary<string, Table> _snapshot;
         Database _snapshotDb;
-        object _identity, _scopeIdentity;
-        long _rowCount;
+        object _identity;
         Dictionary<string, object> _vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         // The statement being run: its tokens, the end index, the parameters.
@@ -53,7 +53,6 @@ namespace SqlServer
 
         public IEnumerable<Result> Execute(string sql, Dictionary<string, object> parameters)
         {
-            _scopeIdentity = null;
             _vars = parameters ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             List<Tok> toks = Sql.Lex(sql);
             string prm = parameters == null || parameters.Count == 0 ? "" : " " + string.Join(", ", parameters.Select(p => p.Key + " = " + Literal(p.Value)));
@@ -81,11 +80,9 @@ namespace SqlServer
                 string k = t[i].Up;
                 if (k == "BEGIN" && !Sql.IsTranWord(t, i + 1, e))
                 {
-                    // A BEGIN ... END block (or BEGIN TRY ... END TRY) runs its statements; a CATCH block is skipped.
-                    bool tc = i + 1 < end && (t[i + 1].Is("TRY") || t[i + 1].Is("CATCH"));
-                    if (!(tc && t[i + 1].Is("CATCH")))
-                        foreach (Result r in Block(sql, t, i + (tc ? 2 : 1), end - (tc ? 2 : 1), prm))
-                            yield return r;
+                    // A BEGIN ... END block runs its statements.
+                    foreach (Result r in Block(sql, t, i + 1, end - 1, prm))
+                        yield return r;
                     i = end;
                     continue;
                 }
@@ -143,7 +140,6 @@ namespace SqlServer
                     if (_tranCount == 0)
                         throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
                     return Rollback();
-                case "SAVE": return new Result();
                 case "USE":
                     {
                         string old = Database;
@@ -158,17 +154,6 @@ namespace SqlServer
                         _vars[_t[s + 1].Text] = Expr(ref i, null);
                     }
                     break;
-                case "IF":
-                    {
-                        // Only the transaction test clients send ("IF @@TRANCOUNT > 0 COMMIT") is evaluated.
-                        int i = s + 1;
-                        if (_t[i].Text.Equals("@@TRANCOUNT", StringComparison.OrdinalIgnoreCase))
-                        {
-                            bool? c = Cond(ref i, null);
-                            return c == true ? Statement(i) : new Result();
-                        }
-                        break;
-                    }
             }
             return new Result();
         }
@@ -325,12 +310,6 @@ namespace SqlServer
                 rows = Select(i + 1).Rows;
                 i = _e;
             }
-            else if (_t[i].Is("DEFAULT") && _t[i + 1].Is("VALUES"))
-            {
-                cols.Clear();
-                rows.Add(new object[0]);
-                i += 2;
-            }
             else
                 throw Unsupported();
             if (i < _e && !_t[i].Is(";"))
@@ -365,7 +344,6 @@ namespace SqlServer
                 table.Rows.Add(row);
             }
             _identity = identity;
-            _scopeIdentity = identity ?? _scopeIdentity;
             return Count(rows.Count);
         }
 
@@ -409,9 +387,8 @@ namespace SqlServer
             return Count(rows.Count);
         }
 
-        Result Count(long n)
+        static Result Count(long n)
         {
-            _rowCount = n;
             return new Result { Count = n };
         }
 
@@ -460,8 +437,6 @@ namespace SqlServer
 
         Result Select(int i)
         {
-            if (_t[i].Is("DISTINCT") || _t[i].Is("ALL")) i++;
-            bool distinct = _t[i - 1].Is("DISTINCT");
             long limit = -1;
             if (_t[i].Is("TOP"))
             {
@@ -491,32 +466,6 @@ namespace SqlServer
                 SkipHints(ref i);
             }
             List<Ctx> ctxs = Filter(table, table == null ? new List<object[]> { new object[0] } : table.Rows, ref i);
-            if (i + 1 < _e && _t[i].Is("ORDER") && _t[i + 1].Is("BY"))
-            {
-                i += 2;
-                var keys = new List<KeyValuePair<int, bool>>();
-                while (i < _e)
-                {
-                    int start = i;
-                    SkipExpr(ref i);
-                    bool desc = i < _e && _t[i].Is("DESC");
-                    if (i < _e && (_t[i].Is("ASC") || _t[i].Is("DESC"))) i++;
-                    keys.Add(new KeyValuePair<int, bool>(start, desc));
-                    if (i < _e && _t[i].Is(",")) { i++; continue; }
-                    break;
-                }
-                var sorted = ctxs.Select(c => new { c, k = keys.Select(kv => { int j = kv.Key; return Expr(ref j, c); }).ToArray() }).ToList();
-                sorted.Sort((a, b) =>
-                {
-                    for (int n = 0; n < keys.Count; n++)
-                    {
-                        int r = a.k[n] == null ? (b.k[n] == null ? 0 : -1) : b.k[n] == null ? 1 : Sql.Compare(a.k[n], b.k[n]).Value;
-                        if (r != 0) return keys[n].Value ? -r : r;
-                    }
-                    return 0;
-                });
-                ctxs = sorted.Select(x => x.c).ToList();
-            }
             if (i < _e && !_t[i].Is(";"))
                 throw Unsupported();
 
@@ -571,8 +520,6 @@ namespace SqlServer
             else
                 foreach (Ctx ctx in ctxs)
                     rows.Add(Enumerable.Range(0, cols.Count).Select(c => Value(exprs[c], colIndex[c], ctx)).ToArray());
-            if (distinct)
-                rows = rows.GroupBy(r => string.Join("\u0001", r.Select(v => Literal(v).ToUpperInvariant()))).Select(g => g.First()).ToList();
             if (limit >= 0 && rows.Count > limit)
                 rows = rows.Take((int)limit).ToList();
 
@@ -583,7 +530,7 @@ namespace SqlServer
                 if (kind == null)
                 {
                     object first = rows.Select(r => r[c]).FirstOrDefault(v => v != null);
-                    kind = first == null ? (exprs[c] >= 0 && (_t[exprs[c]].Is("@@IDENTITY") || _t[exprs[c]].Is("SCOPE_IDENTITY")) ? Kind.Decimal : Kind.Int) : Sql.KindOfValue(first);
+                    kind = first == null ? Kind.Int : Sql.KindOfValue(first);
                 }
                 cols[c].Kind = kind.Value;
                 foreach (object[] r in rows)
@@ -592,7 +539,6 @@ namespace SqlServer
                     cols[c].Scale = rows.Select(r => r[c] == null ? 0 : (decimal.GetBits((decimal)r[c])[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max();
                 cols[c].Long = (decl != null && decl.Long) || rows.Any(r => (r[c] is string && ((string)r[c]).Length > 4000) || (r[c] is byte[] && ((byte[])r[c]).Length > 8000));
             }
-            _rowCount = rows.Count;
             return new Result { Columns = cols, Rows = rows };
         }
 
@@ -607,7 +553,7 @@ namespace SqlServer
         bool IsAggregate(int i)
         {
             string u = _t[i].Up;
-            return (u == "COUNT" || u == "MAX" || u == "MIN" || u == "SUM" || u == "AVG" || u == "COUNT_BIG") && i + 1 < _e && _t[i + 1].Is("(");
+            return (u == "COUNT" || u == "MAX") && i + 1 < _e && _t[i + 1].Is("(");
         }
 
         // An item that is just an aggregate call, such as COUNT(*) or MAX(ID).
@@ -624,23 +570,12 @@ namespace SqlServer
 
         object Aggregate(int i, List<Ctx> ctxs)
         {
-            string fn = _t[i].Up;
-            int arg = i + 2;
-            if (fn.StartsWith("COUNT") && _t[arg].Is("*"))
+            if (_t[i + 2].Is("*"))
                 return ctxs.Count;
-            bool distinct = _t[arg].Is("DISTINCT");
-            if (distinct) arg++;
-            var vals = ctxs.Select(c => { int j = arg; return Expr(ref j, c); }).Where(v => v != null).ToList();
-            if (distinct)
-                vals = vals.GroupBy(v => Literal(v).ToUpperInvariant()).Select(g => g.First()).ToList();
-            if (fn.StartsWith("COUNT"))
+            var vals = ctxs.Select(c => { int j = i + 2; return Expr(ref j, c); }).Where(v => v != null).ToList();
+            if (_t[i].Is("COUNT"))
                 return vals.Count;
-            if (vals.Count == 0)
-                return null;
-            if (fn == "MAX" || fn == "MIN")
-                return vals.Aggregate((a, b) => (Sql.Compare(a, b) > 0) == (fn == "MAX") ? a : b);
-            object sum = vals.Aggregate((a, b) => Sql.Arith("+", a, b));
-            return fn == "SUM" ? sum : Sql.Arith("/", sum, vals.Count);
+            return vals.Count == 0 ? null : vals.Aggregate((a, b) => Sql.Compare(a, b) > 0 ? a : b);
         }
 
         static bool IsClause(string u)
@@ -733,7 +668,7 @@ namespace SqlServer
                 Tok x = _t[i];
                 if (x.Is("(")) depth++;
                 else if (x.Is(")")) { if (depth == 0) return; depth--; }
-                else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || x.Is("ASC") || x.Is("DESC") || (x.Kind == T.Word && IsClause(x.Up))))
+                else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || (x.Kind == T.Word && IsClause(x.Up))))
                     return;
                 else if (depth == 0 && i > start && (x.IsName || x.Kind == T.Str) && !IsOperand(_t[i - 1]))
                     return;
@@ -744,9 +679,9 @@ namespace SqlServer
         // True when the token before a name leaves that name part of the same expression.
         static bool IsOperand(Tok prev)
         {
-            return prev.Kind == T.Sym && prev.Text != ")" || prev.Is("SELECT") || prev.Is("DISTINCT") || prev.Is("CASE") || prev.Is("WHEN")
+            return prev.Kind == T.Sym && prev.Text != ")" || prev.Is("SELECT") || prev.Is("CASE") || prev.Is("WHEN")
                 || prev.Is("THEN") || prev.Is("ELSE") || prev.Is("AND") || prev.Is("OR") || prev.Is("NOT") || prev.Is("BY") || prev.Is("TOP")
-                || prev.Is("IS") || prev.Is("LIKE") || prev.Is("IN");
+                || prev.Is("IS") || prev.Is("LIKE");
         }
 
         bool? Cond(ref int i, Ctx ctx)
@@ -785,11 +720,11 @@ namespace SqlServer
                 throw Unsupported();
             if (_t[i].Is("("))
             {
-                // A parenthesised condition, unless it is an expression followed by a comparison.
+                // A parenthesised condition, unless it is an expression followed by =.
                 int j = i + 1;
                 int depth = 1;
                 while (depth > 0 && j < _e) { if (_t[j].Is("(")) depth++; if (_t[j].Is(")")) depth--; j++; }
-                if (j >= _e || !IsComparison(_t[j]))
+                if (j >= _e || !_t[j].Is("="))
                 {
                     i++;
                     bool? b = Cond(ref i, ctx);
@@ -798,60 +733,20 @@ namespace SqlServer
                 }
             }
             object a = Expr(ref i, ctx);
-            bool not = false;
             if (_t[i].Is("IS"))
             {
                 i++;
-                if (_t[i].Is("NOT")) { not = true; i++; }
                 Expect(ref i, "NULL");
-                return (a == null) != not;
+                return a == null;
             }
-            if (_t[i].Is("NOT")) { not = true; i++; }
-            string op = _t[i].Kind == T.Word ? _t[i].Up : _t[i].Text;
-            i++;
-            bool? r;
-            if (op == "LIKE")
-            {
-                object p = Expr(ref i, ctx);
-                r = a == null || p == null ? (bool?)null : Sql.Like(Convert.ToString(Sql.Coerce(a, Kind.String)), p.ToString());
-            }
-            else if (op == "IN")
-            {
-                Expect(ref i, "(");
-                if (_t[i].Is("SELECT")) throw Unsupported();
-                r = false;
-                while (true)
-                {
-                    int? c = Sql.Compare(a, Expr(ref i, ctx));
-                    if (c == 0) r = true;
-                    else if (c == null && r == false) r = null;
-                    if (_t[i].Is(",")) { i++; continue; }
-                    break;
-                }
-                Expect(ref i, ")");
-            }
-            else if (op == "BETWEEN")
-            {
-                object lo = Expr(ref i, ctx);
-                Expect(ref i, "AND");
-                object hi = Expr(ref i, ctx);
-                int? c1 = Sql.Compare(a, lo), c2 = Sql.Compare(a, hi);
-                r = c1 == null || c2 == null ? (bool?)null : c1 >= 0 && c2 <= 0;
-            }
-            else if (IsComparison(_t[i - 1]))
-            {
-                int? c = Sql.Compare(a, Expr(ref i, ctx));
-                r = c == null ? (bool?)null : op == "=" ? c == 0 : op == "<>" || op == "!=" ? c != 0 : op == "<" ? c < 0
-                    : op == ">" ? c > 0 : op == "<=" || op == "!>" ? c <= 0 : c >= 0;
-            }
-            else
+            // LIKE comes without wildcards: it compares the text as = does.
+            bool like = _t[i].Is("LIKE");
+            if (!like && !_t[i].Is("="))
                 throw Unsupported();
-            return r == null ? r : r.Value != not;
-        }
-
-        static bool IsComparison(Tok x)
-        {
-            return x.Kind == T.Sym && (x.Text == "=" || x.Text == "<>" || x.Text == "!=" || x.Text == "<" || x.Text == ">" || x.Text == "<=" || x.Text == ">=" || x.Text == "!<" || x.Text == "!>");
+            i++;
+            object v = Expr(ref i, ctx);
+            int? c = Sql.Compare(like ? Sql.Coerce(a, Kind.String) : a, like ? Sql.Coerce(v, Kind.String) : v);
+            return c == null ? (bool?)null : c == 0;
         }
 
         object Expr(ref int i, Ctx ctx)
@@ -903,16 +798,8 @@ namespace SqlServer
                     long l = long.Parse(x.Text, CultureInfo.InvariantCulture);
                     return l <= int.MaxValue ? (object)(int)l : l;
                 case T.Var:
-                    switch (x.Text.ToUpperInvariant())
-                    {
-                        case "@@IDENTITY": return _identity;
-                        case "@@ROWCOUNT": return (int)_rowCount;
-                        case "@@TRANCOUNT": return _tranCount;
-                        case "@@SPID": return _id;
-                        case "@@ERROR": return 0;
-                        case "@@VERSION": return "Microsoft SQL Server stand-in (TDS 7.4)";
-                        case "@@SERVERNAME": return Environment.MachineName;
-                    }
+                    if (x.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
+                        return _identity;
                     object v;
                     return _vars.TryGetValue(x.Text, out v) ? v : null;
                 case T.Sym:
@@ -947,28 +834,6 @@ namespace SqlServer
         {
             Expect(ref i, "(");
             var args = new List<object>();
-            if (fn == "CAST" || fn == "CONVERT")
-            {
-                string type;
-                object v;
-                if (fn == "CAST")
-                {
-                    v = Expr(ref i, ctx);
-                    Expect(ref i, "AS");
-                    type = _t[i++].Text;
-                }
-                else
-                {
-                    type = _t[i++].Text;
-                    if (_t[i].Is("(")) { while (!_t[i].Is(")")) i++; i++; }
-                    Expect(ref i, ",");
-                    v = Expr(ref i, ctx);
-                    if (_t[i].Is(",")) { i++; Expr(ref i, ctx); }
-                }
-                if (_t[i].Is("(")) { while (!_t[i].Is(")")) i++; i++; }
-                Expect(ref i, ")");
-                return Sql.Coerce(v, Sql.KindOf(type));
-            }
             if (IsAggregate(i - 2))
                 throw Unsupported();
             while (!_t[i].Is(")"))
@@ -979,24 +844,9 @@ namespace SqlServer
             i++;
             switch (fn)
             {
-                case "GETDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP": return DateTime.Now;
-                case "GETUTCDATE": case "SYSUTCDATETIME": return DateTime.UtcNow;
-                case "NEWID": return Guid.NewGuid();
-                case "SCOPE_IDENTITY": return _scopeIdentity;
-                case "IDENT_CURRENT":
-                    {
-                        Table t;
-                        string n = Convert.ToString(args[0]);
-                        n = n.Substring(n.LastIndexOf('.') + 1).Trim('[', ']');
-                        return Db.Tables.TryGetValue(n, out t) && t.Ident != null ? (object)(decimal)t.Ident.Value : null;
-                    }
-                case "ISNULL": case "COALESCE": return args.FirstOrDefault(a => a != null);
-                case "UPPER": return args[0] == null ? null : args[0].ToString().ToUpperInvariant();
-                case "LOWER": return args[0] == null ? null : args[0].ToString().ToLowerInvariant();
-                case "LEN": return args[0] == null ? null : (object)Convert.ToString(args[0], CultureInfo.InvariantCulture).TrimEnd(' ').Length;
+                case "GETUTCDATE": return DateTime.UtcNow;
                 case "LTRIM": return args[0] == null ? null : args[0].ToString().TrimStart(' ');
                 case "RTRIM": return args[0] == null ? null : args[0].ToString().TrimEnd(' ');
-                case "DB_NAME": return Database;
             }
             throw Unsupported();
         }

@@ -266,12 +266,7 @@ namespace SqlServer
                     if ((u == "BEGIN" && !IsTranWord(t, j + 1, e)) || u == "CASE")
                         depth++;
                     else if (u == "END" && --depth == 0)
-                    {
-                        j++;
-                        if (j < e && (t[j].Is("TRY") || t[j].Is("CATCH")))
-                            j++;
-                        return j;
-                    }
+                        return j + 1;
                 }
                 return e;
             }
@@ -437,47 +432,10 @@ namespace SqlServer
             return string.Compare(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
         }
 
-        public static bool Like(string value, string pattern)
-        {
-            var re = new StringBuilder("^");
-            for (int i = 0; i < pattern.Length; i++)
-            {
-                char c = pattern[i];
-                if (c == '%') re.Append(".*");
-                else if (c == '_') re.Append('.');
-                else if (c == '[')
-                {
-                    int close = pattern.IndexOf(']', i + 1);
-                    if (close < 0) { re.Append("\\["); continue; }
-                    string set = pattern.Substring(i + 1, close - i - 1);
-                    re.Append('[').Append(set.StartsWith("^") ? "^" + System.Text.RegularExpressions.Regex.Escape(set.Substring(1)) : System.Text.RegularExpressions.Regex.Escape(set)).Append(']');
-                    i = close;
-                }
-                else re.Append(System.Text.RegularExpressions.Regex.Escape(c.ToString()));
-            }
-            return System.Text.RegularExpressions.Regex.IsMatch(value.TrimEnd(' '), re.Append("$").ToString(),
-                System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
-        }
-
         public static object Arith(string op, object a, object b)
         {
             if (a == null || b == null)
                 return null;
-            if (op == "+" && (a is string || b is string) && !(IsNumber(a) || IsNumber(b)))
-                return Convert.ToString(a, CultureInfo.InvariantCulture) + Convert.ToString(b, CultureInfo.InvariantCulture);
-            if (a is DateTime && op == "+") return ((DateTime)a).AddDays(Convert.ToDouble(b));
-            if (a is DateTime && op == "-") return ((DateTime)a).AddDays(-Convert.ToDouble(b));
-            if (a is double || b is double || a is float || b is float)
-            {
-                double x = Convert.ToDouble(Coerce(a, Kind.Double)), y = Convert.ToDouble(Coerce(b, Kind.Double));
-                return op == "+" ? x + y : op == "-" ? x - y : op == "*" ? x * y : op == "/" ? x / y : x % y;
-            }
-            if (a is decimal || b is decimal || a is string || b is string)
-            {
-                decimal x = (decimal)Coerce(a, Kind.Decimal), y = (decimal)Coerce(b, Kind.Decimal);
-                if ((op == "/" || op == "%") && y == 0) throw new SqlError(8134, "Divide by zero error encountered.");
-                return op == "+" ? x + y : op == "-" ? x - y : op == "*" ? x * y : op == "/" ? x / y : x % y;
-            }
             long l = Convert.ToInt64(Coerce(a, Kind.Long)), r = Convert.ToInt64(Coerce(b, Kind.Long));
             if ((op == "/" || op == "%") && r == 0) throw new SqlError(8134, "Divide by zero error encountered.");
             long v = op == "+" ? l + r : op == "-" ? l - r : op == "*" ? l * r : op == "/" ? l / r : l % r;

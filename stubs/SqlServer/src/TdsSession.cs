@@ -1,6 +1,5 @@
 // Stand-in for Microsoft SQL Server: one client connection speaking TDS 7.x (PRELOGIN, LOGIN7, SQL
-// batch, RPC with sp_executesql / sp_prepare / sp_execute / sp_prepexec, transaction manager
-// requests, attention). Answers go out as TDS token streams.
+// batch, RPC with sp_executesql, transaction manager requests). Answers go out as TDS token streams.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,8 +19,6 @@ namespace SqlServer
         uint _tdsVersion = 0x74000004;
         byte _packetId;
         long _lastDone = -1;
-        int _nextHandle = 1;
-        readonly Dictionary<int, string[]> _prepared = new Dictionary<int, string[]>();
 
         public TdsSession(TcpClient client, Server server)
         {
@@ -47,11 +44,9 @@ namespace SqlServer
                         {
                             case 0x12: Prelogin(msg); break;
                             case 0x10: Login(msg); break;
-                            case 0x11: LoginAck(); break;
                             case 0x01: Batch(msg); break;
                             case 0x03: Rpc(msg); break;
                             case 0x0E: TransactionRequest(msg); break;
-                            case 0x06: Done(0xFD, 0x20, 0, -1); break;
                             default: throw new SqlError(0, "Unsupported TDS packet type " + type);
                         }
                     }
@@ -298,22 +293,8 @@ namespace SqlServer
 
         void Rpc(byte[] msg)
         {
-            int p = SkipHeaders(msg);
-            int nameLen = BitConverter.ToUInt16(msg, p);
-            p += 2;
-            string proc;
-            if (nameLen == 0xFFFF)
-            {
-                int id = BitConverter.ToUInt16(msg, p);
-                p += 2;
-                proc = id == 10 ? "sp_executesql" : id == 11 ? "sp_prepare" : id == 12 ? "sp_execute" : id == 13 ? "sp_prepexec" : id == 15 ? "sp_unprepare" : "proc#" + id;
-            }
-            else
-            {
-                proc = Encoding.Unicode.GetString(msg, p, nameLen * 2);
-                p += nameLen * 2;
-            }
-            p += 2;
+            // Only sp_executesql comes, by its number (0xFFFF, 10), then the option flags.
+            int p = SkipHeaders(msg) + 6;
             var names = new List<string>();
             var values = new List<object>();
             while (p < msg.Length && msg[p] != 0x80 && msg[p] != 0xFF && msg[p] != 0xFE)
@@ -323,77 +304,13 @@ namespace SqlServer
                 p += n * 2 + 1;
                 values.Add(TdsValue.Read(msg, ref p));
             }
-            proc = proc.ToLowerInvariant();
-            int dot = proc.LastIndexOf('.');
-            if (dot >= 0)
-                proc = proc.Substring(dot + 1);
-
-            int handle = -1, first = 0;
-            string stmt = null, decl = null;
-            if (proc == "sp_executesql")
-            {
-                stmt = Str(values, 0);
-                decl = Str(values, 1);
-                first = 2;
-            }
-            else if (proc == "sp_prepare" || proc == "sp_prepexec")
-            {
-                handle = _nextHandle++;
-                decl = Str(values, 1);
-                stmt = Str(values, 2);
-                _prepared[handle] = new[] { decl, stmt };
-                first = 3;
-            }
-            else if (proc == "sp_execute")
-            {
-                string[] prep;
-                if (values.Count > 0 && values[0] != null && _prepared.TryGetValue(Convert.ToInt32(values[0]), out prep))
-                {
-                    decl = prep[0];
-                    stmt = prep[1];
-                }
-                first = 1;
-            }
-            else if (proc == "sp_unprepare")
-            {
-                if (values.Count > 0 && values[0] != null)
-                    _prepared.Remove(Convert.ToInt32(values[0]));
-            }
-            else
-                _session.Server.Log("EXEC " + proc + ";");
-
-            bool ok = true;
-            if (stmt != null && proc != "sp_prepare")
-            {
-                var parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                List<string> declared = Sql.DeclaredNames(decl);
-                for (int i = first; i < values.Count; i++)
-                {
-                    string name = names[i] != "" ? names[i] : i - first < declared.Count ? declared[i - first] : "@P" + (i - first + 1);
-                    parameters[name] = values[i];
-                }
-                ok = Run(stmt, parameters, 0xFF);
-            }
-            else if (proc == "sp_execute" && stmt == null)
-            {
-                Error(new SqlError(8179, "Could not find prepared statement with handle " + (values.Count > 0 ? values[0] : null) + "."));
-                ok = false;
-            }
+            var parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            List<string> declared = Sql.DeclaredNames(Str(values, 1));
+            for (int i = 2; i < values.Count; i++)
+                parameters[names[i] != "" ? names[i] : i - 2 < declared.Count ? declared[i - 2] : "@P" + (i - 1)] = values[i];
+            bool ok = Run(Str(values, 0), parameters, 0xFF);
             _w.Write((byte)0x79);
             _w.Write(ok ? 0 : 1);
-            if (handle >= 0)
-            {
-                _w.Write((byte)0xAC);
-                _w.Write((ushort)0);
-                BVarChar(names.Count > 0 ? names[0] : "");
-                _w.Write((byte)1);
-                if (Tds72) _w.Write(0); else _w.Write((ushort)0);
-                _w.Write((ushort)0);
-                _w.Write((byte)0x26);
-                _w.Write((byte)4);
-                _w.Write((byte)4);
-                _w.Write(handle);
-            }
             Done(0xFE, (ushort)(ok ? 0 : 2), 0xE0, -1);
             FinishDone();
         }
@@ -407,7 +324,7 @@ namespace SqlServer
         {
             int p = SkipHeaders(msg);
             int type = BitConverter.ToUInt16(msg, p);
-            string sql = type == 5 ? "BEGIN TRANSACTION" : type == 7 ? "COMMIT TRANSACTION" : type == 8 ? "ROLLBACK TRANSACTION" : type == 9 ? "SAVE TRANSACTION" : null;
+            string sql = type == 5 ? "BEGIN TRANSACTION" : type == 7 ? "COMMIT TRANSACTION" : type == 8 ? "ROLLBACK TRANSACTION" : null;
             if (sql == null)
             {
                 Error(new SqlError(0, "Unsupported transaction manager request " + type));
