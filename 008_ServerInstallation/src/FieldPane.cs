@@ -17,7 +17,7 @@ namespace ServerInstallation
         protected TextBox AddBox(string label, bool password = false)
         {
             Controls.Add(new Label { Text = label, AutoSize = true, Location = new Point(4, 17 + _row * 28) });
-            TextBox box = new TextBox { Location = new Point(160, 14 + _row * 28), Width = 280, UseSystemPasswordChar = password };
+            TextBox box = new TextBox { Location = new Point(200, 14 + _row * 28), Width = 240, UseSystemPasswordChar = password };
             box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             Controls.Add(box);
             _row++;
@@ -26,7 +26,7 @@ namespace ServerInstallation
 
         protected Label AddNote(string text)
         {
-            Label note = new Label { Text = text, AutoSize = true, Location = new Point(160, 14 + _row * 28), ForeColor = SystemColors.GrayText };
+            Label note = new Label { Text = text, AutoSize = true, Location = new Point(200, 14 + _row * 28), ForeColor = SystemColors.GrayText };
             Controls.Add(note);
             _row++;
             return note;

@@ -44,6 +44,7 @@ namespace ServerInstallation
             // Configure the window
             InstallerGlobals.Width = 900;
             InstallerGlobals.Height = 700;
+            DecryptRegistryData();
         }
 
         public override void SetupSteps()

@@ -49,6 +49,7 @@ public sealed class Harness : IDisposable
         Process.Start("chmod", "+x " + Path.Combine(tools, "sc")).WaitForExit();
         Environment.SetEnvironmentVariable("PATH", tools + ":" + Environment.GetEnvironmentVariable("PATH"));
         Environment.SetEnvironmentVariable("WINDOWSTOOLS_LOG", ToolsLog);
+        Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "si-registry")); // read at the first registry call
         Directory.SetCurrentDirectory(Dir);
 
         InstallerGlobals.InstallerName = "ServerInstallation.Tests";

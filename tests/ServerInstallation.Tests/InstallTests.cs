@@ -8,11 +8,6 @@ using Xunit;
 
 public class InstallTests
 {
-    class Probe : ServerInstaller
-    {
-        public void ReadRegistry() { DecryptRegistryData(); }
-    }
-
     static string LastUpgrade()
     {
         return typeof(SynergyServerDBUpgrades.Upgrader).Assembly.GetTypes()
@@ -31,7 +26,7 @@ public class InstallTests
             Assert.Contains("value=\"7001\"", File.ReadAllText(Path.Combine(h.Target, "12dsynergyserverservice.exe.config")));
 
             InstallerGlobals.CustomVariables = new CustomVariables();
-            new Probe().ReadRegistry();
+            new ServerInstaller(); // reads the registry
             Assert.Equal("7001", InstallerGlobals.CustomVariables.GetVariable("PortNumber"));
             Assert.Equal(h.Instance, InstallerGlobals.CustomVariables.GetVariable("DBInstance"));
 
@@ -155,6 +150,57 @@ public class InstallTests
                 Assert.Equal(11, pages - 1);
                 ListBox log = (ListBox)Find(form, c => c is ListBox);
                 Assert.Equal("Installation complete.", log.Items[log.Items.Count - 1]);
+            }
+        }
+    }
+
+    [Fact]
+    public void Wizard_BackShowsTheValuesTyped()
+    {
+        using (new Harness())
+        {
+            InstallerManager.Instance.ParseArguments(new string[0]);
+            ServerInstaller installer = new ServerInstaller();
+            installer.SetupSteps();
+            using (Form form = new WizardForm(installer))
+            {
+                form.Show();
+                Button next = (Button)Find(form, c => c.Text == "Next >"), back = (Button)Find(form, c => c.Text == "< Back");
+                ((CheckBox)Find(form, c => c is CheckBox)).Checked = true; // the EULA
+                next.PerformClick();
+                next.PerformClick(); // the folder offered, to the service page
+                foreach (TextBox box in Find(form, c => c is FieldPane).Controls.OfType<TextBox>())
+                    box.Text = "7001";
+                next.PerformClick();
+                back.PerformClick();
+                Assert.Equal(new[] { "7001", "7001", "7001", "7001" }, Find(form, c => c is FieldPane).Controls.OfType<TextBox>().Select(b => b.Text));
+            }
+        }
+    }
+
+    [Fact]
+    public void UpgradeWizard_DatabasePageHoldsTheStoredSettings()
+    {
+        using (Harness h = new Harness())
+        {
+            Assert.True(h.Run(new ServerInstaller(), h.Args()));
+            InstallerGlobals.CustomVariables = new CustomVariables();
+            InstallerManager.Instance.ParseArguments(new[] { "/silent" }); // a refusal's message box closes at once
+            ServerUpgrader.Upgrader upgrader = new ServerUpgrader.Upgrader();
+            upgrader.SetupSteps();
+            using (Form form = new WizardForm(upgrader))
+            {
+                form.Show();
+                Button next = (Button)Find(form, c => c.Text == "Next >");
+                ((CheckBox)Find(form, c => c is CheckBox)).Checked = true; // the EULA
+                next.PerformClick();
+                next.PerformClick(); // the folder offered, to the service page, filled but for the file port, which is not stored
+                ((ServerInstallation.ServiceSetup.ServiceSetupStepPane)Find(form, c => c is FieldPane)).FilePortNumber = "7002";
+                next.PerformClick();
+                next.PerformClick(); // the server mode page, to the database page
+                var pane = (ServerInstallation.DatabaseSetup.DatabaseSetupStepPane)Find(form, c => c is ServerInstallation.DatabaseSetup.DatabaseSetupStepPane);
+                Assert.Equal(h.Instance, pane.DBInstance);
+                Assert.Equal("synergy", pane.DBName);
             }
         }
     }

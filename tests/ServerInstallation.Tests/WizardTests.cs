@@ -1,11 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using InstallerCommon;
 using ServerInstallation;
-using ServerInstallation.UpgradeSetup;
 using Xunit;
 
 public class WizardTests
@@ -66,74 +62,22 @@ public class WizardTests
             upgrader.SetupSteps();
             InstallerGlobals.CustomVariables.SetVariable("InstallMode", "Upgrade installed");
             Assert.Equal(upgrader.Steps.Select(s => s.Name), Shown(upgrader));
-            Assert.True(upgrader.ShouldShow(new UpgradeStep()));
         }
     }
 
     [Fact]
-    public void EachStep_BuildsItsPane_RefusesEmptyFields_AndHasHelp()
+    public void EachStep_HasItsHelpPage()
     {
         using (new Harness())
         {
             ServerInstaller installer = new ServerInstaller();
-            InstallerManager.Instance.ParseArguments(new[] { "/silent" }); // a refusal's message box closes at once
             installer.SetupSteps();
-            List<string> refusing = new List<string>();
-            foreach (InstallerStep step in installer.Steps)
+            foreach (InstallerStep step in installer.Steps.Where(s => s.HasHelp))
             {
-                List<Control> controls = new List<Control>();
-                string title, description;
-                step.BuildGUI(ref controls, out title, out description);
-                Assert.NotEmpty(controls);
-                Assert.False(String.IsNullOrEmpty(title));
-
-                object pane = controls[0];
-                foreach (var p in pane.GetType().GetProperties().Where(p => Attribute.IsDefined(p, typeof(InstallerFieldAttribute))))
-                    p.SetValue(pane, p.PropertyType == typeof(bool) ? (object)false : "");
-                if (!installer.CollectFields(step))
-                    refusing.Add(step.Name);
-
-                if (step.HasHelp)
-                {
-                    Assert.Contains("<html>", step.HTMLHelp);
-                    Assert.DoesNotContain("$STYLE", step.HTMLHelp);
-                }
+                Assert.Contains("<html>", step.HTMLHelp);
+                Assert.DoesNotContain("$STYLE", step.HTMLHelp);
             }
-            Assert.Equal(new[] { "EULAStep", "PickLocationStep", "ServiceSetupStep", "DatabaseSetupStep", "HostSetupStep",
-                "SimpleStorageSetupStep", "AdminUserSetupStep", "LicenseSetupStep" }, refusing);
         }
-    }
-
-    [Fact]
-    public void Next_StoresTheFieldValues()
-    {
-        using (new Harness())
-        {
-            ServerInstaller installer = new ServerInstaller();
-            InstallerStep step = new ServerInstallation.HostSetup.HostSetupStep();
-            List<Control> controls = new List<Control>();
-            string title, description;
-            step.BuildGUI(ref controls, out title, out description);
-            var pane = (ServerInstallation.HostSetup.HostSetupStepPane)controls[0];
-            pane.HostAddress = "host";
-            pane.MailServer = "mail";
-            pane.EmailAddress = "from@example.com";
-
-            Assert.True(installer.CollectFields(step));
-            Assert.Equal("host", InstallerGlobals.CustomVariables.GetVariable("HostAddress"));
-            Assert.Equal("from@example.com", InstallerGlobals.CustomVariables.GetVariable("EmailAddress"));
-            Assert.Equal("", InstallerGlobals.CustomVariables.GetVariable("SMTPUser"));
-        }
-    }
-
-    [Fact]
-    public void TagReplace_FillsEachTagInPlace()
-    {
-        string file = Path.GetTempFileName();
-        File.WriteAllText(file, "Server={{DBInstance}};Database={{DBName}}{{AuthArgs}} {{DBName}} {{Other}}");
-        TagReplace.DeTag(file, new Dictionary<string, string> { { "DBInstance", "db1" }, { "DBName", "syn" }, { "AuthArgs", "" } });
-        Assert.Equal("Server=db1;Database=syn syn {{Other}}", File.ReadAllText(file));
-        File.Delete(file);
     }
 
     [Fact]

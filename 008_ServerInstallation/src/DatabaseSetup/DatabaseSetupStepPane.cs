@@ -15,9 +15,6 @@ namespace ServerInstallation.DatabaseSetup
             instance_box = AddBox("SQL Server instance:");
             name_box = AddBox("Database name:");
             name_helper = AddNote("");
-            Button test = new Button { Text = "Test Connection", Location = new System.Drawing.Point(160, 14 + 3 * 28), Width = 120 };
-            test.Click += test_Click;
-            Controls.Add(test);
         }
 
         public string DatabaseNameHelper
@@ -64,15 +61,6 @@ namespace ServerInstallation.DatabaseSetup
                 error = e.Message;
                 return false;
             }
-        }
-
-        private void test_Click(object sender, EventArgs e)
-        {
-            string error;
-            if (TestConnection(instance_box.Text, name_box.Text, out error))
-                MessageBox.Show(this, "Connected to " + instance_box.Text + ".", InstallerGlobals.InstallerName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show(this, "Unable to connect! Error :- " + error, InstallerGlobals.InstallerName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

@@ -91,8 +91,8 @@ namespace InstallerCommon
         }
 
         /// <summary>
-        /// Shows no window: fills each shown step's fields from the Name=Value arguments, runs
-        /// their validators and goes on; the install step installs.
+        /// Shows no window: fills each shown step's fields as the window does, then from the
+        /// Name=Value arguments, runs their validators and goes on; the install step installs.
         /// </summary>
         public bool RunSilent()
         {
@@ -103,6 +103,7 @@ namespace InstallerCommon
                 List<Control> controls = new List<Control>();
                 string title, description;
                 step.BuildGUI(ref controls, out title, out description);
+                RestoreFields(step);
 
                 foreach (KeyValuePair<PropertyInfo, InstallerFieldAttribute> field in Fields(step))
                 {
@@ -128,6 +129,16 @@ namespace InstallerCommon
                 InstallerFieldAttribute attr = (InstallerFieldAttribute)Attribute.GetCustomAttribute(prop, typeof(InstallerFieldAttribute));
                 if (attr != null)
                     yield return new KeyValuePair<PropertyInfo, InstallerFieldAttribute>(prop, attr);
+            }
+        }
+
+        /// <summary>Sets each field of the step from the custom variable of its name, where there is one.</summary>
+        internal void RestoreFields(InstallerStep step)
+        {
+            foreach (KeyValuePair<PropertyInfo, InstallerFieldAttribute> field in Fields(step))
+            {
+                if (InstallerGlobals.CustomVariables.HasVariable(field.Value.Name))
+                    field.Key.SetValue(step.Target, Convert.ChangeType(InstallerGlobals.CustomVariables.GetVariable(field.Value.Name), field.Key.PropertyType));
             }
         }
 

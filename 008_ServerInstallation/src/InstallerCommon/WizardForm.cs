@@ -90,6 +90,7 @@ namespace InstallerCommon
             List<Control> controls = new List<Control>();
             string title, description;
             Current.BuildGUI(ref controls, out title, out description);
+            _installer.RestoreFields(Current);
             _title.Text = title;
             _description.Text = description;
             _content.Controls.Clear();

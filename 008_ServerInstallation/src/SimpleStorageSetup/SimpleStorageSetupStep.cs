@@ -58,7 +58,7 @@ namespace ServerInstallation.SimpleStorageSetup
             delta_cache_box = AddBox("Delta cache folder:");
             general_storage_box = AddBox("General storage folder:");
             index_box = AddBox("Index folder or server:");
-            index_server_box = new CheckBox { Text = "Use an index server (else the integrated index)", AutoSize = true, Location = new System.Drawing.Point(160, 14 + 5 * 28) };
+            index_server_box = new CheckBox { Text = "Use an index server (else the integrated index)", AutoSize = true, Location = new System.Drawing.Point(200, 14 + 5 * 28) };
             Controls.Add(index_server_box);
             AddNote("");
             model_box = AddBox("Model store (UNC, optional):");

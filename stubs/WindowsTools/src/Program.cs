@@ -45,11 +45,6 @@ namespace WindowsTools
         /// 1073: it exists, 1056: already running, 1062: not started).</summary>
         static int Sc(string[] args, string store)
         {
-            if (args.Length < 2)
-            {
-                Console.WriteLine("DESCRIPTION:\n        SC is a command line program used for communicating with the\n        Service Control Manager and services.");
-                return args.Length == 0 ? 0 : 1639;
-            }
             string verb = args[0].ToLowerInvariant(), name = args[1];
             Dictionary<string, string[]> services = File.Exists(store)
                 ? File.ReadAllLines(store).Where(l => l.Length > 0).Select(l => l.Split(new[] { ' ' }, 3)).ToDictionary(p => p[0], StringComparer.OrdinalIgnoreCase)
@@ -112,7 +107,7 @@ namespace WindowsTools
 
         static void Query(string name, string state)
         {
-            int code = state == "RUNNING" ? 4 : state == "STOPPED" ? 1 : state == "START_PENDING" ? 2 : 3;
+            int code = state == "START_PENDING" ? 2 : 3;
             Console.WriteLine("\nSERVICE_NAME: " + name);
             Console.WriteLine("        TYPE               : 10  WIN32_OWN_PROCESS");
             Console.WriteLine("        STATE              : " + code + "  " + state);

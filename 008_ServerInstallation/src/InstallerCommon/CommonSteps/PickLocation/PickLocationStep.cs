@@ -31,6 +31,7 @@ namespace InstallerCommon.CommonSteps.PickLocation
 
         public PickLocationPane()
         {
+            Size = new System.Drawing.Size(458, 223);
             Label label = new Label { Text = "Install to:", AutoSize = true, Location = new System.Drawing.Point(4, 17) };
             location_box.SetBounds(82, 14, 318, 20);
             location_box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -40,7 +41,6 @@ namespace InstallerCommon.CommonSteps.PickLocation
             Controls.Add(label);
             Controls.Add(location_box);
             Controls.Add(browse);
-            Size = new System.Drawing.Size(458, 223);
 
             location_box.Text = !String.IsNullOrEmpty(InstallerGlobals.InstallationLocation)
                 ? InstallerGlobals.InstallationLocation
