@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -9,12 +9,12 @@ namespace SynergyServerDBUpgrades
     public static class Executor
     {
         #region GO
-        public static void Execute(string script, SqlConnection conn, SqlTransaction trans)
+        public static void Execute(string script, DbConnection conn, DbTransaction trans)
         {
             Execute(script, conn, trans, -1);
         }
 
-        public static void Execute(string script, SqlConnection conn, SqlTransaction trans, int wait_time)
+        public static void Execute(string script, DbConnection conn, DbTransaction trans, int wait_time)
         {
             // split into multiple commands
             var commands = from t in Regex.Split(script, "\\r?\\nGO\\r?\\n")
@@ -25,7 +25,9 @@ namespace SynergyServerDBUpgrades
             {
                 try
                 {
-                    SqlCommand cmd = new SqlCommand(sql_, conn, trans);
+                    DbCommand cmd = conn.CreateCommand();
+                    cmd.CommandText = sql_;
+                    cmd.Transaction = trans;
 
                     if (wait_time != -1)
                     {
@@ -43,7 +45,7 @@ namespace SynergyServerDBUpgrades
             }
         }
 
-        public static void ExecuteFile(string file, SqlConnection conn, SqlTransaction trans)
+        public static void ExecuteFile(string file, DbConnection conn, DbTransaction trans)
         {
             string sql = File.ReadAllText(file);
             Execute(sql, conn, trans);
