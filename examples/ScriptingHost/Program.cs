@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Contracts;
@@ -33,7 +32,6 @@ namespace ScriptingHost
             Console.WriteLine("  engine <- {0}.{1}({2})", class_key, method_key, string.Join(", ", types.Select(t => t.Name)));
             switch (class_key + "." + method_key)
             {
-                case "agd.ad": return 2;
                 case "aiz.k": string value; return Settings.TryGetValue((string)args[0], out value) ? value : null;
                 case "aah.n": return Companies;
                 case "ai5.b": Console.WriteLine("  task log [{0}] {1}", args[2], args[1]); return null;
@@ -46,11 +44,8 @@ namespace ScriptingHost
             Executor.SetScriptEngine(typeof(Program).GetMethod("Engine"));
             var db = new PrintingDatabase();
 
-            Console.WriteLine("User.GetNumberOfUsers -> " + User.GetNumberOfUsers(db));
             Console.WriteLine("Server.GetSetting(SiteName) -> " + Server.GetSetting("SiteName"));
             Console.WriteLine("Company.GetAllCompanies -> " + string.Join(", ", Company.GetAllCompanies(db).Select(c => c.name)));
-            try { User.IsSystemAdmin(new EntityID(1, 1, Guid.Empty), db); }
-            catch (Exception e) { Console.WriteLine("User.IsSystemAdmin -> " + e.Message); }
 
             var task = new TidyTask();
             task.Create(DateTime.MinValue);

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using Contracts.Data;
-
 namespace SynergyServerScripting.Connectors
 {
     /// <summary>
@@ -8,15 +5,5 @@ namespace SynergyServerScripting.Connectors
     /// </summary>
     public interface IConnectorDescriber<T> where T : IConnectorEngine
     {
-        byte[] GetLogoSmall(ILogger logger);
-        byte[] GetLogoLarge(ILogger logger);
-        string GetFriendlyName();
-        ConnectorManualModeSetup GetTestModeSetup();
-        ConnectorCustomFieldSettings GetCustomFieldSettings();
-        IList<ConnectorConfigInfo> GetDefaultConfig();
-        IList<ConnectorDefaultMapping> GetDefaultMappings();
-        string GetDownloadLink();
-        bool ConnectionTestSupported();
-        string InAssemblyNamed();
     }
 }
