@@ -1,10 +1,24 @@
 namespace Teigha.TG {
 
 /// <summary>
-/// Declarations of the native entry points in the Ortg_Db library. The helpers that turn errors
-/// raised in native code into managed exceptions stand in TG_DbPINVOKE.cs.
+/// Declarations of the native entry points in the Ortg_Db library, and the part of the exception
+/// helper that only this library uses. The other helpers that turn errors raised in native code
+/// into managed exceptions stand in TG_DbPINVOKE.cs.
 /// </summary>
 partial class TG_DbPINVOKE {
+
+  public partial class SWIGExceptionHelper {
+
+    static SWIGExceptionArgumentDelegate argumentDelegate = new SWIGExceptionArgumentDelegate(SetPendingArgumentException);
+
+    /// <summary>
+    /// Same chaining as the application case, but keeps the parameter name that native code
+    /// reported.
+    /// </summary>
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new System.ArgumentException(message, paramName, SWIGPendingException.Retrieve()));
+    }
+  }
 
   /// <summary>
   /// Lets native code build managed strings by calling back into managed code. CreateString returns

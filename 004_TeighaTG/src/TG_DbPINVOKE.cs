@@ -11,7 +11,7 @@ partial class TG_DbPINVOKE {
   /// calls one of these. The callback records a managed exception, and the wrapper that made the
   /// native call throws it once control returns to managed code.
   /// </summary>
-  public class SWIGExceptionHelper {
+  public partial class SWIGExceptionHelper {
 
     /// <summary>
     /// Single-argument form, used for exception kinds that carry only a message.
@@ -67,6 +67,8 @@ partial class TG_DbPINVOKE {
         overflowDelegate,
         systemExceptionDelegate
       );
+      // The Ortg_Db library takes its own two callbacks (TG_DbPINVOKE.2.cs).
+      SWIGRegisterExceptionCallbacks_TG(applicationDelegate, argumentDelegate);
       // Gives native code a way to build managed strings, both from UTF-16 text and from a byte
       // buffer with a length.
       SWIGRegisterStringCallback_Db(

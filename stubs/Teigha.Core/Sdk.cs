@@ -2,7 +2,6 @@
 // (the error type, the memory transaction) and the notice used where the SDK's native library would work.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Teigha.Core {
   internal static class Sdk {
@@ -13,26 +12,19 @@ namespace Teigha.Core {
 
   /// <summary>An SDK error; thrown as an exception like the SDK's own.</summary>
   public class OdError : ApplicationException, IDisposable {
-    private HandleRef swigCPtr;
     public bool swigCMemOwn;
 
     public OdError(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public OdError(string message) : base(message) {
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
 
-    public static HandleRef getCPtr(OdError obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
+    // Only the native SDK can free the error object; the stand-in holds no pointer.
     public virtual void Dispose() {
       lock (this) {
         swigCMemOwn = false;
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
         GC.SuppressFinalize(this);
       }
     }

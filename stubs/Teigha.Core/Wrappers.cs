@@ -4,6 +4,35 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Teigha.Core {
+/// <summary>The proxy shape the wrappers expect, shared by the proxy classes below.</summary>
+public class NativeProxy : IDisposable {
+  private HandleRef swigCPtr;
+  public bool swigCMemOwn;
+
+  public NativeProxy(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(NativeProxy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~NativeProxy() {
+    Dispose();
+  }
+
+  // Only the native SDK can free the object; the stand-in forgets the pointer.
+  public virtual void Dispose() {
+    lock (this) {
+      swigCMemOwn = false;
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
 public static class AllPalettes {
   public static uint[] getLightPalette() {
     throw Sdk.Native();
@@ -11,86 +40,20 @@ public static class AllPalettes {
 
 }
 
-public class DWGHatch : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public DWGHatch(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(DWGHatch obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DWGHatch() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class DWGHatch : NativeProxy {
+  public DWGHatch(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class EntireObject : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public EntireObject(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(EntireObject obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~EntireObject() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class EntireObject : NativeProxy {
+  public EntireObject(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class FilerSeekType : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public FilerSeekType(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(FilerSeekType obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~FilerSeekType() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class FilerSeekType : NativeProxy {
+  public FilerSeekType(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
@@ -147,14 +110,7 @@ public static class Helpers {
 }
 
 public class OdAbstractViewPE : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdAbstractViewPE(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdAbstractViewPE obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -164,111 +120,31 @@ public class OdAbstractViewPE : global::Teigha.Core.OdRxObject {
 }
 
 public class OdAuditInfo : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdAuditInfo(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdAuditInfo obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
-public class OdBinaryData : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdBinaryData(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdBinaryData obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdBinaryData() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdBinaryData : NativeProxy {
+  public OdBinaryData(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdBrBrep : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdBrBrep(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdBrBrep obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdBrBrep() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdBrBrep : NativeProxy {
+  public OdBrBrep(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdBrEntity : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdBrEntity(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdBrEntity obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
-public class OdCmColorBase : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdCmColorBase(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdCmColorBase obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdCmColorBase() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdCmColorBase : NativeProxy {
+  public OdCmColorBase(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public virtual global::Teigha.Core.OdCmEntityColor.ColorMethod colorMethod() {
@@ -369,30 +245,8 @@ public class OdCmColorBase : IDisposable {
 
 }
 
-public class OdCmEntityColor : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdCmEntityColor(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdCmEntityColor obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdCmEntityColor() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdCmEntityColor : NativeProxy {
+  public OdCmEntityColor(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public enum ColorMethod {
@@ -401,27 +255,13 @@ public class OdCmEntityColor : IDisposable {
 }
 
 public class OdDbBaseFullSubentPath : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbBaseFullSubentPath(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbBaseFullSubentPath obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbBaseHostAppServices : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbBaseHostAppServices(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbBaseHostAppServices obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -558,27 +398,13 @@ public class OdDbBaseHostAppServices : global::Teigha.Core.OdRxObject {
 }
 
 public class OdDbHandle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbHandle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbHandle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbHostAppProgressMeter : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbHostAppProgressMeter(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbHostAppProgressMeter obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual void start(string displayString) {
@@ -604,66 +430,31 @@ public class OdDbHostAppProgressMeter : global::Teigha.Core.OdRxObject {
 }
 
 public class OdDbSelectionMethod : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbSelectionMethod(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbSelectionMethod obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbStub : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbStub(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbStub obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbSubentId : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbSubentId(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbSubentId obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbUndoController : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbUndoController(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbUndoController obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdDbVisualSelection : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdDbVisualSelection(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdDbVisualSelection obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public enum Mode {
@@ -675,27 +466,13 @@ public class OdDbVisualSelection : global::Teigha.Core.OdRxObject {
 }
 
 public class OdEdColorTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdColorTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdColorTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdCommandContext : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdCommandContext(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdCommandContext obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdEdUserIO userIO() {
@@ -705,14 +482,7 @@ public class OdEdCommandContext : global::Teigha.Core.OdRxObject {
 }
 
 public class OdEdCommandContext_Internal : global::Teigha.Core.OdEdCommandContext {
-  private HandleRef swigCPtr;
-
   public OdEdCommandContext_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdCommandContext_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -746,40 +516,19 @@ public class OdEdCommandContext_Internal : global::Teigha.Core.OdEdCommandContex
 }
 
 public class OdEdFunctionIO : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdFunctionIO(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdFunctionIO obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdInputTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdInputTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdInputTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdInputTracker_Internal : global::Teigha.Core.OdEdInputTracker {
-  private HandleRef swigCPtr;
-
   public OdEdInputTracker_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdInputTracker_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -805,92 +554,43 @@ public class OdEdInputTracker_Internal : global::Teigha.Core.OdEdInputTracker {
 }
 
 public class OdEdIntegerTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdIntegerTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdIntegerTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdPointDefTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdPointDefTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdPointDefTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdPointTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdPointTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdPointTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdRealTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdRealTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdRealTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdStringTracker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdStringTracker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdStringTracker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdUserIO : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdEdUserIO(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdUserIO obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdEdUserIO_Internal : global::Teigha.Core.OdEdUserIO {
-  private HandleRef swigCPtr;
-
   public OdEdUserIO_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdEdUserIO_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -1019,672 +719,152 @@ public class OdEdUserIO_Internal : global::Teigha.Core.OdEdUserIO {
 
 }
 
-public class OdGeCircArc2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeCircArc2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeCircArc2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeCircArc2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeCircArc2d : NativeProxy {
+  public OdGeCircArc2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeCircArc3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeCircArc3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeCircArc3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeCircArc3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeCircArc3d : NativeProxy {
+  public OdGeCircArc3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeDoubleArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeDoubleArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeDoubleArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeDoubleArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeDoubleArray : NativeProxy {
+  public OdGeDoubleArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeEllipArc2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeEllipArc2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeEllipArc2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeEllipArc2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeEllipArc2d : NativeProxy {
+  public OdGeEllipArc2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeEllipArc3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeEllipArc3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeEllipArc3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeEllipArc3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeEllipArc3d : NativeProxy {
+  public OdGeEllipArc3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeExtents2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeExtents2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeExtents2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeExtents2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeExtents2d : NativeProxy {
+  public OdGeExtents2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeExtents3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeExtents3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeExtents3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeExtents3d : NativeProxy {
+  public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeKnotVector : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeKnotVector(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeKnotVector obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeKnotVector() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeKnotVector : NativeProxy {
+  public OdGeKnotVector(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeLineSeg2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeLineSeg2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeLineSeg2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeLineSeg2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeLineSeg2d : NativeProxy {
+  public OdGeLineSeg2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeLineSeg3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeLineSeg3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeLineSeg3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeLineSeg3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeLineSeg3d : NativeProxy {
+  public OdGeLineSeg3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeMatrix2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeMatrix2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeMatrix2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeMatrix2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeMatrix2d : NativeProxy {
+  public OdGeMatrix2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeMatrix3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeMatrix3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeMatrix3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeMatrix3d : NativeProxy {
+  public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeNurbCurve3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeNurbCurve3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeNurbCurve3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeNurbCurve3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeNurbCurve3d : NativeProxy {
+  public OdGeNurbCurve3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeNurbSurface : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeNurbSurface(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeNurbSurface obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeNurbSurface() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeNurbSurface : NativeProxy {
+  public OdGeNurbSurface(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGePlane : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGePlane(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGePlane obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGePlane() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGePlane : NativeProxy {
+  public OdGePlane(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGePoint2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGePoint2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGePoint2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGePoint2d : NativeProxy {
+  public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGePoint2dArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGePoint2dArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGePoint2dArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGePoint2dArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGePoint2dArray : NativeProxy {
+  public OdGePoint2dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGePoint3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGePoint3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGePoint3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGePoint3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGePoint3d : NativeProxy {
+  public OdGePoint3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGePoint3dArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGePoint3dArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGePoint3dArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGePoint3dArray : NativeProxy {
+  public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeQuaternion : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeQuaternion(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeQuaternion obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeQuaternion() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeQuaternion : NativeProxy {
+  public OdGeQuaternion(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeScale3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeScale3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeScale3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeScale3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeScale3d : NativeProxy {
+  public OdGeScale3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeVector2d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeVector2d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeVector2d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeVector2d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeVector2d : NativeProxy {
+  public OdGeVector2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdGeVector3d : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGeVector3d obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGeVector3d() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGeVector3d : NativeProxy {
+  public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdGiCommonDraw : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiCommonDraw(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiCommonDraw obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiContext : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiContext(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiContext obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdGiContext.ImageQuality imageQuality() {
@@ -1700,40 +880,19 @@ public class OdGiContext : global::Teigha.Core.OdRxObject {
 }
 
 public class OdGiConveyorGeometry : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiConveyorGeometry(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiConveyorGeometry obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiConveyorGeometry_Internal : global::Teigha.Core.OdGiConveyorGeometry {
-  private HandleRef swigCPtr;
-
   public OdGiConveyorGeometry_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiConveyorGeometry_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiDefaultContext : global::Teigha.Core.OdGiContext {
-  private HandleRef swigCPtr;
-
   public OdGiDefaultContext(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiDefaultContext obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -1875,27 +1034,13 @@ public class OdGiDefaultContext : global::Teigha.Core.OdGiContext {
 }
 
 public class OdGiDisplayStyle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiDisplayStyle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiDisplayStyle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiDrawable : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiDrawable(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiDrawable obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public enum DrawableType {
@@ -1904,14 +1049,7 @@ public class OdGiDrawable : global::Teigha.Core.OdRxObject {
 }
 
 public class OdGiDrawable_Internal : global::Teigha.Core.OdGiDrawable {
-  private HandleRef swigCPtr;
-
   public OdGiDrawable_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiDrawable_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdGiDrawable.DrawableType drawableType() {
@@ -1945,92 +1083,43 @@ public class OdGiDrawable_Internal : global::Teigha.Core.OdGiDrawable {
 }
 
 public class OdGiDrawableTraits : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiDrawableTraits(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiDrawableTraits obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiEdgeStyle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiEdgeStyle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiEdgeStyle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiFaceStyle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiFaceStyle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiFaceStyle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiMapper : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiMapper(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiMapper obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiMaterialColor : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiMaterialColor(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiMaterialColor obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiMaterialMap : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiMaterialMap(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiMaterialMap obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiRasterImage : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiRasterImage(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiRasterImage obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public enum Units {
@@ -2039,40 +1128,19 @@ public class OdGiRasterImage : global::Teigha.Core.OdRxObject {
 }
 
 public class OdGiShadowParameters : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiShadowParameters(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiShadowParameters obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiSkyParameters : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiSkyParameters(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiSkyParameters obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiSubEntityTraits : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiSubEntityTraits(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiSubEntityTraits obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public enum ShadowFlags {
@@ -2081,40 +1149,19 @@ public class OdGiSubEntityTraits : global::Teigha.Core.OdRxObject {
 }
 
 public class OdGiTextStyle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiTextStyle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiTextStyle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiViewportDraw : global::Teigha.Core.OdGiCommonDraw {
-  private HandleRef swigCPtr;
-
   public OdGiViewportDraw(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiViewportDraw obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGiVisualStyle : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGiVisualStyle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiVisualStyle obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public enum Type {
@@ -2123,66 +1170,31 @@ public class OdGiVisualStyle : global::Teigha.Core.OdRxObject {
 }
 
 public class OdGiWorldDraw : global::Teigha.Core.OdGiCommonDraw {
-  private HandleRef swigCPtr;
-
   public OdGiWorldDraw(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGiWorldDraw obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGsCache : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsCache(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsCache obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGsDCRect : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsDCRect(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsDCRect obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGsDevice : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsDevice(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsDevice obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGsDevice_Internal : global::Teigha.Core.OdGsDevice {
-  private HandleRef swigCPtr;
-
   public OdGsDevice_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsDevice_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -2191,56 +1203,20 @@ public class OdGsDevice_Internal : global::Teigha.Core.OdGsDevice {
 
 }
 
-public class OdGsMarkerArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGsMarkerArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsMarkerArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGsMarkerArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGsMarkerArray : NativeProxy {
+  public OdGsMarkerArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdGsModel : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsModel(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsModel obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdGsPageParams : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsPageParams(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsPageParams obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public OdGsPageParams() : this(IntPtr.Zero, false) {
@@ -2253,30 +1229,8 @@ public class OdGsPageParams : global::Teigha.Core.OdRxObject {
 
 }
 
-public class OdGsPageParamsArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdGsPageParamsArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsPageParamsArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdGsPageParamsArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdGsPageParamsArray : NativeProxy {
+  public OdGsPageParamsArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public void resize(uint pCount) {
@@ -2286,40 +1240,19 @@ public class OdGsPageParamsArray : IDisposable {
 }
 
 public class OdGsView : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdGsView(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdGsView obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdModelerGeometry : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdModelerGeometry(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdModelerGeometry obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdPdfExport : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdPdfExport(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdPdfExport obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public uint exportPdf(global::Teigha.Core.PDFExportParams exportParams) {
@@ -2332,69 +1265,26 @@ public class OdPdfExport : global::Teigha.Core.OdRxObject {
 
 }
 
-public class OdPsPlotStyleData : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdPsPlotStyleData(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdPsPlotStyleData obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdPsPlotStyleData() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdPsPlotStyleData : NativeProxy {
+  public OdPsPlotStyleData(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdRxClass : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxClass(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxClass obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdRxDictionary : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxDictionary(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxDictionary obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
 public class OdRxDynamicLinker : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxDynamicLinker(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxDynamicLinker obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxModule loadApp(string arg1) {
@@ -2404,42 +1294,13 @@ public class OdRxDynamicLinker : global::Teigha.Core.OdRxObject {
 }
 
 public class OdRxModule : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxModule(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxModule obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
-public class OdRxObject : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdRxObject(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxObject obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdRxObject() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdRxObject : NativeProxy {
+  public OdRxObject(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public virtual global::Teigha.Core.OdRxClass isA() {
@@ -2460,43 +1321,14 @@ public class OdRxObject : IDisposable {
 
 }
 
-public class OdRxObjectPtrArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdRxObjectPtrArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxObjectPtrArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdRxObjectPtrArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdRxObjectPtrArray : NativeProxy {
+  public OdRxObjectPtrArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdRxOverrule_Internal : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxOverrule_Internal(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxOverrule_Internal obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdRxObject clone() {
@@ -2518,14 +1350,7 @@ public class OdRxOverrule_Internal : global::Teigha.Core.OdRxObject {
 }
 
 public class OdRxSystemServices : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdRxSystemServices(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdRxSystemServices obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxClass isA() {
@@ -2607,14 +1432,7 @@ public class OdRxSystemServices : global::Teigha.Core.OdRxObject {
 }
 
 public class OdSelectionSet : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdSelectionSet(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdSelectionSet obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -2636,14 +1454,7 @@ public class OdSelectionSet : global::Teigha.Core.OdRxObject {
 }
 
 public class OdSelectionSetIterator : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdSelectionSetIterator(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdSelectionSetIterator obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -2653,42 +1464,13 @@ public class OdSelectionSetIterator : global::Teigha.Core.OdRxObject {
 }
 
 public class OdStreamBuf : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdStreamBuf(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdStreamBuf obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 }
 
-public class OdStringArray : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdStringArray(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdStringArray obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdStringArray() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdStringArray : NativeProxy {
+  public OdStringArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public void Add(string arg1) {
@@ -2702,99 +1484,26 @@ public class OdStringArray : IDisposable {
 
 }
 
-public class OdTimeStamp : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdTimeStamp(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdTimeStamp obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdTimeStamp() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdTimeStamp : NativeProxy {
+  public OdTimeStamp(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdTtfDescriptor : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdTtfDescriptor(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdTtfDescriptor obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdTtfDescriptor() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdTtfDescriptor : NativeProxy {
+  public OdTtfDescriptor(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
-public class OdUInt32Array : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public OdUInt32Array(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdUInt32Array obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~OdUInt32Array() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class OdUInt32Array : NativeProxy {
+  public OdUInt32Array(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
 }
 
 public class OdUnitsFormatter : global::Teigha.Core.OdRxObject {
-  private HandleRef swigCPtr;
-
   public OdUnitsFormatter(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(OdUnitsFormatter obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public virtual global::Teigha.Core.OdRxObject queryX(global::Teigha.Core.OdRxClass protocolClass) {
@@ -2804,14 +1513,7 @@ public class OdUnitsFormatter : global::Teigha.Core.OdRxObject {
 }
 
 public class PdfExportModule : global::Teigha.Core.OdRxModule {
-  private HandleRef swigCPtr;
-
   public PdfExportModule(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(PdfExportModule obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public global::Teigha.Core.OdPdfExport create() {
@@ -2820,30 +1522,8 @@ public class PdfExportModule : global::Teigha.Core.OdRxModule {
 
 }
 
-public class PDFExportParams : IDisposable {
-  private HandleRef swigCPtr;
-  public bool swigCMemOwn;
-
-  public PDFExportParams(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(PDFExportParams obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~PDFExportParams() {
-    Dispose();
-  }
-
-  // Only the native SDK can free the object; the stand-in forgets the pointer.
-  public virtual void Dispose() {
-    lock (this) {
-      swigCMemOwn = false;
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+public class PDFExportParams : NativeProxy {
+  public PDFExportParams(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   public PDFExportParams() : this(IntPtr.Zero, false) {
@@ -2921,18 +1601,10 @@ public class PDFExportParams : IDisposable {
 }
 
 public class RxSystemServicesImpl : global::Teigha.Core.OdRxSystemServices {
-  private HandleRef swigCPtr;
-
   public RxSystemServicesImpl(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(RxSystemServicesImpl obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public RxSystemServicesImpl() : this(IntPtr.Zero, false) {
-    
   }
 
 }

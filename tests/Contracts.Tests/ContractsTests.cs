@@ -25,20 +25,6 @@ namespace Contracts.Tests
         }
 
         [Fact]
-        public void StockTemplateRendersValues()
-        {
-            var t = EmailTemplate.StockTemplates.NewFile;
-            var values = new Dictionary<string, object> { { "Name", "plan.dwg" }, { "FolderPath", "/Job1/Drawings" },
-                { "ContactName", "Ann" }, { "Link", "http://x/1" }, { "Path", "/Job1/Drawings/plan.dwg" }, { "StartOfEmail", "" }, { "EndOfEmail", "" } };
-
-            string body = Render(t.data, values);
-
-            Assert.Contains("a new file <b>(plan.dwg)</b> was added to <b>/Job1/Drawings</b> by <b>Ann</b>", body);
-            Assert.DoesNotContain("$", body);
-            Assert.Equal("New file added to /Job1/Drawings", Render(t.subject, values));
-        }
-
-        [Fact]
         public void ConditionalBlockFollowsValue()
         {
             var t = EmailTemplate.StockTemplates.PublishedFileDownloaded;

@@ -12,13 +12,12 @@ namespace ProxyDocManager.Tests
     public class IpcTests
     {
         /// <summary>Connects to a new IpcServer over the program and sends one request; returns the reply frame's reader.</summary>
-        private static SerializingBinaryReader Exchange(Harness h, params byte[][] requests)
+        private static SerializingBinaryReader Exchange(Harness h, byte[] request)
         {
             string pipe_name = "pdm-test-" + Guid.NewGuid().ToString("N");
             new IpcServer(pipe_name, h.Program, 1);
             var pipe = new IpcClientPipe(".", pipe_name).Connect(5000);
-            foreach (byte[] request in requests)
-                pipe.Write(request, 0, request.Length);
+            pipe.Write(request, 0, request.Length);
             return new SerializingBinaryReader(pipe);
         }
 

@@ -56,7 +56,6 @@ public sealed class Harness : IDisposable
         InstallerGlobals.PackagePath = Package;
         InstallerGlobals.InstallationLocation = "";
         InstallerGlobals.CustomVariables = new CustomVariables();
-        ServerInstallation.ServerInstaller.do_advanced_storage = false;
 
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();

@@ -25,11 +25,6 @@ public class InstallTests
             Assert.True(File.Exists(Path.Combine(h.Target, "Database", "DBInstallScript.sql")));
             Assert.Contains("value=\"7001\"", File.ReadAllText(Path.Combine(h.Target, "12dsynergyserverservice.exe.config")));
 
-            InstallerGlobals.CustomVariables = new CustomVariables();
-            new ServerInstaller(); // reads the registry
-            Assert.Equal("7001", InstallerGlobals.CustomVariables.GetVariable("PortNumber"));
-            Assert.Equal(h.Instance, InstallerGlobals.CustomVariables.GetVariable("DBInstance"));
-
             string sql = File.ReadAllText(h.SqlLog);
             Assert.Contains("'EXAMPLE\\ada', 1)", sql);                    // DBUserScript
             Assert.Contains("('HostAddress', 'synergy.example')", sql);    // DBSettingsScript

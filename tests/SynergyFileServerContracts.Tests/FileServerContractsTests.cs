@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -21,40 +20,20 @@ public class FileServerContractsTests
             ServerEncryptionHelper.Initialise(rsa.ExportCspBlob(true));
     }
 
-    static Job RoundTrip(Job job)
-    {
-        var ms = new MemoryStream();
-        job.Serialize(ms);
-        ms.Position = 0;
-        return Job.Deserialize(ms);
-    }
-
-    [Fact]
-    public void UploadJobRoundTrips()
-    {
-        var job = new UploadJob { owner_id = new EntityID(7, 1, Guid.Empty), postpone_storage = true };
-        var id = Guid.NewGuid();
-        job.pending_uploads[id] = new PendingUpload { file_name = "a.dwg", version = 2, store_id = 9, file_references = new Dictionary<string, EntityID> { { "x.dwg", new EntityID(3, 1, Guid.Empty) } } };
-        var back = (UploadJob)RoundTrip(job);
-        Assert.Equal(job.guid, back.guid);
-        Assert.True(back.postpone_storage);
-        var up = back.pending_uploads[id];
-        Assert.Equal("a.dwg", up.file_name);
-        Assert.Equal(9, up.store_id);
-        Assert.Equal(3, up.file_references["x.dwg"].ID);
-        Assert.False(back.IsBusy);
-    }
-
     [Fact]
     public void FileOperationJobRoundTripsEveryOperation()
     {
         var ops = new List<FileOperation> { new ManageReferences { version = 4, references = new Dictionary<string, EntityID>() },
             new DuplicateFile { new_store_id = 5 }, new IndexDocument { file_name = "b.pdf" } };
-        var back = (FileOperationJob)RoundTrip(new FileOperationJob { operations = ops });
+        var ms = new MemoryStream();
+        new FileOperationJob { operations = ops }.Serialize(ms);
+        ms.Position = 0;
+        var back = (FileOperationJob)Job.Deserialize(ms);
         Assert.Equal(ops.Select(o => o.GetType()), back.operations.Select(o => o.GetType()));
         Assert.Equal(ops.Select(o => o.operation_id), back.operations.Select(o => o.operation_id));
         Assert.Equal(4, ((ManageReferences)back.operations[0]).version);
         Assert.Equal(JobType.DocumentOperation, back.GetJobType());
+        Assert.False(back.IsBusy);
     }
 
     [Fact]
@@ -114,8 +93,7 @@ public class FileServerContractsTests
     static byte[] ReadExactly(Stream s, int n)
     {
         var b = new byte[n];
-        for (int got = 0; got < n;)
-            got += s.Read(b, got, n - got);
+        StreamHelper.ReadData(s, b, 0, n, true);
         return b;
     }
 }

@@ -57,7 +57,7 @@ namespace Contracts.IPC
             {
                 pipe.WaitForConnection();
 
-                IpcPipeData pd = new IpcPipeData { pipe = pipe, data = new byte[SERVER_IN_BUFFER_SIZE] };
+                IpcPipeData pd = new IpcPipeData { data = new byte[SERVER_IN_BUFFER_SIZE] };
                 _callback.OnAsyncConnect(pipe, out pd.state);
 
                 try

@@ -185,16 +185,12 @@ namespace InstallerCommon
         }
 
         /// <summary>
-        /// Removal: BeforeRemoveFiles, then the installed files (the folder named by the
-        /// InstallationLocation argument, else the recorded one) and the install record.
+        /// Removal: BeforeRemoveFiles, then the installed files (the recorded folder) and the
+        /// install record.
         /// </summary>
         public bool Remove()
         {
-            string location;
-            if (!InstallerManager.Instance.Arguments.TryGetValue("InstallationLocation", out location))
-                location = InstallerManager.Instance.InstalledLocation();
-            InstallerGlobals.InstallationLocation = location;
-
+            string location = InstallerManager.Instance.InstalledLocation();
             if (!BeforeRemoveFiles())
             {
                 Log("Removal stopped: BeforeRemoveFiles failed", true);

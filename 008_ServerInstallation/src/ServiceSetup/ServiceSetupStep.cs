@@ -10,7 +10,6 @@ namespace ServerInstallation.ServiceSetup
         public ServiceSetupStep()
             : base("ServiceSetupStep")
         {
-            _target = this;
         }
 
         public override void BuildGUI(ref List<Control> controls, out string title, out string description)

@@ -4,7 +4,7 @@
 // tool; as WindowsTools.exe its first argument names the tool (the script "sc" runs it so).
 // Each call is appended to the log file named by WINDOWSTOOLS_LOG (default WindowsTools.log beside
 // the exe) as "tool arg1 arg2 ...". sc keeps its services in the file <log>.services, one line
-// "name state binPath" per service, and answers create/start/stop/delete/failure as sc does.
+// "name state" per service, and answers create/start/stop/delete/failure as sc does.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,12 +42,12 @@ namespace WindowsTools
         }
 
         /// <summary>sc verb name [option= value ...]; exit codes as sc's (1060: no such service,
-        /// 1073: it exists, 1056: already running, 1062: not started).</summary>
+        /// 1073: it exists, 1056: already running).</summary>
         static int Sc(string[] args, string store)
         {
             string verb = args[0].ToLowerInvariant(), name = args[1];
             Dictionary<string, string[]> services = File.Exists(store)
-                ? File.ReadAllLines(store).Where(l => l.Length > 0).Select(l => l.Split(new[] { ' ' }, 3)).ToDictionary(p => p[0], StringComparer.OrdinalIgnoreCase)
+                ? File.ReadAllLines(store).Where(l => l.Length > 0).Select(l => l.Split(' ')).ToDictionary(p => p[0], StringComparer.OrdinalIgnoreCase)
                 : new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
             string[] service;
             bool exists = services.TryGetValue(name, out service);
@@ -65,7 +65,7 @@ namespace WindowsTools
                         Console.WriteLine("[SC] CreateService FAILED 1073:\n\nThe specified service already exists.");
                         return 1073;
                     }
-                    services[name] = new[] { name, "STOPPED", Option(args, "binpath=") ?? "" };
+                    services[name] = new[] { name, "STOPPED" };
                     Console.WriteLine("[SC] CreateService SUCCESS");
                     break;
                 case "start":
@@ -75,46 +75,21 @@ namespace WindowsTools
                         return 1056;
                     }
                     service[1] = "RUNNING";
-                    Query(name, "START_PENDING");
                     break;
                 case "stop":
-                    if (service[1] != "RUNNING")
-                    {
-                        Console.WriteLine("[SC] ControlService FAILED 1062:\n\nThe service has not been started.");
-                        return 1062;
-                    }
                     service[1] = "STOPPED";
-                    Query(name, "STOP_PENDING");
                     break;
                 case "delete":
                     services.Remove(name);
                     Console.WriteLine("[SC] DeleteService SUCCESS");
                     break;
                 default:
-                    // config, failure, description ...: accepted.
-                    Console.WriteLine("[SC] Change" + (verb == "failure" ? "Service" : "") + "Config" + (verb == "failure" ? "2" : "") + " SUCCESS");
+                    // failure: accepted.
+                    Console.WriteLine("[SC] ChangeServiceConfig2 SUCCESS");
                     break;
             }
             File.WriteAllLines(store, services.Values.Select(s => String.Join(" ", s)));
             return 0;
-        }
-
-        static string Option(string[] args, string option)
-        {
-            int i = Array.FindIndex(args, a => String.Equals(a, option, StringComparison.OrdinalIgnoreCase));
-            return i >= 0 && i + 1 < args.Length ? args[i + 1] : null;
-        }
-
-        static void Query(string name, string state)
-        {
-            int code = state == "START_PENDING" ? 2 : 3;
-            Console.WriteLine("\nSERVICE_NAME: " + name);
-            Console.WriteLine("        TYPE               : 10  WIN32_OWN_PROCESS");
-            Console.WriteLine("        STATE              : " + code + "  " + state);
-            Console.WriteLine("        WIN32_EXIT_CODE    : 0  (0x0)");
-            Console.WriteLine("        SERVICE_EXIT_CODE  : 0  (0x0)");
-            Console.WriteLine("        CHECKPOINT         : 0x0");
-            Console.WriteLine("        WAIT_HINT          : 0x0");
         }
     }
 }

@@ -15,23 +15,15 @@ namespace ProxyDocManager.Managers
         public static void SaveBitmapDataToFile(byte[] dib, string file)
         {
             int header_size = BitConverter.ToInt32(dib, 0);
-            int bit_count = BitConverter.ToUInt16(dib, header_size == 12 ? 10 : 14);
-            int palette_entries = 0;
-            int masks = 0;
-
-            // Only the 40-byte header has these fields; the old 12-byte core header has neither.
-            if (header_size >= 40)
-            {
-                palette_entries = BitConverter.ToInt32(dib, 32);
-                if (header_size == 40 && BitConverter.ToInt32(dib, 16) == BI_BITFIELDS)
-                    masks = 12;
-            }
+            int bit_count = BitConverter.ToUInt16(dib, 14);
+            int palette_entries = BitConverter.ToInt32(dib, 32);
+            // Bit-field masks follow a 40-byte header; the larger headers hold them.
+            int masks = header_size == 40 && BitConverter.ToInt32(dib, 16) == BI_BITFIELDS ? 12 : 0;
 
             if (palette_entries == 0 && bit_count <= 8)
                 palette_entries = 1 << bit_count;
 
-            int entry_size = header_size == 12 ? 3 : 4;
-            int bits_offset = FILE_HEADER_SIZE + header_size + masks + palette_entries * entry_size;
+            int bits_offset = FILE_HEADER_SIZE + header_size + masks + palette_entries * 4;
 
             using (BinaryWriter writer = new BinaryWriter(File.Create(file)))
             {

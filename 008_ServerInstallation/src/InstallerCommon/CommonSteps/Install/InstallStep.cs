@@ -33,8 +33,6 @@ namespace InstallerCommon.CommonSteps.Install
         {
             Action<string, bool> show = (text, error) =>
             {
-                if (_log == null)
-                    return;
                 foreach (string line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None))
                     _log.Items.Add(error ? "ERROR: " + line : line);
                 _log.TopIndex = _log.Items.Count - 1;
