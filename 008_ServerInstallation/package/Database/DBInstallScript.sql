@@ -40,6 +40,12 @@ CREATE TABLE [dbo].[FileStore](
  CONSTRAINT [PK_FileStore] PRIMARY KEY CLUSTERED ([ID] ASC)
 )
 GO
+CREATE TABLE [dbo].[FileDiskStore](
+	[ID] [bigint] NOT NULL,
+	[StoreLocation] [text] NOT NULL,
+ CONSTRAINT [PK_FileDiskStore] PRIMARY KEY CLUSTERED ([ID] ASC)
+)
+GO
 CREATE TABLE [dbo].[FileStoreProject](
 	[ProjectID] [bigint] NOT NULL,
 	[ProjectServerID] [int] NOT NULL,

@@ -40,6 +40,8 @@ INSERT INTO [Setting] (Name, Value) VALUES ('DeltaCacheLocation', '{{DeltaCacheL
 GO
 INSERT INTO [Setting] (Name, Value) VALUES ('GeneralStorage', '{{GeneralStorage}}')
 GO
--- The primary file store.
+-- The primary file store, at the folder chosen for FileStore.
 INSERT INTO [FileStore] (FileStoreName, IsPrimary) VALUES ('Default', 1)
+GO
+INSERT INTO [FileDiskStore] (ID, StoreLocation) VALUES (1, '{{FileStore}}')
 GO

@@ -1,8 +1,8 @@
 // Stand-in for Microsoft SQL Server: runs the statements of one connection against the in-memory
 // tables. Plain CREATE TABLE, INSERT, SELECT, UPDATE and DELETE on one table (conditions with =, LIKE
-// without wildcards and IS NULL joined by AND / OR; TOP, COUNT, MAX; GETUTCDATE, LTRIM, RTRIM),
-// @@IDENTITY, variables, USE and transactions do work; every other statement (DDL, IF ..., EXEC, SET
-// options) is accepted with no effect.
+// without wildcards and IS NULL joined by AND; TOP, COUNT, MAX; GETUTCDATE, LTRIM, RTRIM), @@IDENTITY,
+// variables (DECLARE, SELECT @v = ...) and transactions do work; every other statement (DDL, IF ...,
+// EXEC, SET, USE) is accepted with no effect.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -63,9 +63,6 @@ namespace SqlServer
         {
             if (v == null) return "NULL";
             if (v is string) return "N'" + ((string)v).Replace("'", "''") + "'";
-            if (v is DateTime) return "'" + ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
-            if (v is Guid) return "'" + v + "'";
-            if (v is byte[]) return "0x" + BitConverter.ToString((byte[])v).Replace("-", "");
             return Convert.ToString(v, CultureInfo.InvariantCulture);
         }
 
@@ -140,20 +137,7 @@ namespace SqlServer
                     if (_tranCount == 0)
                         throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
                     return Rollback();
-                case "USE":
-                    {
-                        string old = Database;
-                        Database = _t[s + 1].Text;
-                        return new Result { EnvType = 1, EnvValue = Database, EnvOld = old };
-                    }
                 case "DECLARE": return Declare(s + 1);
-                case "SET":
-                    if (s + 1 < _e && _t[s + 1].Kind == T.Var)
-                    {
-                        int i = s + 3;
-                        _vars[_t[s + 1].Text] = Expr(ref i, null);
-                    }
-                    break;
             }
             return new Result();
         }
@@ -350,7 +334,6 @@ namespace SqlServer
         Result Update(int i)
         {
             Table table = TableRef(ref i);
-            SkipHints(ref i);
             Expect(ref i, "SET");
             var sets = new List<KeyValuePair<int, int>>();
             while (true)
@@ -380,7 +363,6 @@ namespace SqlServer
         {
             if (_t[i].Is("FROM")) i++;
             Table table = TableRef(ref i);
-            SkipHints(ref i);
             List<object[]> rows = Where(table, ref i);
             var gone = new HashSet<object[]>(rows);
             table.Rows.RemoveAll(gone.Contains);
@@ -463,7 +445,6 @@ namespace SqlServer
                 table = TableRef(ref i);
                 if (i < _e && (_t[i].Is("AS") || (_t[i].IsName && !IsClause(_t[i].Up))))
                     i += _t[i].Is("AS") ? 2 : 1;
-                SkipHints(ref i);
             }
             List<Ctx> ctxs = Filter(table, table == null ? new List<object[]> { new object[0] } : table.Rows, ref i);
             if (i < _e && !_t[i].Is(";"))
@@ -486,18 +467,6 @@ namespace SqlServer
             var colIndex = new List<int>();
             foreach (int[] it in items)
             {
-                if (_t[it[0]].Is("*") || (it[0] + 2 < _e && _t[it[0] + 1].Is(".") && _t[it[0] + 2].Is("*")))
-                {
-                    if (table == null)
-                        throw new SqlError(263, "Must specify table to select from.");
-                    for (int c = 0; c < table.Columns.Count; c++)
-                    {
-                        cols.Add(new OutColumn { Name = table.Columns[c].Name });
-                        exprs.Add(-1);
-                        colIndex.Add(c);
-                    }
-                    continue;
-                }
                 int end = it[0];
                 SkipExpr(ref end);
                 string name = it[1] >= 0 ? _t[it[1]].Text : end == it[0] + 1 && _t[it[0]].IsName ? _t[it[0]].Text
@@ -509,23 +478,23 @@ namespace SqlServer
             }
 
             var rows = new List<object[]>();
-            bool aggregate = exprs.Any(x => x >= 0 && IsAggregateItem(x));
+            bool aggregate = exprs.Any(IsAggregateItem);
             if (aggregate)
             {
                 var row = new object[cols.Count];
                 for (int c = 0; c < cols.Count; c++)
-                    row[c] = exprs[c] >= 0 && IsAggregateItem(exprs[c]) ? Aggregate(exprs[c], ctxs) : ctxs.Count == 0 ? null : Value(exprs[c], colIndex[c], ctxs[0]);
+                    row[c] = IsAggregateItem(exprs[c]) ? Aggregate(exprs[c], ctxs) : ctxs.Count == 0 ? null : Value(exprs[c], ctxs[0]);
                 rows.Add(row);
             }
             else
                 foreach (Ctx ctx in ctxs)
-                    rows.Add(Enumerable.Range(0, cols.Count).Select(c => Value(exprs[c], colIndex[c], ctx)).ToArray());
+                    rows.Add(Enumerable.Range(0, cols.Count).Select(c => Value(exprs[c], ctx)).ToArray());
             if (limit >= 0 && rows.Count > limit)
                 rows = rows.Take((int)limit).ToList();
 
             for (int c = 0; c < cols.Count; c++)
             {
-                Column decl = colIndex[c] >= 0 && !(exprs[c] >= 0 && IsAggregateItem(exprs[c]) && _t[exprs[c]].Is("COUNT")) ? table.Columns[colIndex[c]] : null;
+                Column decl = colIndex[c] >= 0 && !(IsAggregateItem(exprs[c]) && _t[exprs[c]].Is("COUNT")) ? table.Columns[colIndex[c]] : null;
                 Kind? kind = decl != null ? decl.Kind : null;
                 if (kind == null)
                 {
@@ -542,10 +511,8 @@ namespace SqlServer
             return new Result { Columns = cols, Rows = rows };
         }
 
-        object Value(int expr, int colIndex, Ctx ctx)
+        object Value(int expr, Ctx ctx)
         {
-            if (expr < 0)
-                return colIndex < ctx.Row.Length ? ctx.Row[colIndex] : null;
             int j = expr;
             return Expr(ref j, ctx);
         }
@@ -610,15 +577,6 @@ namespace SqlServer
             if (!Db.Tables.TryGetValue(name, out table))
                 Db.Tables[name] = table = new Table { Name = name };
             return table;
-        }
-
-        void SkipHints(ref int i)
-        {
-            if (i + 1 < _e && _t[i].Is("WITH") && _t[i + 1].Is("("))
-            {
-                while (!_t[i].Is(")")) i++;
-                i++;
-            }
         }
 
         // Columns not declared by CREATE TABLE (added by a DDL statement, which has no effect here) are
@@ -686,52 +644,18 @@ namespace SqlServer
 
         bool? Cond(ref int i, Ctx ctx)
         {
-            bool? r = AndCond(ref i, ctx);
-            while (i < _e && _t[i].Is("OR"))
-            {
-                i++;
-                bool? b = AndCond(ref i, ctx);
-                r = r == true || b == true ? true : r == null || b == null ? (bool?)null : false;
-            }
-            return r;
-        }
-
-        bool? AndCond(ref int i, Ctx ctx)
-        {
-            bool? r = NotCond(ref i, ctx);
+            bool? r = Test(ref i, ctx);
             while (i < _e && _t[i].Is("AND"))
             {
                 i++;
-                bool? b = NotCond(ref i, ctx);
+                bool? b = Test(ref i, ctx);
                 r = r == false || b == false ? false : r == null || b == null ? (bool?)null : true;
             }
             return r;
         }
 
-        bool? NotCond(ref int i, Ctx ctx)
+        bool? Test(ref int i, Ctx ctx)
         {
-            if (_t[i].Is("NOT"))
-            {
-                i++;
-                bool? b = NotCond(ref i, ctx);
-                return b == null ? (bool?)null : !b.Value;
-            }
-            if (_t[i].Is("EXISTS"))
-                throw Unsupported();
-            if (_t[i].Is("("))
-            {
-                // A parenthesised condition, unless it is an expression followed by =.
-                int j = i + 1;
-                int depth = 1;
-                while (depth > 0 && j < _e) { if (_t[j].Is("(")) depth++; if (_t[j].Is(")")) depth--; j++; }
-                if (j >= _e || !_t[j].Is("="))
-                {
-                    i++;
-                    bool? b = Cond(ref i, ctx);
-                    Expect(ref i, ")");
-                    return b;
-                }
-            }
             object a = Expr(ref i, ctx);
             if (_t[i].Is("IS"))
             {
@@ -751,35 +675,17 @@ namespace SqlServer
 
         object Expr(ref int i, Ctx ctx)
         {
-            object v = Term(ref i, ctx);
-            while (i < _e && (_t[i].Is("+") || _t[i].Is("-")))
-            {
-                string op = _t[i++].Text;
-                v = Sql.Arith(op, v, Term(ref i, ctx));
-            }
-            return v;
-        }
-
-        object Term(ref int i, Ctx ctx)
-        {
-            object v = Unary(ref i, ctx);
-            while (i < _e && (_t[i].Is("*") || _t[i].Is("/") || _t[i].Is("%")))
-            {
-                string op = _t[i++].Text;
-                v = Sql.Arith(op, v, Unary(ref i, ctx));
-            }
-            return v;
-        }
-
-        object Unary(ref int i, Ctx ctx)
-        {
             if (_t[i].Is("-"))
             {
                 i++;
-                return Sql.Arith("-", 0, Unary(ref i, ctx));
+                return Sql.Negate(Expr(ref i, ctx));
             }
             if (_t[i].Is("+")) i++;
-            return Primary(ref i, ctx);
+            object v = Primary(ref i, ctx);
+            // Arithmetic between values is not run here.
+            if (i < _e && _t[i].Kind == T.Sym && "+-*/%".Contains(_t[i].Text))
+                throw Unsupported();
+            return v;
         }
 
         object Primary(ref int i, Ctx ctx)
@@ -791,9 +697,6 @@ namespace SqlServer
             {
                 case T.Str: return x.Text;
                 case T.Num:
-                    if (x.Text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
-                        return Enumerable.Range(0, (x.Text.Length - 2) / 2).Select(b => Convert.ToByte(x.Text.Substring(2 + 2 * b, 2), 16)).ToArray();
-                    if (x.Text.IndexOfAny(new[] { 'e', 'E' }) >= 0) return double.Parse(x.Text, CultureInfo.InvariantCulture);
                     if (x.Text.Contains(".")) return decimal.Parse(x.Text, CultureInfo.InvariantCulture);
                     long l = long.Parse(x.Text, CultureInfo.InvariantCulture);
                     return l <= int.MaxValue ? (object)(int)l : l;

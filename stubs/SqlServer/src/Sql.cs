@@ -32,7 +32,6 @@ namespace SqlServer
         public List<object[]> Rows;
         public long Count = -1;
         public byte EnvType;
-        public string EnvValue, EnvOld;
     }
 
     class Column
@@ -162,21 +161,7 @@ namespace SqlServer
                 else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
                 {
                     tok.Kind = T.Num;
-                    if (c == '0' && i + 1 < n && (s[i + 1] == 'x' || s[i + 1] == 'X'))
-                    {
-                        i += 2;
-                        while (i < n && Uri.IsHexDigit(s[i])) i++;
-                    }
-                    else
-                    {
-                        while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
-                        if (i < n && (s[i] == 'e' || s[i] == 'E'))
-                        {
-                            i++;
-                            if (i < n && (s[i] == '+' || s[i] == '-')) i++;
-                            while (i < n && char.IsDigit(s[i])) i++;
-                        }
-                    }
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
                     tok.Text = s.Substring(start, i - start);
                 }
                 else if (c == '@' || char.IsLetter(c) || c == '_' || c == '#')
@@ -418,29 +403,16 @@ namespace SqlServer
             if (a is string && b is string)
                 return string.Compare(((string)a).TrimEnd(' '), ((string)b).TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
             if (IsNumber(a) || IsNumber(b))
-            {
-                if (a is double || b is double || a is float || b is float)
-                    return Convert.ToDouble(Coerce(a, Kind.Double)).CompareTo(Convert.ToDouble(Coerce(b, Kind.Double)));
                 return ((decimal)Coerce(a, Kind.Decimal)).CompareTo((decimal)Coerce(b, Kind.Decimal));
-            }
-            if (a is DateTime || b is DateTime)
-                return ((DateTime)Coerce(a, Kind.DateTime)).CompareTo((DateTime)Coerce(b, Kind.DateTime));
-            if (a is Guid || b is Guid)
-                return ((Guid)Coerce(a, Kind.Guid)).CompareTo((Guid)Coerce(b, Kind.Guid));
-            if (a is byte[] && b is byte[])
-                return Convert.ToBase64String((byte[])a).CompareTo(Convert.ToBase64String((byte[])b));
             return string.Compare(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
         }
 
-        public static object Arith(string op, object a, object b)
+        public static object Negate(object v)
         {
-            if (a == null || b == null)
+            if (v == null)
                 return null;
-            long l = Convert.ToInt64(Coerce(a, Kind.Long)), r = Convert.ToInt64(Coerce(b, Kind.Long));
-            if ((op == "/" || op == "%") && r == 0) throw new SqlError(8134, "Divide by zero error encountered.");
-            long v = op == "+" ? l + r : op == "-" ? l - r : op == "*" ? l * r : op == "/" ? l / r : l % r;
-            if (a is long || b is long) return v;
-            return (int)v;
+            long n = -Convert.ToInt64(Coerce(v, Kind.Long));
+            return v is long ? (object)n : (int)n;
         }
     }
 }

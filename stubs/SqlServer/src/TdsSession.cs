@@ -153,11 +153,8 @@ namespace SqlServer
         void Login(byte[] msg)
         {
             uint v = BitConverter.ToUInt32(msg, 4);
-            uint swapped = (v >> 24) | ((v >> 8) & 0xFF00) | ((v << 8) & 0xFF0000) | (v << 24);
             if ((v >> 24) >= 0x70 && (v >> 24) <= 0x74)
                 _tdsVersion = v;
-            else if ((swapped >> 24) >= 0x70 && (swapped >> 24) <= 0x74)
-                _tdsVersion = swapped;
             int size = BitConverter.ToInt32(msg, 8);
             if (size >= 512 && size <= 32767)
                 _packetSize = size;
@@ -268,12 +265,7 @@ namespace SqlServer
         void WriteResult(Result r, byte doneToken)
         {
             if (r.EnvType != 0)
-            {
-                if (r.EnvType == 1)
-                    EnvChange(1, r.EnvValue, r.EnvOld);
-                else
-                    TransactionEnv(r.EnvType, _session.Descriptor);
-            }
+                TransactionEnv(r.EnvType, _session.Descriptor);
             if (r.Columns != null)
             {
                 ColMetadata(r.Columns);
