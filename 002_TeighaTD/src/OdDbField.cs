@@ -372,6 +372,10 @@ public class OdDbField : OdDbObject {
         psSubLocation = Marshal.PtrToStringUni(psSubLocation_ptr);  
     if (psDisplayString_ptr != psDisplayString_orig)
         psDisplayString = Marshal.PtrToStringUni(psDisplayString_ptr);  
+    Marshal.FreeCoTaskMem(psName_orig);
+    Marshal.FreeCoTaskMem(psDescription_orig);
+    Marshal.FreeCoTaskMem(psSubLocation_orig);
+    Marshal.FreeCoTaskMem(psDisplayString_orig);
     }
   }
 
