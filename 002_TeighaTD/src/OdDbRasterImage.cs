@@ -130,9 +130,10 @@ public class OdDbRasterImage : OdDbImage {
   }
 
   public void setClipBoundary(Teigha.Core.OdGePoint2dArray clipPoints) {
-    // Passes the raw pointer instead of a HandleRef, so the caller must keep clipPoints alive
+    // Passes the raw pointer instead of a HandleRef, so clipPoints is kept alive explicitly
     // until the call returns.
     TD_DbPINVOKE.OdDbRasterImage_setClipBoundary(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(clipPoints).Handle);
+    GC.KeepAlive(clipPoints);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
