@@ -470,6 +470,7 @@ using Teigha.Core;
                 if (l_typeface != l_typefaceOrig) {
                     typeface = Marshal.PtrToStringUni(l_typeface);
                 }
+                Marshal.FreeCoTaskMem(l_typefaceOrig);
             }
         }
 
