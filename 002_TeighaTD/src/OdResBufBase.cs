@@ -429,9 +429,10 @@ public void setPoint3d(Teigha.Core.OdGePoint3d resVal) {
 }
 
 public void setVector2d(Teigha.Core.OdGeVector2d val) {
-  // Passes the raw IntPtr rather than the HandleRef, unlike setVector3d, so keep vector 'val'
-  // alive until this call returns.
+  // Passes the raw IntPtr rather than the HandleRef, unlike setVector3d, so vector 'val' is
+  // kept alive until this call returns.
   TD_DbPINVOKE.OdResBuf_setVector2d(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(val).Handle);
+  global::System.GC.KeepAlive(val);
   if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
 }
 
@@ -562,6 +563,7 @@ public static OdResBuf newRb(int resType, Teigha.Core.OdGeVector2d resVal) {
   // As in setVector2d, only the raw IntPtr is passed, so resVal must stay referenced until the
   // call returns.
   OdResBuf ret = (OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternal(TD_DbPINVOKE.OdResBuf_newRb__SWIG_14(resType, Teigha.Core.OdGeVector2d.getCPtr(resVal).Handle), true);
+  global::System.GC.KeepAlive(resVal);
   if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }
