@@ -160,6 +160,7 @@ namespace IndexContracts
 	}
 
 
+	[DataContract]
 	public class TempTable : IDisposable
 	{
 		protected TempTable()
@@ -169,6 +170,7 @@ namespace IndexContracts
 		/// <summary>
 		/// Name of the table.
 		/// </summary>
+		[DataMember]
 		string _table_name = "";
 
 		/// <summary>
