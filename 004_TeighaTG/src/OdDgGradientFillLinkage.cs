@@ -26,9 +26,9 @@ public class OdDgGradientFillLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// This Dispose does not call base.Dispose, so only this level's handle is released here.
+  /// This Dispose releases this level's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         // The ownership flag is cleared before the delete so repeated Dispose calls delete at most
@@ -40,6 +40,7 @@ public class OdDgGradientFillLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
