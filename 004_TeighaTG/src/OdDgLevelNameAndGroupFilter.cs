@@ -49,9 +49,9 @@ public class OdDgLevelNameAndGroupFilter : OdDgLevelFilterTableRecord {
   }
 
   public new static OdDgLevelNameAndGroupFilter createObject() {
-    // The native factory is the filter-table-record one; the wrapper owns the result and deletes
+    // The native factory is this filter type's own one; the wrapper owns the result and deletes
     // it on Dispose.
-    OdDgLevelNameAndGroupFilter ret = new OdDgLevelNameAndGroupFilter(TG_DbPINVOKE.OdDgLevelFilterTableRecord_createObject(), true);
+    OdDgLevelNameAndGroupFilter ret = new OdDgLevelNameAndGroupFilter(TG_DbPINVOKE.OdDgLevelNameAndGroupFilter_createObject(), true);
     // Native errors are parked as a pending exception and rethrown here after each call; skipping
     // this check would leave them to surface on an unrelated later call.
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();

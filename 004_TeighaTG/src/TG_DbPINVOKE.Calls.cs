@@ -10606,6 +10606,9 @@ partial class TG_DbPINVOKE {
   [DllImport(Lib, EntryPoint="CSharp_OdDgLevelNameAndGroupFilter_clearNameFilter")]
   public static extern void OdDgLevelNameAndGroupFilter_clearNameFilter(HandleRef jarg1);
 
+  [DllImport(Lib, EntryPoint="CSharp_OdDgLevelNameAndGroupFilter_createObject")]
+  public static extern IntPtr OdDgLevelNameAndGroupFilter_createObject();
+
   [DllImport(Lib, EntryPoint="CSharp_OdDgLevelNameAndGroupFilter_deleteLevelFromGroup__SWIG_0")]
   public static extern void OdDgLevelNameAndGroupFilter_deleteLevelFromGroup__SWIG_0(HandleRef jarg1, uint jarg2);
 
