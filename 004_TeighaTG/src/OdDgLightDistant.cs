@@ -34,7 +34,7 @@ public class OdDgLightDistant : OdDgCellHeader3d {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Locks the wrapper so a finalizer and an explicit Dispose cannot both delete the native
     // object.
     lock(this) {
@@ -52,6 +52,7 @@ public class OdDgLightDistant : OdDgCellHeader3d {
       // Disposal is done, so the finalizer has nothing left to do; this runs even when the handle
       // was already zero.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
