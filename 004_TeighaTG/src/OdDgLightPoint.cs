@@ -29,7 +29,7 @@ public class OdDgLightPoint : OdDgCellHeader3d {
   /// Clearing swigCMemOwn before the native delete keeps a repeated call, or the finalizer, from
   /// deleting the same object twice.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -39,6 +39,7 @@ public class OdDgLightPoint : OdDgCellHeader3d {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
