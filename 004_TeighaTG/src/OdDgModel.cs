@@ -680,14 +680,16 @@ namespace Teigha.TG {
       public Teigha.Core.OdGeVector2d convertUORsToWorkingUnits(Teigha.Core.OdGeVector2d uorsVector) {
         // The 2D vector overloads pass the raw pointer from the handle rather than the HandleRef.
         // Unlike the other overloads, that does not keep the argument wrapper alive during the
-        // call, so the caller has to hold a reference to it until the call returns.
+        // call, so these methods hold a reference to it until the call returns.
         Teigha.Core.OdGeVector2d ret = new Teigha.Core.OdGeVector2d(TG_DbPINVOKE.OdDgModel_convertUORsToWorkingUnits__SWIG_3(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(uorsVector).Handle), true);
+        global::System.GC.KeepAlive(uorsVector);
         if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public Teigha.Core.OdGeVector2d convertWorkingUnitsToUORs(Teigha.Core.OdGeVector2d workingUnitsVector) {
         Teigha.Core.OdGeVector2d ret = new Teigha.Core.OdGeVector2d(TG_DbPINVOKE.OdDgModel_convertWorkingUnitsToUORs__SWIG_3(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(workingUnitsVector).Handle), true);
+        global::System.GC.KeepAlive(workingUnitsVector);
         if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
