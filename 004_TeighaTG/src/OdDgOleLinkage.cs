@@ -32,7 +32,7 @@ public class OdDgOleLinkage : OdDgAttributeLinkage_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock stops an explicit Dispose and the finalizer from both freeing the same native
     // object.
     lock(this) {
@@ -50,6 +50,7 @@ public class OdDgOleLinkage : OdDgAttributeLinkage_Internal {
       // After cleanup the finalizer is not needed. Suppressing it here also covers the call that
       // came from the finalizer.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
