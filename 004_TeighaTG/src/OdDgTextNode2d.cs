@@ -41,7 +41,7 @@ public class OdDgTextNode2d : OdDgGraphicsElement {
   /// side. The finalizer calls this as well, so it must stay callable from the finalizer thread and
   /// must not touch other managed objects.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Locking on the instance keeps an explicit Dispose and the finalizer from both seeing a
     // non-zero handle and deleting the native object twice.
     lock(this) {
@@ -61,6 +61,7 @@ public class OdDgTextNode2d : OdDgGraphicsElement {
       // Suppressing finalization here means an explicitly disposed wrapper is never finalized, and
       // Dispose does not run a second time from the finalizer.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
