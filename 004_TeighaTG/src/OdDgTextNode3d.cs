@@ -38,7 +38,7 @@ public class OdDgTextNode3d : OdDgGraphicsElement {
   /// lock, so a second call, or the finalizer running after an explicit call, finds IntPtr.Zero and
   /// does nothing.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Locking on the instance serializes Dispose with any other Dispose on the same wrapper,
     // including the finalizer's call. Other code that locks this instance will contend with it.
     lock(this) {
@@ -58,6 +58,7 @@ public class OdDgTextNode3d : OdDgGraphicsElement {
       // Once released, the object needs no finalization. Suppressing it also keeps the finalizer
       // from reaching Dispose again on a wrapper that is already empty.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
