@@ -488,9 +488,9 @@ public class OdGiContextForDgDatabase : Teigha.Core.OdGiDefaultContext {
   }
 
   private void SwigDirectorgetDefaultTextStyle(IntPtr textStyle) {
-    // The text style wrapper is created with ownership (true), so it may delete the native object
-    // it wraps when disposed or finalized.
-    getDefaultTextStyle(new Teigha.Core.OdGiTextStyle(textStyle, true));
+    // The text style wrapper is created without ownership (false), so the override fills the
+    // caller's native object in place and never deletes it.
+    getDefaultTextStyle(new Teigha.Core.OdGiTextStyle(textStyle, false));
   }
 
   private void SwigDirectordrawShape__SWIG_0(IntPtr pDraw, IntPtr position, int shapeNumber, IntPtr pTextStyle) {
