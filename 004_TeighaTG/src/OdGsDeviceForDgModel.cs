@@ -24,7 +24,7 @@ public class OdGsDeviceForDgModel : Teigha.Core.OdGsDevice_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -34,6 +34,7 @@ public class OdGsDeviceForDgModel : Teigha.Core.OdGsDevice_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
