@@ -329,7 +329,7 @@ public class OdDgAttributeLinkage_Internal : OdDgAttributeLinkage {
 
   public override void getData(Teigha.Core.OdBinaryData data) {
     // getData fills the caller's buffer in place.
-    TG_DbPINVOKE.OdDgAttributeLinkage_getData(Teigha.Core.OdRxObject.getCPtr(this), Teigha.Core.OdBinaryData.getCPtr(data));
+    TG_DbPINVOKE.OdDgAttributeLinkage_getData(OdDgAttributeLinkage.getCPtr(this), Teigha.Core.OdBinaryData.getCPtr(data));
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -356,9 +356,9 @@ public class OdDgMaterialLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// This releases only the material linkage's own handle.
+  /// This releases the material linkage's own handle, then the handles held by its bases.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -368,6 +368,7 @@ public class OdDgMaterialLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 
