@@ -302,9 +302,9 @@ public class VerticesArray : IDisposable, IList<FacePoint>, ICollection<FacePoin
 
   public VerticesArray GetRange(int index, int count) {
     IntPtr cPtr = TG_DbPINVOKE.VerticesArray_GetRange(swigCPtr, index, count);
-    // The range wrapper is created without ownership (false), while Repeat below owns its result.
+    // The range wrapper owns the new native array (true), as Repeat below owns its result.
     // A null native pointer yields null.
-    VerticesArray ret = (cPtr == IntPtr.Zero) ? null : new VerticesArray(cPtr, false);
+    VerticesArray ret = (cPtr == IntPtr.Zero) ? null : new VerticesArray(cPtr, true);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
