@@ -5,10 +5,11 @@ namespace Contracts.Data
 {
 	/// <summary>
 	/// Each concrete subclass sent through this base type must be listed as a KnownType or the
-	/// serializer rejects it; AssociatedCompanyEntity is not listed here.
+	/// serializer rejects it.
 	/// </summary>
 	[DataContract]
 	[KnownType(typeof(AssociatedFolderEntity))]
+	[KnownType(typeof(AssociatedCompanyEntity))]
 	[KnownType(typeof(AssociatedTaskEntity))]
 	[KnownType(typeof(AssociatedProjectEntity))]
 	[KnownType(typeof(AssociatedTDProjectEntity))]
