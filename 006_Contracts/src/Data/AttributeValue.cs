@@ -115,6 +115,15 @@ namespace Contracts.Data
 					_contact_data = null;
 			} 
 		}
+
+		public override AttributeValue Copy()
+		{
+			AttributeContactValue a = new AttributeContactValue();
+			//don't include _id
+			a.enum_id = enum_id;
+			a.Value = Value;
+			return a;
+		}
 	}
 
 	[DataContract]
