@@ -62,7 +62,7 @@ namespace Contracts.Data
         /// </summary>
         public PrimitiveQueryValue(object obj)
         {
-            if (obj.GetType().IsEnum)
+            if (obj != null && obj.GetType().IsEnum)
                 _val = (int)obj;
             else
                 _val = obj;
