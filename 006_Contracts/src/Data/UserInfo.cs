@@ -49,8 +49,8 @@ namespace Contracts.Data
         }
 
         /// <summary>
-        /// Compares by the contact id only. GetHashCode is not overridden, so equal users can hash
-        /// differently in sets and dictionaries.
+        /// Compares by the contact id only. GetHashCode also uses the contact id, so equal users
+        /// hash alike in sets and dictionaries.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -61,6 +61,12 @@ namespace Contracts.Data
                 return false;
             }
             return ID == rhs.ID;
+        }
+
+        public override int GetHashCode()
+        {
+            object id = ID;
+            return id == null ? 0 : id.GetHashCode();
         }
     }
 }
