@@ -288,6 +288,7 @@ namespace Contracts.Expressions
                         {
                             is_not = true;
                             tokens.Dequeue();
+                            continue;
                         }
                         else
                         {
@@ -318,10 +319,10 @@ namespace Contracts.Expressions
                             // this list is empty and indexing throws.
                             BooleanClause current = clauses[clauses.Count - 1];
                             clauses.Remove(current);
-                            // This overwrites the left clause's negation with the pending flag. At
+                            // This merges the pending flag into the left clause's negation. At
                             // this point the flag is normally already false, because it was
                             // cleared when the clause was added.
-                            current.is_not = is_not;
+                            current.is_not = current.is_not || is_not;
                             is_not = false;
 
                             BooleanOperatorClause clause = new BooleanOperatorClause(current, BooleanOperatorType.AND, ParseComparison(tokens, in_group, parameters));
@@ -334,7 +335,7 @@ namespace Contracts.Expressions
 
                             BooleanClause current = clauses[clauses.Count - 1];
                             clauses.Remove(current);
-                            current.is_not = is_not;
+                            current.is_not = current.is_not || is_not;
                             is_not = false;
 
                             BooleanOperatorClause clause = new BooleanOperatorClause(current, BooleanOperatorType.OR, ParseComparison(tokens, in_group, parameters));
@@ -390,7 +391,8 @@ namespace Contracts.Expressions
             {
                 // Literals and commands are collected into the true branch until a command ends
                 // it.
-                Token token = tokens.Dequeue();
+                Token token = tokens.Peek();
+                if (!(token is CommandToken)) tokens.Dequeue();
                 if (token is LiteralToken)
                 {
                     true_clauses.clauses.Add(new LiteralClause(token.token));
@@ -398,6 +400,13 @@ namespace Contracts.Expressions
                 }
                 else if (token is CommandToken)
                 {
+                    Clause nested = Parse((CommandToken)token, tokens, parameters);
+                    if (nested != null)
+                    {
+                        true_clauses.clauses.Add(nested);
+                        continue;
+                    }
+                    tokens.Dequeue();
                     // endif is tested before elseif and else because all three are prefix matches.
                     if (token.token.StartsWith("endif"))
                     {
@@ -504,6 +513,11 @@ namespace Contracts.Expressions
 
             // Skips "elseif" plus one separator character.
             string parameter_string = command.Substring(7);
+
+            if (parameters.decoder != null)
+            {
+                parameter_string = parameters.decoder(parameter_string);
+            }
             BooleanClause bool_clause = TokenizeAndParseComparison(parameter_string, command, parameters);
 
             Clause true_clause = Parse(tokens, parameters);
