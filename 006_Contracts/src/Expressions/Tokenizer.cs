@@ -80,7 +80,7 @@ namespace Contracts.Expressions
                             continue;
                         }
                     }
-                    else if (state == TokenState.InString)
+                    else if (state == TokenState.InString || (state == TokenState.InSquareBracketIdentifier && chr != ']' && chr != '['))
                     {
                         tokenbuilder.Append(chr);
                         continue;
@@ -201,7 +201,7 @@ namespace Contracts.Expressions
                         else if (chr == 'A' || chr == 'a')
                         {
                             // check for an and
-                            if (i < comparison.Length - 3 && String.Compare(comparison.Substring(i + 1, 2), "ND", true) == 0)
+                            if (i < comparison.Length - 3 && (i == 0 || !Char.IsLetter(comparison[i - 1])) && String.Compare(comparison.Substring(i + 1, 2), "ND", true) == 0 && !Char.IsLetterOrDigit(comparison[i + 3]))
                             {
                                 GobbleLiteralToken(tokenbuilder, tokens, i - tokenbuilder.Length);
                                 tokens.Enqueue(new OperatorToken(Operator.And, i));
@@ -215,7 +215,7 @@ namespace Contracts.Expressions
                         else if (chr == 'O' || chr == 'o')
                         {
                             // check for an or
-                            if (i < comparison.Length - 2 && (comparison[i + 1] == 'R' || comparison[i + 1] == 'r'))
+                            if (i < comparison.Length - 2 && (i == 0 || !Char.IsLetter(comparison[i - 1])) && (comparison[i + 1] == 'R' || comparison[i + 1] == 'r') && !Char.IsLetterOrDigit(comparison[i + 2]))
                             {
                                 GobbleLiteralToken(tokenbuilder, tokens, i - tokenbuilder.Length);
                                 tokens.Enqueue(new OperatorToken(Operator.Or, i));
