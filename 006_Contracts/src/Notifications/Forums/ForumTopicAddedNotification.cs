@@ -7,6 +7,7 @@ namespace Contracts.Notifications.Forums
     /// <summary>
     /// Sent with EntityType.Forum. The constructor leaves topic null until the sender assigns it.
     /// </summary>
+    [DataContract]
     public class ForumTopicAddedNotification : NotificationData
     {
         [DataMember]
