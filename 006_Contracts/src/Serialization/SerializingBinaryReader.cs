@@ -247,19 +247,25 @@ namespace Contracts.Serialization
                     }
                     return ret;
                 }
-                // Date, Real, Enum, YesNo and Integer read their payload even when the inner flag
-                // is false, while the writer writes none in that case, so a value that is present
-                // but has a null Value only round-trips for the object types and String.
+                // Date, Real, Enum, YesNo and Integer read their payload only when the inner flag
+                // is true, matching the writer, which writes none in that case.
                 case AttributeType.Date:
-                    return new AttributeValue(){ value_id = id, Value = ReadDateTime() };
+                    return new AttributeValue(){ value_id = id, Value = not_null ? (object)ReadDateTime() : null };
                 case AttributeType.Real:
-                    return new AttributeValue(){ value_id = id, Value = ReadDouble() };
+                    return new AttributeValue(){ value_id = id, Value = not_null ? (object)ReadDouble() : null };
                 case AttributeType.Enum:
-                    return new AttributeValue(){ value_id = id, enum_id = ReadEntityID(), Value = ReadString() };
+                    return new AttributeValue(){ value_id = id, enum_id = not_null ? ReadEntityID() : null, Value = not_null ? ReadString() : null };
                 case AttributeType.YesNo:
-                    return new AttributeYesNoValue(){ value_id = id, YesNo = (AttributeYesNo)ReadInt16() };
+                {
+                    AttributeYesNoValue ret = new AttributeYesNoValue(){ value_id = id };
+                    if( not_null )
+                    {
+                        ret.YesNo = (AttributeYesNo)ReadInt16();
+                    }
+                    return ret;
+                }
                 case AttributeType.Integer:
-                    return new AttributeValue(){ value_id = id, Value = ReadInt32() };
+                    return new AttributeValue(){ value_id = id, Value = not_null ? (object)ReadInt32() : null };
                 case AttributeType.String:
                 {
                     AttributeValue ret = new AttributeValue();

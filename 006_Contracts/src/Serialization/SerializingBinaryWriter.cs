@@ -345,8 +345,7 @@ namespace Contracts.Serialization
             Write(true);
 
             Write(attrib.value.value_id);
-            // A null Value sends only the flag. The reader still reads a payload for Date, Real,
-            // Enum, YesNo and Integer, so those types need a non-null Value to stay aligned.
+            // A null Value sends only the flag, and the reader then reads no payload.
             if( attrib.value.Value == null )
             {
                 Write(false);
