@@ -199,7 +199,13 @@ namespace ProxyDocManager.Managers
             {
                 string path = rel.Uri.OriginalString;
 
-                // Matches on the raw OriginalString, so the keys must be exactly as stored.
+                // Matches on the raw OriginalString first, then on the decoded local path that
+                // FindReferences reports for a file URI.
+                if (!resolved_refs.ContainsKey(path) && path.StartsWith("file://"))
+                {
+                    path = System.Web.HttpUtility.HtmlDecode(System.Web.HttpUtility.UrlDecode(rel.Uri.AbsolutePath).Replace("/", "\\"));
+                }
+
                 if (resolved_refs.ContainsKey(path))
                 {
                     to_update[path] = rel;
@@ -491,9 +497,8 @@ namespace ProxyDocManager.Managers
         {
             foreach (var field in fields)
             {
-                // The attribute name runs from "SynergyAttribute" up to the next space, so the
-                // instruction must have a space after the name; without one IndexOf gives -1 and
-                // Substring throws.
+                // The attribute name runs from "SynergyAttribute" up to the next space, or to the
+                // end of the instruction when no space follows the name.
                 int start_index = field.Instruction.Value.IndexOf("SynergyAttribute");
 
                 if (start_index >= 0)
@@ -503,6 +508,10 @@ namespace ProxyDocManager.Managers
                     field.Dirty = new DocumentFormat.OpenXml.OnOffValue(false);
 
                     int end_index = field.Instruction.Value.IndexOf(" ", start_index);
+                    if (end_index < 0)
+                    {
+                        end_index = field.Instruction.Value.Length;
+                    }
                     var attrib_name = field.Instruction.Value.Substring(start_index, end_index - start_index);
 
                     if (name_vals.ContainsKey(attrib_name))
@@ -547,6 +556,10 @@ namespace ProxyDocManager.Managers
                 if (start_index >= 0)
                 {
                     int end_index = field_text.IndexOf(" ", start_index);
+                    if (end_index < 0)
+                    {
+                        end_index = field_text.Length;
+                    }
                     var attrib_name = field_text.Substring(start_index, end_index - start_index);
 
                     if (name_vals.ContainsKey(attrib_name))
@@ -600,6 +613,10 @@ namespace ProxyDocManager.Managers
                 if (synergy_attrib_name_pos >= 0)
                 {
                     int end = sf.Instruction.Value.IndexOf(" ", synergy_attrib_name_pos);
+                    if (end < 0)
+                    {
+                        end = sf.Instruction.Value.Length;
+                    }
 
                     var synergy_attrib = sf.Instruction.Value.Substring(synergy_attrib_name_pos, end - synergy_attrib_name_pos);
 
@@ -635,6 +652,10 @@ namespace ProxyDocManager.Managers
                 if (synergy_attrib_name_pos >= 0)
                 {
                     int end = fc.Text.IndexOf(" ", synergy_attrib_name_pos);
+                    if (end < 0)
+                    {
+                        end = fc.Text.Length;
+                    }
 
                     var synergy_attrib = fc.Text.Substring(synergy_attrib_name_pos, end - synergy_attrib_name_pos);
 
@@ -650,9 +671,23 @@ namespace ProxyDocManager.Managers
                         var new_attrib = new EmbeddedFileAttribute();
                         new_attrib.attribute_id = db_id;
                         new_attrib.full_name = synergy_attrib;
-                        // For a complex field the value kept is the field code text, not the shown
-                        // result.
-                        new_attrib.value = fc.Text;
+                        // For a complex field the value kept is the shown result, read from the
+                        // elements after the field code (in its run, then in the next runs) up to
+                        // the field's End char.
+                        var shown = new StringBuilder();
+                        foreach (var e in fc.ElementsAfter().Concat(fc.Parent.ElementsAfter().OfType<Run>().SelectMany(r => r.Elements())))
+                        {
+                            var fch = e as FieldChar;
+                            if (fch != null && fch.FieldCharType.Value == FieldCharValues.End)
+                            {
+                                break;
+                            }
+                            if (e is DocumentFormat.OpenXml.Wordprocessing.Text)
+                            {
+                                shown.Append(e.InnerText);
+                            }
+                        }
+                        new_attrib.value = shown.ToString();
                         new_attrib.property = GetPropertyFromName(new_attrib.full_name);
 
                         attributes[synergy_attrib] = new_attrib;
