@@ -15,10 +15,11 @@ namespace ServerInstallation.Database.Upgrades
 
         public override void PerformUpgrade(OdbcConnection conn, OdbcTransaction trans)
         {
-            // Forum.Name is NOT NULL with no default, so that ALTER succeeds only while Forum
-            // holds no rows. The DateCreated default constraint is dropped before its column
-            // because SQL Server refuses to drop a column still bound to one. timestamp columns
-            // are row versions the server sets on every write; a table may have only one.
+            // Forum.Name is added NOT NULL with an empty default, so that ALTER also succeeds while
+            // Forum holds rows; that default is dropped at once, since 201104's ALTER COLUMN of
+            // Name fails while one is bound. The DateCreated default constraint is dropped before
+            // its column because SQL Server refuses to drop a column still bound to one. timestamp
+            // columns are row versions the server sets on every write; a table may have only one.
             string upgradeScript = @"
 
 SET ANSI_NULLS ON
@@ -48,9 +49,11 @@ GO
 ALTER TABLE [dbo].[Forum] ADD 
 [CreatedByID] [bigint] NULL,
 [CreatedByServerID] [int] NULL,
-[Name] [text] COLLATE Latin1_General_CI_AS NOT NULL,
+[Name] [text] COLLATE Latin1_General_CI_AS NOT NULL CONSTRAINT [DF_Forum_Name] DEFAULT (''),
 [CreateDate] [datetime] NOT NULL CONSTRAINT [DF_Forum_CreateDate] DEFAULT (getutcdate()),
 [LastModified] [timestamp] NOT NULL
+GO
+ALTER TABLE [dbo].[Forum] DROP CONSTRAINT [DF_Forum_Name]
 GO
 
 
