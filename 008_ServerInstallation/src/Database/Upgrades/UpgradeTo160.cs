@@ -26,8 +26,8 @@ drop view AllFileChangeFileAttributes;
 GO
 
 create view AllFileChangeFileAttributes as
-select * from
-(select fc.FileID, fc.FileServerId, fc.Version, all_attrib_data.AttributeID, all_attrib_data.AttributeServerID, all_attrib_data.AttributeValueID, all_attrib_data.AttributeValueServerID, all_attrib_data.IsDeleted 
+select FileID, FileServerId, Version, AttributeID, AttributeServerID, AttributeValueID, AttributeValueServerID, IsDeleted from
+(select fc.FileID, fc.FileServerId, fc.Version, all_attrib_data.AttributeID, all_attrib_data.AttributeServerID, all_attrib_data.AttributeValueID, all_attrib_data.AttributeValueServerID, all_attrib_data.IsDeleted, ROW_NUMBER() over (partition by fc.FileID, fc.FileServerID, fc.Version, all_attrib_data.AttributeID, all_attrib_data.AttributeServerID order by all_attrib_data.Version desc) as attrib_rownum 
 FROM [File] f
 INNER JOIN FileChange fc on fc.FileID = f.ID AND fc.FileServerID = f.ServerID
 INNER JOIN
@@ -38,8 +38,9 @@ FROM
 from FileChangeAttributeStore fcas
 inner join Attribute a on a.id = fcas.AttributeID and a.ServerID = fcas.attributeserverid
 inner join FileChange fc on fc.ID = fcas.FileChangeID AND fc.ServerID = fcas.FileChangeServerID) data) part
-where part.rownum = 1) all_attrib_data ON all_attrib_data.FileID = f.ID AND all_attrib_data.FileServerID = f.ServerID 
-where all_attrib_data.Version <= fc.Version) final;
+) all_attrib_data ON all_attrib_data.FileID = f.ID AND all_attrib_data.FileServerID = f.ServerID 
+where all_attrib_data.Version <= fc.Version) final
+where final.attrib_rownum = 1;
 GO
 
 
