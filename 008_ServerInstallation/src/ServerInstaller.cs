@@ -275,10 +275,11 @@ namespace ServerInstallation
                 {
                     using (RegistryKey server_key = zalbelix_key.CreateSubKey("oblazo Synergy Server"))
                     {
-                        // Placeholders {0} to {6} are filled in order by the String.Format call
+                        // Placeholders {0} to {7} are filled in order by the String.Format call
                         // below.
-                        string xml = "<ServerParams><Port>{0}</Port><SvcUser>{1}</SvcUser><SvcPass>{2}</SvcPass><DBServer>{3}</DBServer><DBName>{4}</DBName><DBAuth>{5}></DBAuth><DBServerMode>{6}</DBServerMode></ServerParams>";
+                        string xml = "<ServerParams><Port>{0}</Port><SvcUser>{1}</SvcUser><SvcPass>{2}</SvcPass><DBServer>{3}</DBServer><DBName>{4}</DBName><DBAuth>{5}></DBAuth><DBServerMode>{6}</DBServerMode><FilePort>{7}</FilePort></ServerParams>";
                         string port = InstallerGlobals.CustomVariables.GetVariable("PortNumber").ToString();
+                        string fileport = InstallerGlobals.CustomVariables.GetVariable("FilePortNumber").ToString();
                         string svcuser = InstallerGlobals.CustomVariables.GetVariable("ServiceAccount").ToString();
                         string svcpass = InstallerGlobals.CustomVariables.GetVariable("ServicePassword").ToString();
                         string dbserver = InstallerGlobals.CustomVariables.GetVariable("DBInstance").ToString();
@@ -293,7 +294,7 @@ namespace ServerInstallation
                             dbservermode = InstallerGlobals.CustomVariables.GetVariable("DBServerMode").ToString();
                         }
                        
-                        xml = String.Format(xml, port, svcuser, svcpass, dbserver, dbname,dbauth,dbservermode);
+                        xml = String.Format(xml, port, svcuser, svcpass, dbserver, dbname,dbauth,dbservermode,fileport);
                         // Must use the same key string that DecryptRegistryData passes to Decrypt.
                         string data = ServerInstaller.Encrypt(xml, "REGISTRY_DATA_KEY_PLACEHOLDER");
                         server_key.SetValue("Data", data);
@@ -784,9 +785,10 @@ namespace ServerInstallation
                         {
                             String pass = InstallerGlobals.CustomVariables.GetVariable("SMTPPassword").ToString();
                             SimpleAES enc = new SimpleAES();
-                            // Only the password is encrypted. The SMTPUser tag stays empty
-                            // whatever user was entered.
+                            // Only the password is encrypted. The SMTPUser tag holds the
+                            // entered user as is.
                             pass = enc.EncryptToString(pass);
+                            tags["SMTPUser"] = user;
                             tags["SMTPPassword"] = pass;
                         }
                     }
