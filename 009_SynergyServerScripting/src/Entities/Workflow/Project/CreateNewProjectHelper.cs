@@ -22,10 +22,10 @@ namespace SynergyServerScripting.Entities.Workflow.Project
         public InArgument<EntityID> creator_id { get; set; }
 
         /// <summary>
-        /// A public field rather than a property, and not marked RequiredArgument. If it is never
-        /// bound it stays null and Get would throw.
+        /// Optional, so not marked RequiredArgument. If it is never
+        /// bound it stays null and the job gets no parent project.
         /// </summary>
-        public InArgument<EntityID> parent_project_id;
+        public InArgument<EntityID> parent_project_id { get; set; }
 
         [RequiredArgument]
         public InArgument<string> description { get; set; }
@@ -37,7 +37,7 @@ namespace SynergyServerScripting.Entities.Workflow.Project
         {
             return new ProjectInfo()
             {
-                parent_project_id = this.parent_project_id.Get(context),
+                parent_project_id = this.parent_project_id == null ? default(EntityID) : this.parent_project_id.Get(context),
                 description = this.description.Get(context),
                 name = this.name.Get(context),
                 creator_id = this.creator_id.Get(context)
