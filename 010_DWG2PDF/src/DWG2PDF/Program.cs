@@ -123,6 +123,8 @@ namespace DWG2PDF {
 
 						    // The partial PDF is removed before reporting, so a failed run leaves
 						    // no output file.
+						    exportParams.Dispose();
+						    os.Dispose();
 						    System.IO.File.Delete( args[ 1 ] );
                             throw new Exception(message);
 					    }
@@ -130,11 +132,12 @@ namespace DWG2PDF {
 					    #endregion
                         #endregion
 
-                        // Exit code 0 only after exportPdf returned 0; every failure path exits
-                        // with 1.
-                        Environment.Exit (0);
 				    }
                 }
+
+                // Exit code 0 only after exportPdf returned 0; every failure path exits
+                // with 1.
+                Environment.Exit (0);
             }
             catch( Exception ex ) {
                 // Every exception, including the missing-input check and export errors, is
