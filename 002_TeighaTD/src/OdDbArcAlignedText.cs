@@ -391,7 +391,7 @@ namespace Teigha.TD {
     try {
     TD_DbPINVOKE.OdDbArcAlignedText_font(swigCPtr, ref typeface_str, out bold, out italic, out charset, out pitchAndFamily);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if (typeface_ptr != typeface_str) { typeface = Marshal.PtrToStringUni(typeface_str); } }
+    } finally { if (typeface_ptr != typeface_str) { typeface = Marshal.PtrToStringUni(typeface_str); } Marshal.FreeCoTaskMem(typeface_ptr); }
   }
 
   public bool isShxFont() {

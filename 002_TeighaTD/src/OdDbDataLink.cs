@@ -161,7 +161,7 @@ public class OdDbDataLink : OdDbObject {
     try {
       TD_DbPINVOKE.OdDbDataLink_getUpdateStatus(swigCPtr, out pDir, Teigha.Core.OdTimeStamp.getCPtr(pTime), ref pErrMessage_pointer);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if (pErrMessage_pointer != ptrToFirstChar) pErrMessage = Marshal.PtrToStringUni(pErrMessage_pointer); }
+    } finally { if (pErrMessage_pointer != ptrToFirstChar) pErrMessage = Marshal.PtrToStringUni(pErrMessage_pointer); Marshal.FreeCoTaskMem(ptrToFirstChar); }
   }
 
   public void setUpdateStatus(string sErrMessage) {

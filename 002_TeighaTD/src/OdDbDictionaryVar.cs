@@ -114,6 +114,7 @@ public class OdDbDictionaryVar : OdDbObject {
       // This runs even when the call throws. val changes only if the native side replaced the
       // pointer; otherwise it keeps its input text.
       if (val_ptr != val_orig_ptr) val = Marshal.PtrToStringUni(val_ptr);
+      Marshal.FreeCoTaskMem(val_orig_ptr);
       }
     }
 

@@ -132,12 +132,13 @@ namespace Teigha.TD {
     }
     
     /// <summary>
-    /// The vertex array is passed as a raw handle, not a HandleRef. The caller must keep the
-    /// vertices array referenced until the call returns, or the GC may collect it during the call.
+    /// The vertex array is passed as a raw handle, not a HandleRef, so the vertices array is kept
+    /// referenced until the call returns; otherwise the GC may collect it during the call.
     /// </summary>
     public void getLoopAt(int loopIndex, Teigha.Core.OdGePoint2dArray vertices, Teigha.Core.OdGeDoubleArray bulges) {
       // Bulges pair with vertices by index. The native side fills both arrays.
       TD_DbPINVOKE.OdDbHatch_getLoopAt__SWIG_1(swigCPtr, loopIndex, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+      GC.KeepAlive(vertices);
     }
     
     /// <summary>
@@ -152,6 +153,7 @@ namespace Teigha.TD {
       // The vertices array is passed as a raw handle, so the same lifetime rule applies as in
       // getLoopAt.
       TD_DbPINVOKE.OdDbHatch_appendLoop__SWIG_1(swigCPtr, loopType, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+      GC.KeepAlive(vertices);
     }
     
     /// <summary>
@@ -171,6 +173,7 @@ namespace Teigha.TD {
     
     public void insertLoopAt(int loopIndex, int loopType, Teigha.Core.OdGePoint2dArray vertices, Teigha.Core.OdGeDoubleArray bulges) {
       TD_DbPINVOKE.OdDbHatch_insertLoopAt__SWIG_1(swigCPtr, loopIndex, loopType, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+      GC.KeepAlive(vertices);
     }
     
     public void insertLoopAt(int loopIndex, int loopType, OdDbObjectIdArray dbObjIds) {
@@ -432,9 +435,9 @@ namespace Teigha.TD {
     }
     
     public void getHatchLinesData(Teigha.Core.OdGePoint2dArray startPoints, Teigha.Core.OdGePoint2dArray endPoints) {
-      // Both arrays are passed as raw handles, so the caller must keep them referenced until the
-      // call returns.
+      // Both arrays are passed as raw handles, so they are kept referenced until the call returns.
       TD_DbPINVOKE.OdDbHatch_getHatchLinesData(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(startPoints).Handle, Teigha.Core.OdGePoint2dArray.getCPtr(endPoints).Handle);if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+      GC.KeepAlive(startPoints); GC.KeepAlive(endPoints);
     }
     
     public new virtual Teigha.Core.OdResult subExplode(Teigha.Core.OdRxObjectPtrArray entitySet) {

@@ -197,6 +197,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
     // Raw array handles are passed so the native side can fill both arrays; entry n of startPts
     // pairs with entry n of endPts.
     TD_DbPINVOKE.OdDbHatchScaleContextData_getHatchLinesData(swigCPtr, OdDbHatch.getCPtr(arg0), OdGePoint2dArray.getCPtr(startPts).Handle, OdGePoint2dArray.getCPtr(endPts).Handle);
+    GC.KeepAlive(startPts); GC.KeepAlive(endPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -208,6 +209,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public void setHatchLinesData(OdGePoint2dArray startPts, OdGePoint2dArray endPts) {
     // Both arrays are read as pairs by index, so they are expected to have equal length.
     TD_DbPINVOKE.OdDbHatchScaleContextData_setHatchLinesData(swigCPtr, OdGePoint2dArray.getCPtr(startPts).Handle, OdGePoint2dArray.getCPtr(endPts).Handle);
+    GC.KeepAlive(startPts); GC.KeepAlive(endPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

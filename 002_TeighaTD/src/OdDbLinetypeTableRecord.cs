@@ -163,6 +163,7 @@ public class OdDbLinetypeTableRecord : OdDbSymbolTableRecord {
   public void setShapeOffsetAt(int dashIndex, Teigha.Core.OdGeVector2d shapeOffset) {
     // Only the raw pointer is passed. A null vector becomes IntPtr.Zero through getCPtr.
     TD_DbPINVOKE.OdDbLinetypeTableRecord_setShapeOffsetAt(swigCPtr, dashIndex, Teigha.Core.OdGeVector2d.getCPtr(shapeOffset).Handle);
+    GC.KeepAlive(shapeOffset);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -24,7 +24,7 @@ public class OdDbPropertiesOverrule : Teigha.Core.OdRxOverrule_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock keeps a finalizer and an explicit call from both deleting the native object.
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
@@ -37,6 +37,7 @@ public class OdDbPropertiesOverrule : Teigha.Core.OdRxOverrule_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -193,6 +193,7 @@ public class OdDbRasterImageDef : OdDbObject {
 
   public virtual OdResult setResolutionMMPerPixel(OdGeVector2d arg0) {
     OdResult ret = (OdResult)TD_DbPINVOKE.OdDbRasterImageDef_setResolutionMMPerPixel(swigCPtr, OdGeVector2d.getCPtr(arg0).Handle);
+    GC.KeepAlive(arg0);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -149,6 +149,7 @@ public class OdDbScale : OdDbObject {
       // The string is read back only when the native side swapped the pointer; an unchanged
       // pointer leaves arg1 as it was, and this runs in finally even when an exception is thrown.
       if (intPtr_arg1 != old_arg1) arg1 = Marshal.PtrToStringUni(intPtr_arg1);
+      Marshal.FreeCoTaskMem(old_arg1);
     }
   }
 
@@ -165,6 +166,7 @@ public class OdDbScale : OdDbObject {
       return ret;
     } finally {
       if (intPtr_arg1 != old_arg1) arg1 = Marshal.PtrToStringUni(intPtr_arg1);
+      Marshal.FreeCoTaskMem(old_arg1);
     }
   }
 

@@ -51,7 +51,7 @@ public class OdDgProxyLinkage : OdDgAttributeLinkage_Internal {
   /// The native linkage is deleted only when owned. The handle is zeroed after the first call, so
   /// later calls do nothing.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -61,6 +61,7 @@ public class OdDgProxyLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

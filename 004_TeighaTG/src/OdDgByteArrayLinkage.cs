@@ -32,7 +32,7 @@ public class OdDgByteArrayLinkage : OdDgAttributeLinkage_Internal {
 	/// Clearing the pointer makes repeated calls harmless, and the native object is deleted only
 	/// while this wrapper owns it.
 	/// </summary>
-	public virtual void Dispose() {
+	public override void Dispose() {
 		lock(this) {
 			if(swigCPtr.Handle != IntPtr.Zero) {
 				if (swigCMemOwn) {
@@ -42,6 +42,7 @@ public class OdDgByteArrayLinkage : OdDgAttributeLinkage_Internal {
 				swigCPtr = new HandleRef(null, IntPtr.Zero);
 			}
 			GC.SuppressFinalize(this);
+			base.Dispose();
 		}
 	}
 

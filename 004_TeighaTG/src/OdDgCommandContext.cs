@@ -41,7 +41,7 @@ public class OdDgCommandContext : Teigha.Core.OdEdCommandContext_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The native object is deleted only when this wrapper owns it. The flag is cleared before the
     // delete and the handle is zeroed afterwards, so a second call, including the one from the
     // finalizer, does nothing.
@@ -54,6 +54,7 @@ public class OdDgCommandContext : Teigha.Core.OdEdCommandContext_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -32,7 +32,7 @@ public class OdDgDBLinkage : OdDgAttributeLinkage_Internal {
   /// nothing; the ownership flag is cleared before the delete so the native object is deleted at
   /// most once.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -42,6 +42,7 @@ public class OdDgDBLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -31,10 +31,9 @@ namespace Teigha.TG {
     }
 
     /// <summary>
-    /// Declared virtual rather than override, and base.Dispose is never called, so the base wrapper
-    /// keeps its own handle after this runs.
+    /// Releases this wrapper's handle and then calls base.Dispose, which clears the base handle.
     /// </summary>
-    public virtual void Dispose() {
+    public override void Dispose() {
       // The lock guards against the finalizer and an explicit call freeing the native linkage
       // twice.
       lock (this) {
@@ -48,6 +47,7 @@ namespace Teigha.TG {
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         GC.SuppressFinalize(this);
+        base.Dispose();
       }
     }
 

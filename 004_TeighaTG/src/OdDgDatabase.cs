@@ -34,7 +34,7 @@ public class OdDgDatabase : Teigha.Core.OdGiDrawable_Internal {
   /// The lock keeps two threads from disposing at once. The local handle is cleared before
   /// base.Dispose runs, so any call made after disposal passes a zero pointer to native code.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -50,10 +50,9 @@ public class OdDgDependencyLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// This Dispose is virtual rather than an override and does not call a base Dispose. Only this
-  /// class's handle is cleared here.
+  /// This Dispose clears this class's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Ownership is cleared before deletion so a second Dispose or the finalizer cannot delete
@@ -65,6 +64,7 @@ public class OdDgDependencyLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

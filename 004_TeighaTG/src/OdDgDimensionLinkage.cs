@@ -28,7 +28,7 @@ public class OdDgDimensionLinkage : OdDgAttributeLinkage_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock stops an explicit Dispose and the finalizer from deleting the same native object
     // twice.
     lock(this) {
@@ -44,6 +44,7 @@ public class OdDgDimensionLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

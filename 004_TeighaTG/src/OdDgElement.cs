@@ -42,7 +42,7 @@ public class OdDgElement : OdGiDrawable_Internal {
   /// construction). A non-owning wrapper just forgets its pointer and leaves the native object
   /// alive.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Locking on the instance serialises an explicit Dispose with another Dispose on the same
     // object, so the native delete can run at most once.
     lock(this) {
@@ -61,6 +61,7 @@ public class OdDgElement : OdGiDrawable_Internal {
       // Once the handle is cleared there is nothing left for the finalizer to release, so it is
       // suppressed. This runs on every Dispose call, including repeat ones.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

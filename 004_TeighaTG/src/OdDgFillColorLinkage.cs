@@ -28,7 +28,7 @@ public class OdDgFillColorLinkage : OdDgAttributeLinkage_Internal {
   /// Only deletes native memory when this wrapper owns it; the flag is cleared first so a repeated
   /// Dispose is a no-op.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
@@ -37,8 +37,9 @@ public class OdDgFillColorLinkage : OdDgAttributeLinkage_Internal {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      // Unlike the alternate format wrapper, the base Dispose is not called here.
+      // The base Dispose is called after this level's cleanup.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

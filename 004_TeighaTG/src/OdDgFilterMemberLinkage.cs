@@ -26,10 +26,9 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// Virtual rather than override, and no base.Dispose call, so teardown stops at this class's
-  /// handle.
+  /// Teardown releases this class's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Deletion depends on ownership, and the flag is reset first so repeated Dispose calls do
@@ -41,6 +40,7 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -25,9 +25,9 @@ public class OdDgInternalMaterialLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// Declared virtual and without a base.Dispose call, so it releases only the handle held here.
+  /// Releases the handle held here and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Only an owning wrapper deletes the native linkage; clearing the flag first keeps a
@@ -39,6 +39,7 @@ public class OdDgInternalMaterialLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -145,7 +145,7 @@ public class OdDgLevelFilterTable : OdDgTable {
     bool ret = TG_DbPINVOKE.OdDgLevelFilterTable_getFilterMember__SWIG_0(swigCPtr, uIndex, ref local_strMemberName, out iMemberType);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    } finally {  if (local_strMemberName != old_local_strMemberName) {strMemberName = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(local_strMemberName);}}
+    } finally {  if (local_strMemberName != old_local_strMemberName) {strMemberName = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(local_strMemberName);} global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(old_local_strMemberName);}
   }
 
   public virtual bool getFilterMember(string strMemberName, out OdDgLevelFilterTable.OdDgFilterMemberType iMemberType) {
@@ -161,7 +161,7 @@ public class OdDgLevelFilterTable : OdDgTable {
     bool ret = TG_DbPINVOKE.OdDgLevelFilterTable_setFilterMember__SWIG_0(swigCPtr, uIndex, ref local_strMemberName, out iMemberType);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    } finally {  if (local_strMemberName != old_local_strMemberName) {strMemberName = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(local_strMemberName);}}
+    } finally {  if (local_strMemberName != old_local_strMemberName) {strMemberName = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(local_strMemberName);} global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(old_local_strMemberName);}
   }
 
   public virtual bool setFilterMember(string strMemberName, out OdDgLevelFilterTable.OdDgFilterMemberType iMemberType) {

@@ -70,10 +70,10 @@ public class OdDgLightArea : OdDgCellHeader3d {
   }
 
   /// <summary>
-  /// Declared virtual and not override, so it hides the base Dispose, and base.Dispose is never
-  /// called from here. The handle held by OdDgCellHeader3d is released only on its own path.
+  /// Overrides the base Dispose and calls base.Dispose, so the handle held by OdDgCellHeader3d is
+  /// released too.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Dispose can run on the finalizer thread as well as from user code; the lock and the zeroed
     // handle make a second call do nothing.
     lock(this) {
@@ -88,6 +88,7 @@ public class OdDgLightArea : OdDgCellHeader3d {
       }
       // After the explicit cleanup the finalizer would only repeat it, so it is suppressed.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -32,7 +32,7 @@ public class OdDgLightSpot : OdDgCellHeader3d {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock keeps two Dispose calls (explicit and finalizer) from both reaching the native
     // delete.
     lock(this) {
@@ -49,6 +49,7 @@ public class OdDgLightSpot : OdDgCellHeader3d {
       }
       // Once released, the finalizer has nothing left to do, so it is suppressed.
       System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -24,10 +24,9 @@ namespace Teigha.TG {
 		}
 
 		/// <summary>
-		/// Declared virtual rather than override and never calls a base Dispose, so only this
-		/// class's native object is released here.
+		/// Releases this class's native object and then calls base.Dispose.
 		/// </summary>
-		public virtual void Dispose() {
+		public override void Dispose() {
 			lock(this) {
 				if(swigCPtr.Handle != IntPtr.Zero) {
 					// The flag is cleared before the delete so a re-entrant or repeated Dispose
@@ -39,6 +38,7 @@ namespace Teigha.TG {
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
 				GC.SuppressFinalize(this);
+				base.Dispose();
 			}
 		}
 
@@ -313,14 +313,16 @@ namespace Teigha.TG {
 			// The array is filled in place through its raw handle; the bool is the native success
 			// result, and the array contents should be used only when it is true.
 			bool ret = TG_DbPINVOKE.OdDgLineStyleModificationLinkage_getMultilineProfileIndexes(swigCPtr, Teigha.Core.OdUInt32Array.getCPtr(arrIndexes).Handle);
+			GC.KeepAlive(arrIndexes);
 			if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public virtual void setMultilineProfileIndexes(Teigha.Core.OdUInt32Array arrIndexes) {
-			// Only the raw handle is passed; the array wrapper must stay alive until the call
+			// Only the raw handle is passed; the array wrapper is kept alive until the call
 			// returns.
 			TG_DbPINVOKE.OdDgLineStyleModificationLinkage_setMultilineProfileIndexes(swigCPtr, Teigha.Core.OdUInt32Array.getCPtr(arrIndexes).Handle);
+			GC.KeepAlive(arrIndexes);
 			if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
 		}
 

@@ -156,6 +156,7 @@ public class OdDgMaterialTableRecord : OdDgTableRecord {
       // finally block, so it also runs when a pending exception is rethrown.
       if( strNameBuffer != strNameBufferInitial )
         strName = Marshal.PtrToStringUni(strNameBuffer);
+      Marshal.FreeCoTaskMem(strNameBufferInitial);
     } 
   }
 

@@ -36,7 +36,7 @@ namespace Teigha.TG
       Dispose();
     }
 
-    public virtual void Dispose() {
+    public override void Dispose() {
       lock(this) {
         // Checking for a zero handle makes Dispose idempotent. Calling it from both user code and
         // the finalizer deletes at most once.
@@ -52,6 +52,7 @@ namespace Teigha.TG
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         GC.SuppressFinalize(this);
+        base.Dispose();
       }
     }
 

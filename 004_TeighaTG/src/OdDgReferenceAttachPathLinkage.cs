@@ -37,7 +37,7 @@ namespace Teigha.TG
       Dispose();
     }
 
-    public virtual void Dispose() {
+    public override void Dispose() {
       lock(this) {
         // A zero handle means the object was already disposed, which makes a second Dispose, or
         // one from the finalizer, a no-op.
@@ -53,6 +53,7 @@ namespace Teigha.TG
         // Cleanup is already done at this point, so the finalizer is skipped. This runs even when
         // the wrapper never owned the native memory.
         GC.SuppressFinalize(this);
+        base.Dispose();
       }
     }
 

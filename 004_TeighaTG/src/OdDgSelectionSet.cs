@@ -191,11 +191,13 @@ public class OdDgSelectionSet : OdSelectionSet {
   public virtual void append(OdDgFullSubentPath subent, OdDbSelectionMethod pMethod) {
     // Subentity paths are passed as a raw pointer taken from their handle, not as a HandleRef.
     TG_DbPINVOKE.OdDgSelectionSet_append__SWIG_4(swigCPtr, OdDgFullSubentPath.getCPtr(subent).Handle, OdDbSelectionMethod.getCPtr(pMethod));
+    GC.KeepAlive(subent);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void append(OdDgFullSubentPath subent) {
     TG_DbPINVOKE.OdDgSelectionSet_append__SWIG_5(swigCPtr, OdDgFullSubentPath.getCPtr(subent).Handle);
+    GC.KeepAlive(subent);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -219,6 +221,7 @@ public class OdDgSelectionSet : OdSelectionSet {
 
   public virtual void remove(OdDgFullSubentPath subent) {
     TG_DbPINVOKE.OdDgSelectionSet_remove__SWIG_2(swigCPtr, OdDgFullSubentPath.getCPtr(subent).Handle);
+    GC.KeepAlive(subent);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -238,6 +241,7 @@ public class OdDgSelectionSet : OdSelectionSet {
 
   public virtual bool isMember(OdDgFullSubentPath subent) {
     bool ret = TG_DbPINVOKE.OdDgSelectionSet_isMember__SWIG_1(swigCPtr, OdDgFullSubentPath.getCPtr(subent).Handle);
+    GC.KeepAlive(subent);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,10 +25,9 @@ public class OdDgSheetAnnotationScaleLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// This Dispose is declared virtual here rather than override and never calls base.Dispose, so
-  /// only this wrapper's handle is released.
+  /// This Dispose releases this wrapper's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // The native delete runs only when the wrapper owns the memory, and the flag is cleared
@@ -40,6 +39,7 @@ public class OdDgSheetAnnotationScaleLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -33,7 +33,7 @@ public class OdDgText2d : OdDgGraphicsElement {
   /// Releases the native object at most once. The lock keeps two Dispose calls, or Dispose and the
   /// finalizer, from both reaching the delete. It runs for both an explicit call and finalization.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         // Only a wrapper created with cMemoryOwn true deletes the native object. Wrappers that
@@ -51,6 +51,7 @@ public class OdDgText2d : OdDgGraphicsElement {
       // Once the native side has been released, or never belonged to this wrapper, the finalizer
       // has nothing left to do, so it is suppressed.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -34,7 +34,7 @@ public class OdDgText3d : OdDgGraphicsElement {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Locking on the instance keeps two threads, or the finalizer and an explicit call, from
     // deleting the native object twice.
     lock(this) {
@@ -56,6 +56,7 @@ public class OdDgText3d : OdDgGraphicsElement {
       // Finalization is suppressed after disposal, so the finalizer does not run again for an
       // object that is already released.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -24,10 +24,9 @@ public class OdDgThicknessLinkage : OdDgAttributeLinkage_Internal {
   }
 
   /// <summary>
-  /// Declared virtual rather than override and does not call base.Dispose, so only this class's
-  /// handle is released here.
+  /// Releases this class's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -39,6 +38,7 @@ public class OdDgThicknessLinkage : OdDgAttributeLinkage_Internal {
       // Finalization is suppressed even when the handle was already zero, so an explicit Dispose
       // also stops the finalizer from running later.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

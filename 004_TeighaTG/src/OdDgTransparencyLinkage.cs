@@ -27,10 +27,9 @@ public class OdDgTransparencyLinkage : OdDgAttributeLinkage_Internal {
   }
   
   /// <summary>
-  /// This is declared virtual, not override, and it does not call base.Dispose, so only this
-  /// class's handle is released and zeroed here.
+  /// This releases and zeroes this class's handle and then calls base.Dispose.
   /// </summary>
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Ownership is cleared before the native delete, so a repeated Dispose never frees the
@@ -42,6 +41,7 @@ public class OdDgTransparencyLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
   public static OdDgTransparencyLinkage cast(OdRxObject pObj) {

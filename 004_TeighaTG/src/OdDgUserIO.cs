@@ -103,7 +103,7 @@ public class OdDgUserIO : Teigha.Core.OdEdUserIO_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock serializes an explicit Dispose with the finalizer thread or a concurrent Dispose,
     // so the ownership check and the delete happen as one step.
     lock(this) {
@@ -124,6 +124,7 @@ public class OdDgUserIO : Teigha.Core.OdEdUserIO_Internal {
       // Runs whether or not a native object was held, so an explicit Dispose also stops the
       // finalizer from running later.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

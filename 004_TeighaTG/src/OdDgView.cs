@@ -35,7 +35,7 @@ public class OdDgView : OdDgElement {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     // The lock keeps two threads, or the finalizer and an explicit call, from both reaching
     // delete_OdDgView for the same pointer.
     lock(this) {
@@ -53,6 +53,7 @@ public class OdDgView : OdDgElement {
       // Once the native side is released there is nothing left for the finalizer to do, so
       // repeated Dispose calls stay harmless.
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -36,7 +36,7 @@ public class OdEdDgSSetTracker : Teigha.Core.OdEdInputTracker_Internal {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // The ownership flag comes from the base class; non-owning wrappers only drop the handle.
@@ -47,6 +47,7 @@ public class OdEdDgSSetTracker : Teigha.Core.OdEdInputTracker_Internal {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -213,6 +213,7 @@ public class OdGiContextForDgDatabase : Teigha.Core.OdGiDefaultContext {
     // Only the raw handle is passed, so the native side fills the caller's text style object in
     // place.
     if (SwigDerivedClassHasMethod("getDefaultTextStyle", swigMethodTypes8)) TG_DbPINVOKE.OdGiContextForDgDatabase_getDefaultTextStyleSwigExplicitOdGiContextForDgDatabase(swigCPtr, Teigha.Core.OdGiTextStyle.getCPtr(textStyle).Handle); else TG_DbPINVOKE.OdGiContextForDgDatabase_getDefaultTextStyle(swigCPtr, Teigha.Core.OdGiTextStyle.getCPtr(textStyle).Handle);
+    GC.KeepAlive(textStyle);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -536,19 +537,19 @@ public class OdGiContextForDgDatabase : Teigha.Core.OdGiDefaultContext {
   private void SwigDirectortextExtentsBox__SWIG_0(IntPtr textStyle, [MarshalAs(UnmanagedType.LPWStr)] string msg, int nLength, uint flags, IntPtr min, IntPtr max, IntPtr pEndPos) {
     // min and max wrap native points without ownership, so the override writes the extents
     // straight into the caller's memory. pEndPos may be null and then gets no end position. The
-    // text style wrapper takes ownership (true).
-    textExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, true), msg, nLength, flags, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false), (pEndPos == IntPtr.Zero) ? null : new Teigha.Core.OdGePoint3d(pEndPos, false));
+    // text style wrapper is borrowed, without ownership (false).
+    textExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, false), msg, nLength, flags, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false), (pEndPos == IntPtr.Zero) ? null : new Teigha.Core.OdGePoint3d(pEndPos, false));
   }
 
   private void SwigDirectortextExtentsBox__SWIG_1(IntPtr textStyle, [MarshalAs(UnmanagedType.LPWStr)] string msg, int nLength, uint flags, IntPtr min, IntPtr max) {
     // Overload without an end position; min and max are still written in place.
-    textExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, true), msg, nLength, flags, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false));
+    textExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, false), msg, nLength, flags, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false));
   }
 
   private void SwigDirectorshapeExtentsBox(IntPtr textStyle, int shapeNumber, IntPtr min, IntPtr max) {
-    // The extents are written into native memory through min and max; the text style wrapper takes
-    // ownership (true).
-    shapeExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, true), shapeNumber, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false));
+    // The extents are written into native memory through min and max; the text style wrapper is
+    // borrowed, without ownership (false).
+    shapeExtentsBox(new Teigha.Core.OdGiTextStyle(textStyle, false), shapeNumber, new Teigha.Core.OdGePoint3d(min, false), new Teigha.Core.OdGePoint3d(max, false));
   }
 
   private uint SwigDirectorcircleZoomPercent(IntPtr viewportId) {

@@ -421,7 +421,7 @@ public class OdDgBrepLinkage : OdDgAttributeLinkage_Internal {
     Dispose();
   }
   
-  public virtual void Dispose() {
+  public override void Dispose() {
     // Releases the native linkage once, under a lock, and never again after ownership has been
     // cleared.
     lock(this) {
@@ -433,6 +433,7 @@ public class OdDgBrepLinkage : OdDgAttributeLinkage_Internal {
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

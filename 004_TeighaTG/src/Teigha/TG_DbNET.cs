@@ -167,8 +167,9 @@ namespace TG {
   }
 
   public virtual Teigha.Core.OdResult brep(Teigha.Core.OdBrBrep brBrep) {
-    // Only the raw handle is passed, so brBrep must stay reachable until this call returns.
+    // Only the raw handle is passed, so brBrep is kept reachable until this call returns.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TG_DbPINVOKE.OdDgModelerGeometry_brep(swigCPtr, Teigha.Core.OdBrBrep.getCPtr(brBrep).Handle);
+    GC.KeepAlive(brBrep);
     if (TG_DbPINVOKE.SWIGPendingException.Pending) throw TG_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
