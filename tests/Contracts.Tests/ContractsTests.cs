@@ -46,6 +46,22 @@ namespace Contracts.Tests
         }
 
         [Fact]
+        public void NotAndWordsWithAndOrInConditions()
+        {
+            var v = new Dictionary<string, object> { { "A", "1" }, { "Category", "brand" } };
+            Assert.Equal("no", Render("[[if !($A = 1) and $Category = brand]]yes[[else]]no[[endif]]", v));
+            Assert.Equal("no", Render("[[if !$A = 1 and $Category = brand]]yes[[else]]no[[endif]]", v));
+            Assert.Equal("yes", Render("[[if $A = 1 and $Category = brand]]yes[[endif]]", v));
+        }
+
+        [Fact]
+        public void NestedIfInTrueBranch()
+        {
+            var v = new Dictionary<string, object> { { "A", "1" }, { "B", "2" } };
+            Assert.Equal("abd", Render("[[if $A = 1]]a[[if $B = 2]]b[[else]]c[[endif]]d[[else]]e[[endif]]", v));
+        }
+
+        [Fact]
         public void UnknownVariableStaysInText()
         {
             Assert.Equal("Dear $Nobody, Ann", Render("Dear $Nobody, $Who", new Dictionary<string, object> { { "Who", "Ann" } }));

@@ -83,6 +83,11 @@ public class IndexContractsTests
         table.Dispose();
         string name = table.TableName;
         Assert.Matches(@"^\[##[0-9a-f_]{36}\]$", name);
+        // SearchFiles hands the table to the index service, which fills it by name
+        var ms = new MemoryStream();
+        new DataContractSerializer(typeof(TempTable)).WriteObject(ms, table);
+        ms.Position = 0;
+        Assert.Equal(name, ((TempTable)new DataContractSerializer(typeof(TempTable)).ReadObject(ms)).TableName);
         Assert.Equal(new[] {
             "CreateCommand CREATE TABLE " + name + "(\r\nID bigint NOT NULL,\r\nServerID int NOT NULL,\r\nServerGUID uniqueidentifier NOT NULL\r\n)\r\n".Replace("\r\n", Environment.NewLine),
             "ExecuteNonQuery", "CommitChanges",

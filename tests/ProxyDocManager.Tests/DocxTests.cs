@@ -136,6 +136,51 @@ namespace ProxyDocManager.Tests
         }
 
         [Fact]
+        public void Fields_named_at_the_end_of_their_code_are_found_with_their_shown_value_and_updated()
+        {
+            using (var h = Word())
+            {
+                string file = h.PathOf("fields.docx");
+                string status = "SynergyAttribute_Status_7_" + Server, owner = "SynergyAttribute_Owner_8_" + Server;
+                Documents.Docx(file, new[] { new[] { "x" } });
+                using (var doc = WordprocessingDocument.Open(file, true))
+                    doc.MainDocumentPart.Document.Body.Append(
+                        new W.Paragraph(new W.SimpleField(new W.Run(new W.Text("Draft"))) { Instruction = " DOCVARIABLE " + status }),
+                        new W.Paragraph(new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.Begin }),
+                            new W.Run(new W.FieldCode(" DOCVARIABLE " + owner)), new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.Separate }),
+                            new W.Run(new W.Text("Ann")), new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.End })));
+                h.Open(file);
+
+                var found = h.Call("FindAttributes");
+                var attributes = Enumerable.Range(0, found.ReadInt32()).Select(i => found.ReadEmbeddedFileAttribute()).ToList();
+                Assert.Equal(new[] { status + "=Draft", owner + "=Ann" }, attributes.Select(a => a.full_name + "=" + a.value));
+
+                attributes[0].value = "Final"; attributes[1].value = "Bob";
+                h.Call("UpdateAttributes", w => { w.Write(1); w.Write(2); attributes.ForEach(w.Write); });
+                h.Send("Dispose");
+                using (var doc = WordprocessingDocument.Open(file, false))
+                    Assert.Equal("xFinalBob", string.Concat(doc.MainDocumentPart.Document.Body.Descendants<W.Text>().Select(t => t.Text)));
+            }
+        }
+
+        [Fact]
+        public void UpdateReferencedFiles_rewrites_a_file_reference_by_its_listed_path()
+        {
+            using (var h = Word())
+            {
+                string file = h.PathOf("based.docx");
+                Documents.Docx(file, new[] { new[] { "x" } }, template: "file:///C:/Templates/Report%20Template.dotx");
+                h.Open(file);
+                h.Call("FindReferences");
+                string listed = Strings(h.Call("GetReferences")).Single();
+
+                h.Call("UpdateReferencedFiles", w => { w.Write(1); w.Write(listed); w.Write(@"D:\Templates\New.dotx"); });
+                h.Call("FindReferences");
+                Assert.Equal(new[] { @"D:\Templates\New.dotx" }, Strings(h.Call("GetReferences")));
+            }
+        }
+
+        [Fact]
         public void GetUnmanagedReferences_leaves_out_managed_references()
         {
             using (var h = Word())

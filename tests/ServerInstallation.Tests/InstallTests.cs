@@ -32,6 +32,7 @@ public class InstallTests
             Assert.Contains("SimpleReportTransform", sql);
             Assert.Equal(1, h.Query("SELECT COUNT(*) FROM EmailTemplate WHERE TemplateName = 'PublishedFileWithPassword'"));
             Assert.Equal(1, h.Query("SELECT COUNT(*) FROM Setting WHERE Name = 'PendingLicense'"));
+            Assert.Equal("mailer", h.Query("SELECT Value FROM Setting WHERE Name = 'SMTPUser'"));
             Assert.Equal("6f9619ff-8b86-d011-b42d-00cf4fc964ff", h.Query("SELECT ServerGUID FROM Server WHERE ID = 1").ToString());
             Assert.Equal(LastUpgrade(), h.Query("SELECT Value FROM Setting WHERE Name = 'DBVersion'"));
 
@@ -189,8 +190,8 @@ public class InstallTests
                 Button next = (Button)Find(form, c => c.Text == "Next >");
                 ((CheckBox)Find(form, c => c is CheckBox)).Checked = true; // the EULA
                 next.PerformClick();
-                next.PerformClick(); // the folder offered, to the service page, filled but for the file port, which is not stored
-                ((ServerInstallation.ServiceSetup.ServiceSetupStepPane)Find(form, c => c is FieldPane)).FilePortNumber = "7002";
+                next.PerformClick(); // the folder offered, to the service page, filled from the stored settings
+                Assert.Equal("7002", ((ServerInstallation.ServiceSetup.ServiceSetupStepPane)Find(form, c => c is FieldPane)).FilePortNumber);
                 next.PerformClick();
                 next.PerformClick(); // the server mode page, to the database page
                 var pane = (ServerInstallation.DatabaseSetup.DatabaseSetupStepPane)Find(form, c => c is ServerInstallation.DatabaseSetup.DatabaseSetupStepPane);
