@@ -9,7 +9,7 @@ namespace Contracts.Notifications.ToDo
     /// A task's new position after a reorder.
     /// </summary>
     [DataContract]
-    public class ReorderedBelleFen
+    public class ReorderedTask
     {
         [DataMember] public EntityID id;
         [DataMember] public int version;
