@@ -31,7 +31,7 @@ namespace Contracts.Notifications.ToDo
         /// Keyed by task ID, giving each task's previous parent ID and type.
         /// </summary>
         [DataMember] public Dictionary<EntityID, Tuple<EntityID, EntityType>> old_parents = new Dictionary<EntityID, Tuple<EntityID, EntityType>>();
-        [DataMember] public List<TaskItem> bellefen = new List<TaskItem>();
+        [DataMember] public List<TaskItem> tasks = new List<TaskItem>();
         [DataMember] public Dictionary<EntityID, TaskItem> general_updates = new Dictionary<EntityID, TaskItem>();
     }
 }
