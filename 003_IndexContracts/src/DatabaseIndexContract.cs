@@ -18,7 +18,7 @@ namespace IndexContracts
 	[KnownType(typeof(FileDocumentData))]
     [KnownType(typeof(ContactData))]
     [KnownType(typeof(FolderData))]
-    [KnownType(typeof(BelleFen))]
+    [KnownType(typeof(TaskData))]
     [KnownType(typeof(CompanyData))]
     [KnownType(typeof(ForumPostData))]
     [KnownType(typeof(ProjectData))]
@@ -66,7 +66,7 @@ namespace IndexContracts
     }
 
     [DataContract]
-    public class BelleFen : DocumentData
+    public class TaskData : DocumentData
     {
         [DataMember]
         public TaskItem task;

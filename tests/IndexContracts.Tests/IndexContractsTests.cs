@@ -23,7 +23,7 @@ public class IndexContractsTests
         yield return new object[] { new CompanyData { company = new CompanyInfo() } };
         yield return new object[] { new ProjectData { project = new ProjectInfo(), team = new HashSet<EntityID> { Id }, categories = new HashSet<string> { "Civil" } } };
         yield return new object[] { new FolderData { folder = new ProjectFolder(), path = "Job 1/Drawings" } };
-        yield return new object[] { new BelleFen { task = new TaskItem(), notes = new List<NoteInfo> { new NoteInfo() } } };
+        yield return new object[] { new TaskData { task = new TaskItem(), notes = new List<NoteInfo> { new NoteInfo() } } };
         yield return new object[] { new ForumPostData { post_id = Id, post_subject = "Levels", post_body = "See RL 12.5" } };
     }
 
