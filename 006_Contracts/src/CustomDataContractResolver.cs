@@ -65,8 +65,7 @@ namespace Contracts
 				var this_namespace = type_namespace.Substring(index + 1);
 
 				// Returns null when no type of that name exists in the contracts assembly.
-				Type t = typeof(EntityID).Assembly.GetType(this_namespace + "." + type_name);
-				return t;
+				return typeof(EntityID).Assembly.GetType(this_namespace + "." + type_name);
 			}
 			return result;
 		}

@@ -65,8 +65,7 @@ namespace Contracts
                 }
 
                 // Mixes the second accumulator in with a fixed multiplier, and overflow wraps.
-                int final_hash = h1 + (h2 * 0x5d588b65);
-                return final_hash;
+                return h1 + (h2 * 0x5d588b65);
             }
         }
     }

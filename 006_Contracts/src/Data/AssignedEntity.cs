@@ -29,8 +29,7 @@ namespace Contracts.Data
         /// </summary>
         public override AssignedEntity Copy()
         {
-            AssignedContact c = new AssignedContact(contact);
-            return c;
+            return new AssignedContact(contact);
         }
         public override AssignedEntityType Type
         {
@@ -67,8 +66,7 @@ namespace Contracts.Data
         /// </summary>
         public override AssignedEntity Copy()
         {
-            AssignedRole r = new AssignedRole(role); 
-            return r;
+            return new AssignedRole(role);
         }
 
         [DataMember]

@@ -27,8 +27,7 @@ namespace Contracts.Data
                 // Rewind after writing so ReadObject starts at the first byte.
                 writer.Position = 0;
                 object result = ser.ReadObject( writer );
-                DataCleanerSettings r = result as DataCleanerSettings;
-                return r;
+                return result as DataCleanerSettings;
             }
         }
 

@@ -172,12 +172,10 @@ namespace Contracts.Data
                     int sum = 0;
                     foreach (TaskItem itm in children)
                     {
-                        int child_progress = itm.GetProgress();
-                        sum += child_progress;
+                        sum += itm.GetProgress();
                     }
 
-                    int avg = (int)(((double)sum) / (double)children.Count);
-                    return avg;
+                    return (int)(((double)sum) / (double)children.Count);
                 }
                 else // If task has progress on itself, it would be picked instead
                 {
