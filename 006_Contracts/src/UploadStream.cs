@@ -51,7 +51,7 @@ namespace Contracts {
 		/// NaN.
 		/// </summary>
 		public double GetProgress() {
-			return (double)_bytes_read / (double)_stream.Length;
+			return (double)_bytes_read / _stream.Length;
 		}
 
 		public override bool CanRead {

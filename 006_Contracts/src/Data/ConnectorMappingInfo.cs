@@ -65,7 +65,7 @@ namespace Contracts.Data
                 else
                 {
                     // The GUID is not checked; a cleared value reads back as Guid.Empty.
-                    return new EntityID((long)this.attributeid_id, (int)this.attributeid_serverid, (Guid)this.attributeid_serverguid);
+                    return new EntityID((long)this.attributeid_id, (int)this.attributeid_serverid, this.attributeid_serverguid);
                 }
             }
             set

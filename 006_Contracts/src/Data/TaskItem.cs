@@ -175,7 +175,7 @@ namespace Contracts.Data
                         sum += itm.GetProgress();
                     }
 
-                    return (int)(((double)sum) / (double)children.Count);
+                    return (int)(((double)sum) / children.Count);
                 }
                 else // If task has progress on itself, it would be picked instead
                 {
