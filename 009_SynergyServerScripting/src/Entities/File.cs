@@ -30,14 +30,14 @@ namespace SynergyServerScripting.Entities
 				// The order of this array must match the type array passed to Executor.Run,
 				// element for element; swapping two EntityID arguments still matches the types and
 				// would go unnoticed.
-				object[] __coveritem__temp__var__array__arg__c80524ae29244133ea555db1437fa77c = new object[] {file_name, project_id, folder_id, db};
+				object[] args = new object[] {file_name, project_id, folder_id, db};
 				// The type array names the exact parameter list, so adding, removing or reordering
 				// parameters here means changing both arrays together.
-				object __coveritem__temp__var__value__result__c80524ae29244133ea555db1437fa77c = 
-	Executor.Run("ah6", "ky", new System.Type[] {typeof(string), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__c80524ae29244133ea555db1437fa77c);
+				object result = 
+	Executor.Run("ah6", "ky", new System.Type[] {typeof(string), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// If the result is not a List<AttributeInfo>, the 'as' cast returns null instead
 				// of throwing, so callers must handle null as well as an empty list.
-				return __coveritem__temp__var__value__result__c80524ae29244133ea555db1437fa77c as List<AttributeInfo>;
+				return result as List<AttributeInfo>;
 			}
 			catch (Exception e)
 			{
@@ -61,12 +61,12 @@ namespace SynergyServerScripting.Entities
 			{
 				// The values must stay in the same order as the Type array below: attribute id,
 				// then database.
-				object[] __coveritem__temp__var__array__arg__251211f93a44ea296c93c16c5aa0c28d = new object[] {attrib_id, db};
-				object __coveritem__temp__var__value__result__251211f93a44ea296c93c16c5aa0c28d = 
-	Executor.Run("ah6", "ak", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__251211f93a44ea296c93c16c5aa0c28d);
+				object[] args = new object[] {attrib_id, db};
+				object result = 
+	Executor.Run("ah6", "ak", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null from the script and a result of the wrong type both come back as null,
 				// which matches the documented "not found" case.
-				return __coveritem__temp__var__value__result__251211f93a44ea296c93c16c5aa0c28d as List<string>;
+				return result as List<string>;
 			}
 			catch (Exception e)
 			{
@@ -89,8 +89,8 @@ namespace SynergyServerScripting.Entities
 			{
 				// attrib_id and user_id have the same type, so swapping them here still matches
 				// the type list and goes unnoticed.
-				object[] __coveritem__temp__var__array__arg__6e894aafa7b43b6f67049e63a2d1045b = new object[] {attrib_id, user_id, db};
-				Executor.Run("ah6", "gz", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__6e894aafa7b43b6f67049e63a2d1045b);
+				object[] args = new object[] {attrib_id, user_id, db};
+				Executor.Run("ah6", "gz", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -115,10 +115,10 @@ namespace SynergyServerScripting.Entities
 			{
 				// Order: attribute info, extension list, user, database, matching the Type array
 				// below.
-				object[] __coveritem__temp__var__array__arg__50447ca59a4bba2bbb673e002922f4f1 = new object[] {info, extensions, user_id, db};
+				object[] args = new object[] {info, extensions, user_id, db};
 				// The List<string> entry in the type array must match the declared parameter type
 				// exactly; a different collection type would describe a different signature.
-				Executor.Run("ah6", "kk", new System.Type[] {typeof(Contracts.Data.AttributeInfo), typeof(System.Collections.Generic.List<string>), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__50447ca59a4bba2bbb673e002922f4f1);
+				Executor.Run("ah6", "kk", new System.Type[] {typeof(Contracts.Data.AttributeInfo), typeof(System.Collections.Generic.List<string>), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -136,13 +136,13 @@ namespace SynergyServerScripting.Entities
 			// Nothing is returned on failure; the error is wrapped with the operation name.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__6e840d68138fa2058f5d5396be25db88 = new object[] {db};
+				object[] args = new object[] {db};
 				// With the database as the only argument, the type array has one entry.
-				object __coveritem__temp__var__value__result__6e840d68138fa2058f5d5396be25db88 = 
-	Executor.Run("ah6", "l", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__6e840d68138fa2058f5d5396be25db88);
+				object result = 
+	Executor.Run("ah6", "l", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, args);
 				// If the result is not exactly this dictionary type, the caller gets null, not an
 				// exception.
-				return __coveritem__temp__var__value__result__6e840d68138fa2058f5d5396be25db88 as Dictionary<AttributeInfo, List<string>>;
+				return result as Dictionary<AttributeInfo, List<string>>;
 			}
 			catch (Exception e)
 			{
@@ -167,12 +167,12 @@ namespace SynergyServerScripting.Entities
 			{
 				// folder_id and user_id are both EntityID, so their order here is not checked by
 				// the types.
-				object[] __coveritem__temp__var__array__arg__f93170e36119bc9b104aac21d19324f2 = new object[] {info, folder_id, user_id, db};
-				object __coveritem__temp__var__value__result__f93170e36119bc9b104aac21d19324f2 = 
-	Executor.Run("ah6", "kb", new System.Type[] {typeof(Contracts.Data.FileInfo), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__f93170e36119bc9b104aac21d19324f2);
+				object[] args = new object[] {info, folder_id, user_id, db};
+				object result = 
+	Executor.Run("ah6", "kb", new System.Type[] {typeof(Contracts.Data.FileInfo), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A result that is not an EntityID becomes null, so callers should check it before
 				// use.
-				return __coveritem__temp__var__value__result__f93170e36119bc9b104aac21d19324f2 as EntityID;
+				return result as EntityID;
 			}
 			catch (Exception e)
 			{
@@ -191,14 +191,14 @@ namespace SynergyServerScripting.Entities
 			// A failure here surfaces as an exception, never as false.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__209e6095b9380eb57b81b1b597d67a42 = new object[] {file_id, db};
+				object[] args = new object[] {file_id, db};
 				// The result is unboxed directly below, not converted with 'as'.
-				object __coveritem__temp__var__value__result__209e6095b9380eb57b81b1b597d67a42 = 
-	Executor.Run("ah6", "aj", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__209e6095b9380eb57b81b1b597d67a42);
+				object result = 
+	Executor.Run("ah6", "aj", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// Unboxing a null result throws NullReferenceException, and a non-bool result
 				// throws InvalidCastException. Both are caught and rewrapped, so this method never
 				// returns a default false.
-				return (bool)__coveritem__temp__var__value__result__209e6095b9380eb57b81b1b597d67a42;
+				return (bool)result;
 			}
 			catch (Exception e)
 			{
@@ -225,10 +225,10 @@ namespace SynergyServerScripting.Entities
 			{
 				// Seven arguments; limit_option and inherit_attributes are boxed value types and
 				// must stay at positions four and five to match the type list.
-				object[] __coveritem__temp__var__array__arg__af456386011df228168977464a3cb2da = new object[] {query, user_id, limit_id, limit_option, inherit_attributes, db, gatherer};
+				object[] args = new object[] {query, user_id, limit_id, limit_option, inherit_attributes, db, gatherer};
 				// typeof(System.Boolean) and typeof(bool) are the same type, so either spelling
 				// describes this parameter.
-				Executor.Run("ah6", "j4", new System.Type[] {typeof(Contracts.Data.SearchQuery), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.SearchLimitOption), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase), typeof(Contracts.Data.FileGatherer)}, __coveritem__temp__var__array__arg__af456386011df228168977464a3cb2da);
+				Executor.Run("ah6", "j4", new System.Type[] {typeof(Contracts.Data.SearchQuery), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.SearchLimitOption), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase), typeof(Contracts.Data.FileGatherer)}, args);
 			}
 			catch (Exception e)
 			{
@@ -249,12 +249,12 @@ namespace SynergyServerScripting.Entities
 			// A failure is thrown as an exception, so it is never mixed up with an empty result.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__104934a165015fb807cb27f8c41dbb52 = new object[] {user_id, db};
-				object __coveritem__temp__var__value__result__104934a165015fb807cb27f8c41dbb52 = 
-	Executor.Run("ah6", "a7", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__104934a165015fb807cb27f8c41dbb52);
+				object[] args = new object[] {user_id, db};
+				object result = 
+	Executor.Run("ah6", "a7", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result type becomes null, so null and an empty list are both
 				// possible returns.
-				return __coveritem__temp__var__value__result__104934a165015fb807cb27f8c41dbb52 as List<CheckoutEntity>;
+				return result as List<CheckoutEntity>;
 			}
 			catch (Exception e)
 			{
@@ -279,10 +279,10 @@ namespace SynergyServerScripting.Entities
 			{
 				// version is boxed as an int and must line up with typeof(System.Int32) in the
 				// type list.
-				object[] __coveritem__temp__var__array__arg__24fbe9ab6080dbaf916c143461eecc94 = new object[] {file_id, version, db, throw_error_on_failure};
+				object[] args = new object[] {file_id, version, db, throw_error_on_failure};
 				// This overload uses its own script entry, separate from the three-argument
 				// overload below.
-				Executor.Run("ah6", "kg", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(Contracts.Databases.IDatabase), typeof(System.Boolean)}, __coveritem__temp__var__array__arg__24fbe9ab6080dbaf916c143461eecc94);
+				Executor.Run("ah6", "kg", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(Contracts.Databases.IDatabase), typeof(System.Boolean)}, args);
 			}
 			catch (Exception e)
 			{
@@ -305,9 +305,9 @@ namespace SynergyServerScripting.Entities
 			// still rethrown here.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__5e7884a89e061bc8e5d1fb326b075af6 = new object[] {file_id, version, db};
+				object[] args = new object[] {file_id, version, db};
 				// Three types are listed, so this selects the overload without the error flag.
-				Executor.Run("ah6", "ca", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__5e7884a89e061bc8e5d1fb326b075af6);
+				Executor.Run("ah6", "ca", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -328,11 +328,11 @@ namespace SynergyServerScripting.Entities
 			// the caller wrapped in the Exception below.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__2c7a9a410680541a4f0ee10d376a19c1 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__2c7a9a410680541a4f0ee10d376a19c1 = 
-	Executor.Run("ah6", "a3", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__2c7a9a410680541a4f0ee10d376a19c1);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "a3", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-string result becomes null.
-				return __coveritem__temp__var__value__result__2c7a9a410680541a4f0ee10d376a19c1 as string;
+				return result as string;
 			}
 			catch (Exception e)
 			{
@@ -351,11 +351,11 @@ namespace SynergyServerScripting.Entities
 			// Errors from a file that is not a source arrive wrapped with the operation name.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__6352c65101542b19cec0c0fe90d46934 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__6352c65101542b19cec0c0fe90d46934 = 
-	Executor.Run("ah6", "a2", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__6352c65101542b19cec0c0fe90d46934);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "a2", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-EntityID result becomes null.
-				return __coveritem__temp__var__value__result__6352c65101542b19cec0c0fe90d46934 as EntityID;
+				return result as EntityID;
 			}
 			catch (Exception e)
 			{
@@ -375,11 +375,11 @@ namespace SynergyServerScripting.Entities
 			// exception, not false.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__81ff1481f01f84b0dfa82228eeb27d90 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__81ff1481f01f84b0dfa82228eeb27d90 = 
-	Executor.Run("ah6", "a1", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__81ff1481f01f84b0dfa82228eeb27d90);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "a1", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// Unboxing needs a boxed bool exactly, so any other type fails and is rewrapped.
-				return (bool)__coveritem__temp__var__value__result__81ff1481f01f84b0dfa82228eeb27d90;
+				return (bool)result;
 			}
 			catch (Exception e)
 			{
@@ -398,11 +398,11 @@ namespace SynergyServerScripting.Entities
 			// Like HasBeenLinkedTo, a failure here surfaces as an exception, never as false.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__e48dae8a58cf196b6892abcc22841ad8 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__e48dae8a58cf196b6892abcc22841ad8 = 
-	Executor.Run("ah6", "az", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__e48dae8a58cf196b6892abcc22841ad8);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "az", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null or non-bool result throws and is rewrapped below.
-				return (bool)__coveritem__temp__var__value__result__e48dae8a58cf196b6892abcc22841ad8;
+				return (bool)result;
 			}
 			catch (Exception e)
 			{
@@ -424,8 +424,8 @@ namespace SynergyServerScripting.Entities
 			{
 				// file_id and purge_project_id are both EntityID, so their order is not checked by
 				// the types.
-				object[] __coveritem__temp__var__array__arg__bb1714615b44ab0550792ca1a34ddef4 = new object[] {file_id, purge_project_id, db, client};
-				Executor.Run("ah6", "kj", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase), typeof(Contracts.ServiceContracts.IClient)}, __coveritem__temp__var__array__arg__bb1714615b44ab0550792ca1a34ddef4);
+				object[] args = new object[] {file_id, purge_project_id, db, client};
+				Executor.Run("ah6", "kj", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase), typeof(Contracts.ServiceContracts.IClient)}, args);
 			}
 			catch (Exception e)
 			{
@@ -445,10 +445,10 @@ namespace SynergyServerScripting.Entities
 			// must match the declared parameter exactly.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__c35e3f816e167fc178722db2816d1046 = new object[] {attribs, db};
+				object[] args = new object[] {attribs, db};
 				// The fully qualified generic type here describes the parameter type and must
 				// match the attribs parameter.
-				Executor.Run("ah6", "j2", new System.Type[] {typeof(System.Collections.Generic.Dictionary<Contracts.Data.EntityID, Contracts.Data.AttributeSearchContext>), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__c35e3f816e167fc178722db2816d1046);
+				Executor.Run("ah6", "j2", new System.Type[] {typeof(System.Collections.Generic.Dictionary<Contracts.Data.EntityID, Contracts.Data.AttributeSearchContext>), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -467,9 +467,9 @@ namespace SynergyServerScripting.Entities
 			// entry.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__42ba516dd971c2f87908221b3f4e0b7d = new object[] {attribs, db};
+				object[] args = new object[] {attribs, db};
 				// The type is List<FlatSearchAttribute>, not the dictionary form used above.
-				Executor.Run("ah6", "km", new System.Type[] {typeof(System.Collections.Generic.List<Contracts.Data.FlatSearchAttribute>), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__42ba516dd971c2f87908221b3f4e0b7d);
+				Executor.Run("ah6", "km", new System.Type[] {typeof(System.Collections.Generic.List<Contracts.Data.FlatSearchAttribute>), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -488,11 +488,11 @@ namespace SynergyServerScripting.Entities
 			// SetStandardSearchAttributes takes.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__a350a203c2d73c9965ebd31521c0e794 = new object[] {db};
-				object __coveritem__temp__var__value__result__a350a203c2d73c9965ebd31521c0e794 = 
-	Executor.Run("ah6", "o", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__a350a203c2d73c9965ebd31521c0e794);
+				object[] args = new object[] {db};
+				object result = 
+	Executor.Run("ah6", "o", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, args);
 				// A result of any other shape becomes null.
-				return __coveritem__temp__var__value__result__a350a203c2d73c9965ebd31521c0e794 as Dictionary<AttributeSearchContext, List<AttributeInfo>>;
+				return result as Dictionary<AttributeSearchContext, List<AttributeInfo>>;
 			}
 			catch (Exception e)
 			{
@@ -510,11 +510,11 @@ namespace SynergyServerScripting.Entities
 			// This is the flat form of GetStandardSearchAttributes.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__bfa98ab5f8cac458b6dcd1e2da6b15d1 = new object[] {db};
-				object __coveritem__temp__var__value__result__bfa98ab5f8cac458b6dcd1e2da6b15d1 = 
-	Executor.Run("ah6", "n", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__bfa98ab5f8cac458b6dcd1e2da6b15d1);
+				object[] args = new object[] {db};
+				object result = 
+	Executor.Run("ah6", "n", new System.Type[] {typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__bfa98ab5f8cac458b6dcd1e2da6b15d1 as List<FlatSearchAttribute>;
+				return result as List<FlatSearchAttribute>;
 			}
 			catch (Exception e)
 			{
@@ -540,13 +540,13 @@ namespace SynergyServerScripting.Entities
 			{
 				// file_name and file_to_add are both strings, so swapping them still matches the
 				// type list. add_time is boxed as a DateTime.
-				object[] __coveritem__temp__var__array__arg__5b531c3c8fc347ce98ea2ccd58f95df8 = new object[] {file_name, folder_id, user_id, file_to_add, change_data, add_time, db};
+				object[] args = new object[] {file_name, folder_id, user_id, file_to_add, change_data, add_time, db};
 				// Seven types are listed and their order must match the argument array.
-				object __coveritem__temp__var__value__result__5b531c3c8fc347ce98ea2ccd58f95df8 = 
-	Executor.Run("ah6", "k8", new System.Type[] {typeof(System.String), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.String), typeof(Contracts.Data.FileChangeData), typeof(System.DateTime), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__5b531c3c8fc347ce98ea2ccd58f95df8);
+				object result = 
+	Executor.Run("ah6", "k8", new System.Type[] {typeof(System.String), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.String), typeof(Contracts.Data.FileChangeData), typeof(System.DateTime), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-FileInfo result becomes null, so a null return does not prove the add
 				// failed.
-				return __coveritem__temp__var__value__result__5b531c3c8fc347ce98ea2ccd58f95df8 as FileInfo;
+				return result as FileInfo;
 			}
 			catch (Exception e)
 			{
@@ -567,11 +567,11 @@ namespace SynergyServerScripting.Entities
 			// id follows file id.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__7f3b57dd727f97e2cf523c65fb7273d2 = new object[] {folder_id, user_id, db};
-				object __coveritem__temp__var__value__result__7f3b57dd727f97e2cf523c65fb7273d2 = 
-	Executor.Run("ah6", "g3", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__7f3b57dd727f97e2cf523c65fb7273d2);
+				object[] args = new object[] {folder_id, user_id, db};
+				object result = 
+	Executor.Run("ah6", "g3", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__7f3b57dd727f97e2cf523c65fb7273d2 as List<FileInfo>;
+				return result as List<FileInfo>;
 			}
 			catch (Exception e)
 			{
@@ -590,11 +590,11 @@ namespace SynergyServerScripting.Entities
 			// A failure is thrown as an exception, never returned as an empty list.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__f9652f9be115b2f4ab34737afcd4015b = new object[] {user_id, db};
-				object __coveritem__temp__var__value__result__f9652f9be115b2f4ab34737afcd4015b = 
-	Executor.Run("ah6", "ay", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__f9652f9be115b2f4ab34737afcd4015b);
+				object[] args = new object[] {user_id, db};
+				object result = 
+	Executor.Run("ah6", "ay", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__f9652f9be115b2f4ab34737afcd4015b as List<FileInfo>;
+				return result as List<FileInfo>;
 			}
 			catch (Exception e)
 			{
@@ -615,11 +615,11 @@ namespace SynergyServerScripting.Entities
 			// recurse_into_subprojects is boxed as a bool at position three.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__d6eb5331c5e4490bcd972fe455e0e722 = new object[] {project_id, user_id, recurse_into_subprojects, db};
-				object __coveritem__temp__var__value__result__d6eb5331c5e4490bcd972fe455e0e722 = 
-	Executor.Run("ah6", "jo", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__d6eb5331c5e4490bcd972fe455e0e722);
+				object[] args = new object[] {project_id, user_id, recurse_into_subprojects, db};
+				object result = 
+	Executor.Run("ah6", "jo", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__d6eb5331c5e4490bcd972fe455e0e722 as List<FileInfo>;
+				return result as List<FileInfo>;
 			}
 			catch (Exception e)
 			{
@@ -641,9 +641,9 @@ namespace SynergyServerScripting.Entities
 			// list and would reverse the access granted.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__031ef78d2728287a4bb17c2a2f9f04b7 = new object[] {file_id, user_id, allowed, denied, db};
+				object[] args = new object[] {file_id, user_id, allowed, denied, db};
 				// Both RoleAccessType entries must stay in allowed-then-denied order.
-				Executor.Run("ah6", "j8", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__031ef78d2728287a4bb17c2a2f9f04b7);
+				Executor.Run("ah6", "j8", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -664,9 +664,9 @@ namespace SynergyServerScripting.Entities
 			// As in SetUserAccess, allowed and denied must not be swapped.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__c3c7ba622a0fa2f41402c6aae7707f3a = new object[] {file_id, group_id, allowed, denied, db};
+				object[] args = new object[] {file_id, group_id, allowed, denied, db};
 				// This uses a separate script entry from the user form.
-				Executor.Run("ah6", "j7", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__c3c7ba622a0fa2f41402c6aae7707f3a);
+				Executor.Run("ah6", "j7", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Data.RoleAccessType), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -686,12 +686,12 @@ namespace SynergyServerScripting.Entities
 			// The result is unboxed to RoleAccessType directly.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__7cf024873b57fa35fa4cd9c930b027c4 = new object[] {file_id, group_id, db};
-				object __coveritem__temp__var__value__result__7cf024873b57fa35fa4cd9c930b027c4 = 
-	Executor.Run("ah6", "g2", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__7cf024873b57fa35fa4cd9c930b027c4);
+				object[] args = new object[] {file_id, group_id, db};
+				object result = 
+	Executor.Run("ah6", "g2", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null result throws and is rewrapped, so no default access value is ever
 				// returned by this method.
-				return (RoleAccessType)__coveritem__temp__var__value__result__7cf024873b57fa35fa4cd9c930b027c4;
+				return (RoleAccessType)result;
 			}
 			catch (Exception e)
 			{
@@ -710,11 +710,11 @@ namespace SynergyServerScripting.Entities
 			// Only explicitly defined role access is listed, according to the summary.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__b950bd3886b0b8cc647b9d7cd20c6ec9 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__b950bd3886b0b8cc647b9d7cd20c6ec9 = 
-	Executor.Run("ah6", "ax", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__b950bd3886b0b8cc647b9d7cd20c6ec9);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "ax", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__b950bd3886b0b8cc647b9d7cd20c6ec9 as List<RoleAccessInfo>;
+				return result as List<RoleAccessInfo>;
 			}
 			catch (Exception e)
 			{
@@ -732,11 +732,11 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__7a91f0bafcbf37c9c9e32e1c0e19c11a = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__7a91f0bafcbf37c9c9e32e1c0e19c11a = 
-	Executor.Run("ah6", "aw", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__7a91f0bafcbf37c9c9e32e1c0e19c11a);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "aw", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__7a91f0bafcbf37c9c9e32e1c0e19c11a as List<UserAccessInfo>;
+				return result as List<UserAccessInfo>;
 			}
 			catch (Exception e)
 			{
@@ -754,11 +754,11 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__7bd784e6c05a84bbe73430bbfa7e1097 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__7bd784e6c05a84bbe73430bbfa7e1097 = 
-	Executor.Run("ah6", "av", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__7bd784e6c05a84bbe73430bbfa7e1097);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "av", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__7bd784e6c05a84bbe73430bbfa7e1097 as List<GroupAccessInfo>;
+				return result as List<GroupAccessInfo>;
 			}
 			catch (Exception e)
 			{
@@ -778,12 +778,12 @@ namespace SynergyServerScripting.Entities
 			// The summary says a missing file raises an exception; callers see it wrapped here.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__c960d74f54f0884e167c423ea0a8af4c = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__c960d74f54f0884e167c423ea0a8af4c = 
-	Executor.Run("ah6", "au", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__c960d74f54f0884e167c423ea0a8af4c);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "au", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-string result becomes null even though the summary promises an exception
 				// for missing files.
-				return __coveritem__temp__var__value__result__c960d74f54f0884e167c423ea0a8af4c as string;
+				return result as string;
 			}
 			catch (Exception e)
 			{
@@ -802,11 +802,11 @@ namespace SynergyServerScripting.Entities
 			// How partial matching is done depends on the script.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__9df2433c7dcd6cda5acaddb075f79a97 = new object[] {name, db};
-				object __coveritem__temp__var__value__result__9df2433c7dcd6cda5acaddb075f79a97 = 
-	Executor.Run("ah6", "d4", new System.Type[] {typeof(string), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__9df2433c7dcd6cda5acaddb075f79a97);
+				object[] args = new object[] {name, db};
+				object result = 
+	Executor.Run("ah6", "d4", new System.Type[] {typeof(string), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__9df2433c7dcd6cda5acaddb075f79a97 as List<AttributeInfo>;
+				return result as List<AttributeInfo>;
 			}
 			catch (Exception e)
 			{
@@ -828,12 +828,12 @@ namespace SynergyServerScripting.Entities
 			// during the call.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__2fe481157bc34a59b3fa287e8531a080 = new object[] {file_id, include_file_attribs, db, cache};
+				object[] args = new object[] {file_id, include_file_attribs, db, cache};
 				// Four types are listed, in the order file, flag, database, cache.
-				object __coveritem__temp__var__value__result__2fe481157bc34a59b3fa287e8531a080 = 
-	Executor.Run("ah6", "kz", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase), typeof(Contracts.Data.EntityAttributeCache)}, __coveritem__temp__var__array__arg__2fe481157bc34a59b3fa287e8531a080);
+				object result = 
+	Executor.Run("ah6", "kz", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase), typeof(Contracts.Data.EntityAttributeCache)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__2fe481157bc34a59b3fa287e8531a080 as List<SourcedAttributeInfo>;
+				return result as List<SourcedAttributeInfo>;
 			}
 			catch (Exception e)
 			{
@@ -851,12 +851,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__1e593b26fcbedfe86ccff8cab1b37cc9 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__1e593b26fcbedfe86ccff8cab1b37cc9 = 
-	Executor.Run("ah6", "at", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__1e593b26fcbedfe86ccff8cab1b37cc9);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "at", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// Null is both the documented "not in the hierarchy" value and what a wrong result
 				// type gives.
-				return __coveritem__temp__var__value__result__1e593b26fcbedfe86ccff8cab1b37cc9 as EntityID;
+				return result as EntityID;
 			}
 			catch (Exception e)
 			{
@@ -874,12 +874,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__bd6c6c558d4596db8cb91193d9d98718 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__bd6c6c558d4596db8cb91193d9d98718 = 
-	Executor.Run("ah6", "as", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__bd6c6c558d4596db8cb91193d9d98718);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "as", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// Null is both the documented "not in the hierarchy" value and what a wrong result
 				// type gives.
-				return __coveritem__temp__var__value__result__bd6c6c558d4596db8cb91193d9d98718 as EntityID;
+				return result as EntityID;
 			}
 			catch (Exception e)
 			{
@@ -901,11 +901,11 @@ namespace SynergyServerScripting.Entities
 			// search_upward.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__f2e4e5115545f45b0137645d02c658fb = new object[] {file_id, user_id, db};
-				object __coveritem__temp__var__value__result__f2e4e5115545f45b0137645d02c658fb = 
-	Executor.Run("ah6", "g0", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__f2e4e5115545f45b0137645d02c658fb);
+				object[] args = new object[] {file_id, user_id, db};
+				object result = 
+	Executor.Run("ah6", "g0", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null result throws on unboxing and is rewrapped below.
-				return (RoleAccessType)__coveritem__temp__var__value__result__f2e4e5115545f45b0137645d02c658fb;
+				return (RoleAccessType)result;
 			}
 			catch (Exception e)
 			{
@@ -927,11 +927,11 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__a7d4d6e661c59047f08b2f5df92edc47 = new object[] {file_id, user_id, search_upward, db};
+				object[] args = new object[] {file_id, user_id, search_upward, db};
 				// search_upward sits between user_id and db in both arrays.
-				object __coveritem__temp__var__value__result__a7d4d6e661c59047f08b2f5df92edc47 = 
-	Executor.Run("ah6", "jn", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__a7d4d6e661c59047f08b2f5df92edc47);
-				return (RoleAccessType)__coveritem__temp__var__value__result__a7d4d6e661c59047f08b2f5df92edc47;
+				object result = 
+	Executor.Run("ah6", "jn", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
+				return (RoleAccessType)result;
 			}
 			catch (Exception e)
 			{
@@ -954,13 +954,13 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__977b61cbb20aa67aaa1988c164efe074 = new object[] {file_id, user_id, search_upward, groups, project_roles, db};
+				object[] args = new object[] {file_id, user_id, search_upward, groups, project_roles, db};
 				// groups and project_roles have the same list type, so swapping them still matches
 				// the type list.
-				object __coveritem__temp__var__value__result__977b61cbb20aa67aaa1988c164efe074 = 
-	Executor.Run("ah6", "kc", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(System.Collections.Generic.List<Contracts.Data.EntityID>), typeof(System.Collections.Generic.List<Contracts.Data.EntityID>), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__977b61cbb20aa67aaa1988c164efe074);
+				object result = 
+	Executor.Run("ah6", "kc", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(System.Collections.Generic.List<Contracts.Data.EntityID>), typeof(System.Collections.Generic.List<Contracts.Data.EntityID>), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null result throws on unboxing and is rewrapped below.
-				return (RoleAccessType)__coveritem__temp__var__value__result__977b61cbb20aa67aaa1988c164efe074;
+				return (RoleAccessType)result;
 			}
 			catch (Exception e)
 			{
@@ -979,12 +979,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__3858b6e97ef9717960902f6d1dae2f32 = new object[] {file_name, folder_id, db};
-				object __coveritem__temp__var__value__result__3858b6e97ef9717960902f6d1dae2f32 = 
-	Executor.Run("ah6", "eu", new System.Type[] {typeof(string), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__3858b6e97ef9717960902f6d1dae2f32);
+				object[] args = new object[] {file_name, folder_id, db};
+				object result = 
+	Executor.Run("ah6", "eu", new System.Type[] {typeof(string), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-EntityID result becomes null, although the summary says a missing file
 				// throws.
-				return __coveritem__temp__var__value__result__3858b6e97ef9717960902f6d1dae2f32 as EntityID;
+				return result as EntityID;
 			}
 			catch (Exception e)
 			{
@@ -1004,8 +1004,8 @@ namespace SynergyServerScripting.Entities
 			// surfaces as this method's exception.
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__e96c129400b98586a092b9030e6b2fbf = new object[] {file_id, db};
-				Executor.Run("ah6", "ar", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__e96c129400b98586a092b9030e6b2fbf);
+				object[] args = new object[] {file_id, db};
+				Executor.Run("ah6", "ar", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -1023,12 +1023,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__1c3fffc1fa1c293876dd3918a0c01214 = new object[] {file_id, db};
+				object[] args = new object[] {file_id, db};
 				// False means the file was already checked in; a real failure throws instead.
-				object __coveritem__temp__var__value__result__1c3fffc1fa1c293876dd3918a0c01214 = 
-	Executor.Run("ah6", "aq", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__1c3fffc1fa1c293876dd3918a0c01214);
+				object result = 
+	Executor.Run("ah6", "aq", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A null or non-bool result throws on unboxing and is rewrapped.
-				return (bool)__coveritem__temp__var__value__result__1c3fffc1fa1c293876dd3918a0c01214;
+				return (bool)result;
 			}
 			catch (Exception e)
 			{
@@ -1048,12 +1048,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__5ffbd2e0f017b76df0b67acfdc3b4c6e = new object[] {file_id, user_id, client_machine_id, db};
+				object[] args = new object[] {file_id, user_id, client_machine_id, db};
 				// client_machine_id is the only string argument and sits at position three.
-				object __coveritem__temp__var__value__result__5ffbd2e0f017b76df0b67acfdc3b4c6e = 
-	Executor.Run("ah6", "i1", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.String), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__5ffbd2e0f017b76df0b67acfdc3b4c6e);
+				object result = 
+	Executor.Run("ah6", "i1", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(System.String), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-CheckOutInfo result becomes null.
-				return __coveritem__temp__var__value__result__5ffbd2e0f017b76df0b67acfdc3b4c6e as CheckOutInfo;
+				return result as CheckOutInfo;
 			}
 			catch (Exception e)
 			{
@@ -1072,14 +1072,14 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__82dd9d78cb03873d9232fc0338fbe67a = new object[] {file_id, retrieve_attributes, db};
+				object[] args = new object[] {file_id, retrieve_attributes, db};
 				// This overload has no version argument and uses a separate script entry from the
 				// versioned overload.
-				object __coveritem__temp__var__value__result__82dd9d78cb03873d9232fc0338fbe67a = 
-	Executor.Run("ah6", "t", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__82dd9d78cb03873d9232fc0338fbe67a);
+				object result = 
+	Executor.Run("ah6", "t", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 				// Null stands for a missing file and also comes back when the result type does not
 				// match.
-				return __coveritem__temp__var__value__result__82dd9d78cb03873d9232fc0338fbe67a as FileInfo;
+				return result as FileInfo;
 			}
 			catch (Exception e)
 			{
@@ -1097,10 +1097,10 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__5b8b2b21c02f7cab7d566141fe2d6dae = new object[] {file_id, db};
+				object[] args = new object[] {file_id, db};
 				// This two-argument form uses a different script entry from the versioned
 				// overload.
-				Executor.Run("ah6", "ao", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__5b8b2b21c02f7cab7d566141fe2d6dae);
+				Executor.Run("ah6", "ao", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -1120,9 +1120,9 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__6c36f26eb58e76d96be99f096c21b1dd = new object[] {file_id, version, extract_content_before_queue, db};
+				object[] args = new object[] {file_id, version, extract_content_before_queue, db};
 				// version is boxed as an int and must line up with typeof(System.Int32).
-				Executor.Run("ah6", "ke", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__6c36f26eb58e76d96be99f096c21b1dd);
+				Executor.Run("ah6", "ke", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -1143,12 +1143,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__a81e3e788aaf258c735ac8e639e144b2 = new object[] {file_id, version, retrieve_attributes, db};
-				object __coveritem__temp__var__value__result__a81e3e788aaf258c735ac8e639e144b2 = 
-	Executor.Run("ah6", "kd", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__a81e3e788aaf258c735ac8e639e144b2);
+				object[] args = new object[] {file_id, version, retrieve_attributes, db};
+				object result = 
+	Executor.Run("ah6", "kd", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Int32), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 				// Null stands for a missing file or version, and also comes back on a wrong result
 				// type.
-				return __coveritem__temp__var__value__result__a81e3e788aaf258c735ac8e639e144b2 as FileInfo;
+				return result as FileInfo;
 			}
 			catch (Exception e)
 			{
@@ -1170,8 +1170,8 @@ namespace SynergyServerScripting.Entities
 			{
 				// server_id is a ServerID, not an EntityID, and comes first. file_id and
 				// attribute_id share a type, so their order is not checked.
-				object[] __coveritem__temp__var__array__arg__a04242f6f5aaaa1fe1a23f9ab22839a9 = new object[] {server_id, file_id, attribute_id, db};
-				Executor.Run("ah6", "j5", new System.Type[] {typeof(Contracts.Data.ServerID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__a04242f6f5aaaa1fe1a23f9ab22839a9);
+				object[] args = new object[] {server_id, file_id, attribute_id, db};
+				Executor.Run("ah6", "j5", new System.Type[] {typeof(Contracts.Data.ServerID), typeof(Contracts.Data.EntityID), typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 			}
 			catch (Exception e)
 			{
@@ -1189,11 +1189,11 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__0870b5e199830306e242cd9ddc20c50c = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__0870b5e199830306e242cd9ddc20c50c = 
-	Executor.Run("ah6", "an", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__0870b5e199830306e242cd9ddc20c50c);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "an", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-matching result becomes null.
-				return __coveritem__temp__var__value__result__0870b5e199830306e242cd9ddc20c50c as List<AttributeInfo>;
+				return result as List<AttributeInfo>;
 			}
 			catch (Exception e)
 			{
@@ -1211,12 +1211,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__f17b9cb53a8af03759144f83d93204bf = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__f17b9cb53a8af03759144f83d93204bf = 
-	Executor.Run("ah6", "am", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__f17b9cb53a8af03759144f83d93204bf);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "am", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// A non-CheckOutInfo result becomes null, so a null return may or may not mean
 				// there is no active checkout.
-				return __coveritem__temp__var__value__result__f17b9cb53a8af03759144f83d93204bf as CheckOutInfo;
+				return result as CheckOutInfo;
 			}
 			catch (Exception e)
 			{
@@ -1234,12 +1234,12 @@ namespace SynergyServerScripting.Entities
 		{
 			try
 			{
-				object[] __coveritem__temp__var__array__arg__24c0f035224d9d126cfef218c5a145e3 = new object[] {file_id, db};
-				object __coveritem__temp__var__value__result__24c0f035224d9d126cfef218c5a145e3 = 
-	Executor.Run("ah6", "al", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__24c0f035224d9d126cfef218c5a145e3);
+				object[] args = new object[] {file_id, db};
+				object result = 
+	Executor.Run("ah6", "al", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(Contracts.Databases.IDatabase)}, args);
 				// Unboxing needs a boxed int exactly; a null or a long result throws and is
 				// rewrapped, so no default version number is ever returned.
-				return (int)__coveritem__temp__var__value__result__24c0f035224d9d126cfef218c5a145e3;
+				return (int)result;
 			}
 			catch (Exception e)
 			{
@@ -1262,13 +1262,13 @@ namespace SynergyServerScripting.Entities
 			{
 				// retrieve_file_attributes makes the call much more expensive, according to the
 				// summary.
-				object[] __coveritem__temp__var__array__arg__b55d0f3af86890c2af5b47eb0faef001 = new object[] {file_id, retrieve_file_attributes, db};
-				object __coveritem__temp__var__value__result__b55d0f3af86890c2af5b47eb0faef001 = 
-	Executor.Run("ah6", "s", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__b55d0f3af86890c2af5b47eb0faef001);
+				object[] args = new object[] {file_id, retrieve_file_attributes, db};
+				object result = 
+	Executor.Run("ah6", "s", new System.Type[] {typeof(Contracts.Data.EntityID), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 				// The sequence comes back as returned by the script; if it is evaluated lazily,
 				// errors raised while enumerating it happen outside this try block and are not
 				// wrapped.
-				return __coveritem__temp__var__value__result__b55d0f3af86890c2af5b47eb0faef001 as IEnumerable<FileHistory>;
+				return result as IEnumerable<FileHistory>;
 			}
 			catch (Exception e)
 			{
@@ -1290,12 +1290,12 @@ namespace SynergyServerScripting.Entities
 			{
 				// The two bools sit at positions one and three; swapping them still matches the
 				// type list.
-				object[] __coveritem__temp__var__array__arg__25376de789b115320b2c53539fcdf937 = new object[] {check_extensions, ext, get_initial, db};
-				object __coveritem__temp__var__value__result__25376de789b115320b2c53539fcdf937 = 
-	Executor.Run("ah6", "kr", new System.Type[] {typeof(System.Boolean), typeof(string), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, __coveritem__temp__var__array__arg__25376de789b115320b2c53539fcdf937);
+				object[] args = new object[] {check_extensions, ext, get_initial, db};
+				object result = 
+	Executor.Run("ah6", "kr", new System.Type[] {typeof(System.Boolean), typeof(string), typeof(System.Boolean), typeof(Contracts.Databases.IDatabase)}, args);
 				// The summary speaks of a single attribute, but the result is a list and may be
 				// null if the type does not match.
-				return __coveritem__temp__var__value__result__25376de789b115320b2c53539fcdf937 as List<AttributeInfo>;
+				return result as List<AttributeInfo>;
 			}
 			catch (Exception e)
 			{
