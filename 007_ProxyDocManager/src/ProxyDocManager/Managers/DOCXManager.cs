@@ -524,11 +524,9 @@ namespace ProxyDocManager.Managers
                         // result split over several runs shows it more than once.
                         foreach (var run in runs)
                         {
-                            Run run2 = (Run)run;
-
                             try
                             {
-                                var text = run2.GetFirstChild<DocumentFormat.OpenXml.Wordprocessing.Text>();
+                                var text = run.GetFirstChild<DocumentFormat.OpenXml.Wordprocessing.Text>();
 
                                 if (text != null)
                                 {

@@ -82,7 +82,7 @@ namespace ProxyDocManager.Managers
             {
                 // This returns the text between the first pair of double quotes at or after index.
                 // When no closing quote exists, Substring throws and the method returns false.
-                int startIndex = data.IndexOf("\"",(int) index);
+                int startIndex = data.IndexOf("\"", index);
                 if (startIndex == -1)
                 {
                     return false;
@@ -597,7 +597,7 @@ namespace ProxyDocManager.Managers
 
             // The middle constructor argument is always 0 here, because the name carries only the
             // ID and the GUID.
-            EntityID ret_val = new EntityID((long)num_out, 0, g);
+            EntityID ret_val = new EntityID(num_out, 0, g);
             return ret_val;
         }
 
@@ -933,7 +933,7 @@ namespace ProxyDocManager.Managers
         {
             try
             {
-                int startIndex = data.IndexOf("\"", (int)start_index);
+                int startIndex = data.IndexOf("\"", start_index);
                 if (startIndex == -1)
                 {
                     return data;
