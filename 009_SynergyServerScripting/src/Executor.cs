@@ -48,8 +48,7 @@ namespace SynergyServerScripting
                 script_args.Add(args);
                 // The target is null because the engine method is expected to be static. Invoking
                 // an instance method here would fail.
-                object ret = _script_engine.Invoke(null, script_args.ToArray());
-                return ret;
+                return _script_engine.Invoke(null, script_args.ToArray());
             }
             catch (Exception e)
             {

@@ -27,9 +27,7 @@ namespace SynergyServerScripting.Connectors
             {
                 return default(T);
             }
-            var node_val = GenericParse<T>(node.Value);
-           
-            return node_val;
+            return GenericParse<T>(node.Value);
         }
 
         /// <summary>

@@ -598,8 +598,7 @@ namespace ProxyDocManager.Managers
 			if (!Guid.TryParse(guid_str, out guid))
 				return null;
 
-            EntityID eid = new EntityID(id, 0, guid);
-			return eid;
+			return new EntityID(id, 0, guid);
 		}
 
 		public DocumentType GetDocumentType()

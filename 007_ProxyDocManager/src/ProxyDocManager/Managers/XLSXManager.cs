@@ -555,9 +555,7 @@ namespace ProxyDocManager.Managers
                 return "";
             }
 
-            string prop = val_part.Substring(instr + 1);
-
-            return prop; 
+            return val_part.Substring(instr + 1);
         }
 
         private EntityID GetIDFromName(string name)
@@ -597,8 +595,7 @@ namespace ProxyDocManager.Managers
 
             // The middle constructor argument is always 0 here, because the name carries only the
             // ID and the GUID.
-            EntityID ret_val = new EntityID(num_out, 0, g);
-            return ret_val;
+            return new EntityID(num_out, 0, g);
         }
 
         public bool SubstitutePlainTextPlaceholders(Dictionary<string, string> place_holders, out string error_message)
