@@ -23,7 +23,7 @@ namespace ProxyDocManager.Tests
         {
             Directory.CreateDirectory(Dir);
             Program = (IpcCallback)Activator.CreateInstance(typeof(Proxy).Assembly.GetType("ProxyDocManager.Program"), true);
-            Program.GetType().GetField("_p", BindingFlags.NonPublic | BindingFlags.Instance)
+            Program.GetType().GetField("_proxy", BindingFlags.NonPublic | BindingFlags.Instance)
                 .SetValue(Program, new Proxy(manager(Dir)));
         }
 

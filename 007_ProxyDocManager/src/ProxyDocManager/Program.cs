@@ -20,7 +20,7 @@ namespace ProxyDocManager
     {
         private IpcServer _server;
         private volatile bool _running;
-        private Proxy _p;
+        private Proxy _proxy;
         private static string _exception_log;
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace ProxyDocManager
             IDocManager manager = CreateManager(manager_type, temp_path);
 
             // Create proxy..
-            _p = new Proxy(manager);
+            _proxy = new Proxy(manager);
 
             // Initialise other things..
             DWGManager.Initialise();
@@ -157,7 +157,7 @@ namespace ProxyDocManager
                     string method_name = reader.ReadString();
                     // GetMethod also finds inherited public methods such as ToString, and an
                     // unknown name returns with no reply at all, so the caller receives nothing.
-                    MethodInfo info = _p.GetType().GetMethod(method_name);
+                    MethodInfo info = _proxy.GetType().GetMethod(method_name);
 
                     if(info == null)
                     {
@@ -175,7 +175,7 @@ namespace ProxyDocManager
                                 {
                                     try
                                     {
-                                        info.Invoke(_p, new object[] { reader, writer });
+                                        info.Invoke(_proxy, new object[] { reader, writer });
                                         // The frame is a success flag, then the payload length,
                                         // then the payload bytes written by the Proxy method.
                                         main_writer.Write(true);
