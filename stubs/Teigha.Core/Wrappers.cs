@@ -1259,7 +1259,7 @@ public class OdPdfExport : global::Teigha.Core.OdRxObject {
     throw Sdk.Native();
   }
 
-  public string exportPdfErrorCode(uint ret) {
+  public string exportPdfErrorCode(uint errorCode) {
     throw Sdk.Native();
   }
 
@@ -1530,7 +1530,7 @@ public class PDFExportParams : NativeProxy {
     throw Sdk.Native();
   }
 
-  public void setDatabase(global::Teigha.Core.OdGiDrawable _db_file) {
+  public void setDatabase(global::Teigha.Core.OdGiDrawable pDb) {
     throw Sdk.Native();
   }
 
