@@ -166,7 +166,7 @@ namespace SqlServer
 
         Result Declare(int i)
         {
-            while (i < _e && _t[i].Kind == T.Var)
+            while (i < _e && _t[i].Kind == TokenKind.Var)
             {
                 string name = _t[i++].Text;
                 int depth = 0;
@@ -433,7 +433,7 @@ namespace SqlServer
                 SkipExpr(ref i);
                 int alias = -1;
                 if (i < _e && _t[i].Is("AS")) { i++; alias = i++; }
-                else if (i < _e && (_t[i].Kind == T.Name || _t[i].Kind == T.Str || (_t[i].Kind == T.Word && !IsClause(_t[i].Up)))) alias = i++;
+                else if (i < _e && (_t[i].Kind == TokenKind.Name || _t[i].Kind == TokenKind.Str || (_t[i].Kind == TokenKind.Word && !IsClause(_t[i].Up)))) alias = i++;
                 items.Add(new[] { start, alias });
                 if (i < _e && _t[i].Is(",")) { i++; continue; }
                 break;
@@ -451,7 +451,7 @@ namespace SqlServer
                 throw Unsupported();
 
             // Assignments (SELECT @v = ...) set variables and return no rows.
-            if (_t[items[0][0]].Kind == T.Var && items[0][0] + 1 < _e && _t[items[0][0] + 1].Is("="))
+            if (_t[items[0][0]].Kind == TokenKind.Var && items[0][0] + 1 < _e && _t[items[0][0] + 1].Is("="))
             {
                 foreach (Ctx c in ctxs)
                     foreach (int[] it in items)
@@ -626,9 +626,9 @@ namespace SqlServer
                 Tok x = _t[i];
                 if (x.Is("(")) depth++;
                 else if (x.Is(")")) { if (depth == 0) return; depth--; }
-                else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || (x.Kind == T.Word && IsClause(x.Up))))
+                else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || (x.Kind == TokenKind.Word && IsClause(x.Up))))
                     return;
-                else if (depth == 0 && i > start && (x.IsName || x.Kind == T.Str) && !IsOperand(_t[i - 1]))
+                else if (depth == 0 && i > start && (x.IsName || x.Kind == TokenKind.Str) && !IsOperand(_t[i - 1]))
                     return;
                 i++;
             }
@@ -637,7 +637,7 @@ namespace SqlServer
         // True when the token before a name leaves that name part of the same expression.
         static bool IsOperand(Tok prev)
         {
-            return prev.Kind == T.Sym && prev.Text != ")" || prev.Is("SELECT") || prev.Is("CASE") || prev.Is("WHEN")
+            return prev.Kind == TokenKind.Sym && prev.Text != ")" || prev.Is("SELECT") || prev.Is("CASE") || prev.Is("WHEN")
                 || prev.Is("THEN") || prev.Is("ELSE") || prev.Is("AND") || prev.Is("OR") || prev.Is("NOT") || prev.Is("BY") || prev.Is("TOP")
                 || prev.Is("IS") || prev.Is("LIKE");
         }
@@ -683,7 +683,7 @@ namespace SqlServer
             if (_t[i].Is("+")) i++;
             object v = Primary(ref i, ctx);
             // Arithmetic between values is not run here.
-            if (i < _e && _t[i].Kind == T.Sym && "+-*/%".Contains(_t[i].Text))
+            if (i < _e && _t[i].Kind == TokenKind.Sym && "+-*/%".Contains(_t[i].Text))
                 throw Unsupported();
             return v;
         }
@@ -695,17 +695,17 @@ namespace SqlServer
             Tok x = _t[i++];
             switch (x.Kind)
             {
-                case T.Str: return x.Text;
-                case T.Num:
+                case TokenKind.Str: return x.Text;
+                case TokenKind.Num:
                     if (x.Text.Contains(".")) return decimal.Parse(x.Text, CultureInfo.InvariantCulture);
                     long l = long.Parse(x.Text, CultureInfo.InvariantCulture);
                     return l <= int.MaxValue ? (object)(int)l : l;
-                case T.Var:
+                case TokenKind.Var:
                     if (x.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
                         return _identity;
                     object v;
                     return _vars.TryGetValue(x.Text, out v) ? v : null;
-                case T.Sym:
+                case TokenKind.Sym:
                     if (x.Is("("))
                     {
                         if (_t[i].Is("SELECT")) throw Unsupported();
@@ -715,10 +715,10 @@ namespace SqlServer
                     }
                     throw Unsupported();
             }
-            string u = x.Kind == T.Word ? x.Up : null;
+            string u = x.Kind == TokenKind.Word ? x.Up : null;
             if (u == "NULL") return null;
             if (u == "CASE") throw Unsupported();
-            if (x.Kind == T.Word && i < _e && _t[i].Is("("))
+            if (x.Kind == TokenKind.Word && i < _e && _t[i].Is("("))
                 return Function(u, ref i, ctx);
             // A column, maybe written as alias.column or table.column.
             string name = x.Text;

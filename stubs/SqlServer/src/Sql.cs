@@ -107,16 +107,16 @@ namespace SqlServer
         }
     }
 
-    enum T { Word, Name, Str, Num, Var, Sym }
+    enum TokenKind { Word, Name, Str, Num, Var, Sym }
 
     class Tok
     {
-        public T Kind;
+        public TokenKind Kind;
         public string Text;
         public int Start, End;
-        public string Up { get { return Kind == T.Word ? Text.ToUpperInvariant() : null; } }
-        public bool Is(string s) { return Kind == T.Sym ? Text == s : Kind == T.Word && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase); }
-        public bool IsName { get { return Kind == T.Word || Kind == T.Name; } }
+        public string Up { get { return Kind == TokenKind.Word ? Text.ToUpperInvariant() : null; } }
+        public bool Is(string s) { return Kind == TokenKind.Sym ? Text == s : Kind == TokenKind.Word && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase); }
+        public bool IsName { get { return Kind == TokenKind.Word || Kind == TokenKind.Name; } }
     }
 
     static class Sql
@@ -150,30 +150,30 @@ namespace SqlServer
                 if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\''))
                 {
                     if (c != '\'') i++;
-                    tok.Kind = T.Str;
+                    tok.Kind = TokenKind.Str;
                     tok.Text = Quoted(s, ref i, '\'');
                 }
                 else if (c == '[' || c == '"')
                 {
-                    tok.Kind = T.Name;
+                    tok.Kind = TokenKind.Name;
                     tok.Text = Quoted(s, ref i, c == '[' ? ']' : '"');
                 }
                 else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
                 {
-                    tok.Kind = T.Num;
+                    tok.Kind = TokenKind.Num;
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
                     tok.Text = s.Substring(start, i - start);
                 }
                 else if (c == '@' || char.IsLetter(c) || c == '_' || c == '#')
                 {
-                    tok.Kind = c == '@' ? T.Var : T.Word;
+                    tok.Kind = c == '@' ? TokenKind.Var : TokenKind.Word;
                     i++;
                     while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '@' || s[i] == '$')) i++;
                     tok.Text = s.Substring(start, i - start);
                 }
                 else
                 {
-                    tok.Kind = T.Sym;
+                    tok.Kind = TokenKind.Sym;
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
                     if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>")
                         i += 2;
@@ -268,7 +268,7 @@ namespace SqlServer
                 if (x.Is("(")) paren++;
                 else if (x.Is(")")) paren--;
                 else if (paren == 0 && x.Is(";")) return j;
-                else if (paren == 0 && x.Kind == T.Word)
+                else if (paren == 0 && x.Kind == TokenKind.Word)
                 {
                     string u = x.Up;
                     if (u == "CASE") cases++;
@@ -276,7 +276,7 @@ namespace SqlServer
                     else if (cases == 0 && first != "MERGE" && Starts.Contains(u))
                     {
                         Tok prev = t[j - 1];
-                        bool start = !NotAfter.Contains(prev.Kind == T.Word ? prev.Up : prev.Text);
+                        bool start = !NotAfter.Contains(prev.Kind == TokenKind.Word ? prev.Up : prev.Text);
                         if (first == "INSERT" && !values && (u == "SELECT" || u == "EXEC" || u == "EXECUTE")) start = false;
                         if (u == "SET" && (first == "UPDATE" || first == "ALTER")) start = false;
                         if (start) return j;
@@ -300,7 +300,7 @@ namespace SqlServer
                 if (x.Is("(")) depth++;
                 else if (x.Is(")")) depth--;
                 else if (depth == 0 && x.Is(",")) expect = true;
-                else if (expect && x.Kind == T.Var) { names.Add(x.Text); expect = false; }
+                else if (expect && x.Kind == TokenKind.Var) { names.Add(x.Text); expect = false; }
             }
             return names;
         }
