@@ -28,8 +28,8 @@ namespace SqlServer
         Dictionary<string, object> _vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         // The statement being run: its tokens, the end index, the parameters.
-        List<Tok> _t;
-        int _e;
+        List<Tok> _tokens;
+        int _end;
 
         class Ctx
         {
@@ -87,8 +87,8 @@ namespace SqlServer
                 Result res;
                 lock (_server.Lock)
                 {
-                    _t = t;
-                    _e = end;
+                    _tokens = t;
+                    _end = end;
                     try { res = Statement(i); }
                     catch (Exception x) when (!(x is SqlError))
                     {
@@ -105,7 +105,7 @@ namespace SqlServer
 
         Result Statement(int s)
         {
-            string k = _t[s].Up;
+            string k = _tokens[s].Up;
             switch (k)
             {
                 case "SELECT": return Select(s + 1);
@@ -113,7 +113,7 @@ namespace SqlServer
                 case "UPDATE": return Update(s + 1);
                 case "DELETE": return Delete(s + 1);
                 case "CREATE":
-                    if (s + 1 < _e && _t[s + 1].Is("TABLE"))
+                    if (s + 1 < _end && _tokens[s + 1].Is("TABLE"))
                         return CreateTable(s + 2);
                     break;
                 case "TRUNCATE":
@@ -166,24 +166,24 @@ namespace SqlServer
 
         Result Declare(int i)
         {
-            while (i < _e && _t[i].Kind == TokenKind.Var)
+            while (i < _end && _tokens[i].Kind == TokenKind.Var)
             {
-                string name = _t[i++].Text;
+                string name = _tokens[i++].Text;
                 int depth = 0;
-                while (i < _e && !(depth == 0 && (_t[i].Is(",") || _t[i].Is("="))))
+                while (i < _end && !(depth == 0 && (_tokens[i].Is(",") || _tokens[i].Is("="))))
                 {
-                    if (_t[i].Is("(")) depth++;
-                    if (_t[i].Is(")")) depth--;
+                    if (_tokens[i].Is("(")) depth++;
+                    if (_tokens[i].Is(")")) depth--;
                     i++;
                 }
                 object v = null;
-                if (i < _e && _t[i].Is("="))
+                if (i < _end && _tokens[i].Is("="))
                 {
                     i++;
                     v = Expr(ref i, null);
                 }
                 _vars[name] = v;
-                if (i < _e && _t[i].Is(",")) i++;
+                if (i < _end && _tokens[i].Is(",")) i++;
             }
             return new Result();
         }
@@ -193,17 +193,17 @@ namespace SqlServer
             string name = Name(ref i);
             var table = new Table { Name = name };
             Expect(ref i, "(");
-            while (i < _e && !_t[i].Is(")"))
+            while (i < _end && !_tokens[i].Is(")"))
             {
                 int start = i, depth = 0;
-                while (i < _e && !(depth == 0 && (_t[i].Is(",") || _t[i].Is(")"))))
+                while (i < _end && !(depth == 0 && (_tokens[i].Is(",") || _tokens[i].Is(")"))))
                 {
-                    if (_t[i].Is("(")) depth++;
-                    if (_t[i].Is(")")) depth--;
+                    if (_tokens[i].Is("(")) depth++;
+                    if (_tokens[i].Is(")")) depth--;
                     i++;
                 }
                 ColumnDef(table, start, i);
-                if (i < _e && _t[i].Is(",")) i++;
+                if (i < _end && _tokens[i].Is(",")) i++;
             }
             Db.Tables[name] = table;
             return new Result();
@@ -211,39 +211,39 @@ namespace SqlServer
 
         void ColumnDef(Table table, int s, int e)
         {
-            string first = _t[s].Up;
+            string first = _tokens[s].Up;
             if (first == "CONSTRAINT" || first == "PRIMARY" || first == "UNIQUE" || first == "FOREIGN" || first == "CHECK" || first == "INDEX" || s + 1 >= e)
                 return;
-            var col = new Column { Name = _t[s].Text, Type = _t[s + 1].Text };
+            var col = new Column { Name = _tokens[s].Text, Type = _tokens[s + 1].Text };
             int i = s + 2;
-            if (i < e && _t[i].Is("("))
+            if (i < e && _tokens[i].Is("("))
             {
                 var sb = new StringBuilder("(");
-                for (i++; i < e && !_t[i].Is(")"); i++) sb.Append(_t[i].Text);
+                for (i++; i < e && !_tokens[i].Is(")"); i++) sb.Append(_tokens[i].Text);
                 col.Type += sb.Append(")").ToString();
                 i++;
             }
             for (; i < e; i++)
             {
-                if (_t[i].Is("IDENTITY"))
+                if (_tokens[i].Is("IDENTITY"))
                 {
                     col.Identity = true;
-                    if (i + 4 < e && _t[i + 1].Is("("))
+                    if (i + 4 < e && _tokens[i + 1].Is("("))
                     {
-                        col.Seed = long.Parse(_t[i + 2].Text, CultureInfo.InvariantCulture);
-                        col.Step = long.Parse(_t[i + 4].Text, CultureInfo.InvariantCulture);
+                        col.Seed = long.Parse(_tokens[i + 2].Text, CultureInfo.InvariantCulture);
+                        col.Step = long.Parse(_tokens[i + 4].Text, CultureInfo.InvariantCulture);
                     }
                 }
-                else if (_t[i].Is("DEFAULT") && i + 1 < e)
+                else if (_tokens[i].Is("DEFAULT") && i + 1 < e)
                 {
                     int j = i + 1, depth = 0;
                     do
                     {
-                        if (_t[j].Is("(")) depth++;
-                        if (_t[j].Is(")")) depth--;
+                        if (_tokens[j].Is("(")) depth++;
+                        if (_tokens[j].Is(")")) depth--;
                         j++;
-                    } while (j < e && (depth > 0 || _t[j].Is("(")));
-                    col.Default = _t.GetRange(i + 1, j - i - 1);
+                    } while (j < e && (depth > 0 || _tokens[j].Is("(")));
+                    col.Default = _tokens.GetRange(i + 1, j - i - 1);
                     i = j - 1;
                 }
             }
@@ -252,16 +252,16 @@ namespace SqlServer
 
         Result Insert(int i)
         {
-            if (_t[i].Is("INTO")) i++;
+            if (_tokens[i].Is("INTO")) i++;
             Table table = TableRef(ref i);
             var cols = new List<int>();
-            if (_t[i].Is("("))
+            if (_tokens[i].Is("("))
             {
                 i++;
-                while (!_t[i].Is(")"))
+                while (!_tokens[i].Is(")"))
                 {
                     cols.Add(ColumnIndex(table, Name(ref i), true));
-                    if (_t[i].Is(",")) i++;
+                    if (_tokens[i].Is(",")) i++;
                 }
                 i++;
             }
@@ -272,31 +272,31 @@ namespace SqlServer
                         cols.Add(c);
             }
             var rows = new List<object[]>();
-            if (_t[i].Is("VALUES"))
+            if (_tokens[i].Is("VALUES"))
             {
                 i++;
-                while (i < _e && _t[i].Is("("))
+                while (i < _end && _tokens[i].Is("("))
                 {
                     i++;
                     var vals = new List<object>();
-                    while (!_t[i].Is(")"))
+                    while (!_tokens[i].Is(")"))
                     {
                         vals.Add(Expr(ref i, null));
-                        if (_t[i].Is(",")) i++;
+                        if (_tokens[i].Is(",")) i++;
                     }
                     i++;
                     rows.Add(vals.ToArray());
-                    if (i < _e && _t[i].Is(",")) i++;
+                    if (i < _end && _tokens[i].Is(",")) i++;
                 }
             }
-            else if (_t[i].Is("SELECT"))
+            else if (_tokens[i].Is("SELECT"))
             {
                 rows = Select(i + 1).Rows;
-                i = _e;
+                i = _end;
             }
             else
                 throw Unsupported();
-            if (i < _e && !_t[i].Is(";"))
+            if (i < _end && !_tokens[i].Is(";"))
                 throw Unsupported();
 
             object identity = null;
@@ -342,7 +342,7 @@ namespace SqlServer
                 Expect(ref i, "=");
                 sets.Add(new KeyValuePair<int, int>(ColumnIndex(table, col, true), i));
                 SkipExpr(ref i);
-                if (i < _e && _t[i].Is(",")) { i++; continue; }
+                if (i < _end && _tokens[i].Is(",")) { i++; continue; }
                 break;
             }
             List<object[]> rows = Where(table, ref i);
@@ -361,7 +361,7 @@ namespace SqlServer
 
         Result Delete(int i)
         {
-            if (_t[i].Is("FROM")) i++;
+            if (_tokens[i].Is("FROM")) i++;
             Table table = TableRef(ref i);
             List<object[]> rows = Where(table, ref i);
             var gone = new HashSet<object[]>(rows);
@@ -386,7 +386,7 @@ namespace SqlServer
         List<object[]> Where(Table table, ref int i)
         {
             List<Ctx> ctxs = Filter(table, table.Rows, ref i);
-            if (i < _e && !_t[i].Is(";"))
+            if (i < _end && !_tokens[i].Is(";"))
                 throw Unsupported();
             return ctxs.Select(c => c.Row).ToList();
         }
@@ -395,14 +395,14 @@ namespace SqlServer
         List<Ctx> Filter(Table table, List<object[]> source, ref int i)
         {
             var ctxs = source.Select(r => new Ctx { Table = table, Row = r }).ToList();
-            if (i >= _e || !_t[i].Is("WHERE"))
+            if (i >= _end || !_tokens[i].Is("WHERE"))
                 return ctxs;
             int start = i + 1, end = start, depth = 0;
-            for (; end < _e; end++)
+            for (; end < _end; end++)
             {
-                if (_t[end].Is("(")) depth++;
-                if (_t[end].Is(")")) depth--;
-                if (depth == 0 && (_t[end].Is(";") || _t[end].Is("ORDER") || _t[end].Is("GROUP") || _t[end].Is("HAVING") || _t[end].Is("OPTION")))
+                if (_tokens[end].Is("(")) depth++;
+                if (_tokens[end].Is(")")) depth--;
+                if (depth == 0 && (_tokens[end].Is(";") || _tokens[end].Is("ORDER") || _tokens[end].Is("GROUP") || _tokens[end].Is("HAVING") || _tokens[end].Is("OPTION")))
                     break;
             }
             ctxs = ctxs.Where(c =>
@@ -420,7 +420,7 @@ namespace SqlServer
         Result Select(int i)
         {
             long limit = -1;
-            if (_t[i].Is("TOP"))
+            if (_tokens[i].Is("TOP"))
             {
                 i++;
                 limit = Convert.ToInt64(Expr(ref i, null));
@@ -432,32 +432,32 @@ namespace SqlServer
                 int start = i;
                 SkipExpr(ref i);
                 int alias = -1;
-                if (i < _e && _t[i].Is("AS")) { i++; alias = i++; }
-                else if (i < _e && (_t[i].Kind == TokenKind.Name || _t[i].Kind == TokenKind.Str || (_t[i].Kind == TokenKind.Word && !IsClause(_t[i].Up)))) alias = i++;
+                if (i < _end && _tokens[i].Is("AS")) { i++; alias = i++; }
+                else if (i < _end && (_tokens[i].Kind == TokenKind.Name || _tokens[i].Kind == TokenKind.Str || (_tokens[i].Kind == TokenKind.Word && !IsClause(_tokens[i].Up)))) alias = i++;
                 items.Add(new[] { start, alias });
-                if (i < _e && _t[i].Is(",")) { i++; continue; }
+                if (i < _end && _tokens[i].Is(",")) { i++; continue; }
                 break;
             }
             Table table = null;
-            if (i < _e && _t[i].Is("FROM"))
+            if (i < _end && _tokens[i].Is("FROM"))
             {
                 i++;
                 table = TableRef(ref i);
-                if (i < _e && (_t[i].Is("AS") || (_t[i].IsName && !IsClause(_t[i].Up))))
-                    i += _t[i].Is("AS") ? 2 : 1;
+                if (i < _end && (_tokens[i].Is("AS") || (_tokens[i].IsName && !IsClause(_tokens[i].Up))))
+                    i += _tokens[i].Is("AS") ? 2 : 1;
             }
             List<Ctx> ctxs = Filter(table, table == null ? new List<object[]> { new object[0] } : table.Rows, ref i);
-            if (i < _e && !_t[i].Is(";"))
+            if (i < _end && !_tokens[i].Is(";"))
                 throw Unsupported();
 
             // Assignments (SELECT @v = ...) set variables and return no rows.
-            if (_t[items[0][0]].Kind == TokenKind.Var && items[0][0] + 1 < _e && _t[items[0][0] + 1].Is("="))
+            if (_tokens[items[0][0]].Kind == TokenKind.Var && items[0][0] + 1 < _end && _tokens[items[0][0] + 1].Is("="))
             {
                 foreach (Ctx c in ctxs)
                     foreach (int[] it in items)
                     {
                         int j = it[0] + 2;
-                        _vars[_t[it[0]].Text] = Expr(ref j, c);
+                        _vars[_tokens[it[0]].Text] = Expr(ref j, c);
                     }
                 return new Result();
             }
@@ -469,9 +469,9 @@ namespace SqlServer
             {
                 int end = it[0];
                 SkipExpr(ref end);
-                string name = it[1] >= 0 ? _t[it[1]].Text : end == it[0] + 1 && _t[it[0]].IsName ? _t[it[0]].Text
-                    : end == it[0] + 3 && _t[it[0] + 1].Is(".") ? _t[it[0] + 2].Text : "";
-                int ci = table != null && end - it[0] <= 3 && _t[end - 1].IsName && (end == it[0] + 1 || _t[end - 2].Is(".")) ? table.Find(_t[end - 1].Text) : -1;
+                string name = it[1] >= 0 ? _tokens[it[1]].Text : end == it[0] + 1 && _tokens[it[0]].IsName ? _tokens[it[0]].Text
+                    : end == it[0] + 3 && _tokens[it[0] + 1].Is(".") ? _tokens[it[0] + 2].Text : "";
+                int ci = table != null && end - it[0] <= 3 && _tokens[end - 1].IsName && (end == it[0] + 1 || _tokens[end - 2].Is(".")) ? table.Find(_tokens[end - 1].Text) : -1;
                 cols.Add(new OutColumn { Name = name });
                 exprs.Add(it[0]);
                 colIndex.Add(ci);
@@ -494,7 +494,7 @@ namespace SqlServer
 
             for (int c = 0; c < cols.Count; c++)
             {
-                Column decl = colIndex[c] >= 0 && !(IsAggregateItem(exprs[c]) && _t[exprs[c]].Is("COUNT")) ? table.Columns[colIndex[c]] : null;
+                Column decl = colIndex[c] >= 0 && !(IsAggregateItem(exprs[c]) && _tokens[exprs[c]].Is("COUNT")) ? table.Columns[colIndex[c]] : null;
                 Kind? kind = decl != null ? decl.Kind : null;
                 if (kind == null)
                 {
@@ -519,8 +519,8 @@ namespace SqlServer
 
         bool IsAggregate(int i)
         {
-            string u = _t[i].Up;
-            return (u == "COUNT" || u == "MAX") && i + 1 < _e && _t[i + 1].Is("(");
+            string u = _tokens[i].Up;
+            return (u == "COUNT" || u == "MAX") && i + 1 < _end && _tokens[i + 1].Is("(");
         }
 
         // An item that is just an aggregate call, such as COUNT(*) or MAX(ID).
@@ -530,17 +530,17 @@ namespace SqlServer
                 return false;
             int end = i, j = i + 2, depth = 1;
             SkipExpr(ref end);
-            for (; j < _e && depth > 0; j++)
-                depth += _t[j].Is("(") ? 1 : _t[j].Is(")") ? -1 : 0;
+            for (; j < _end && depth > 0; j++)
+                depth += _tokens[j].Is("(") ? 1 : _tokens[j].Is(")") ? -1 : 0;
             return j == end;
         }
 
         object Aggregate(int i, List<Ctx> ctxs)
         {
-            if (_t[i + 2].Is("*"))
+            if (_tokens[i + 2].Is("*"))
                 return ctxs.Count;
             var vals = ctxs.Select(c => { int j = i + 2; return Expr(ref j, c); }).Where(v => v != null).ToList();
-            if (_t[i].Is("COUNT"))
+            if (_tokens[i].Is("COUNT"))
                 return vals.Count;
             return vals.Count == 0 ? null : vals.Aggregate((a, b) => Sql.Compare(a, b) > 0 ? a : b);
         }
@@ -556,14 +556,14 @@ namespace SqlServer
 
         string Name(ref int i)
         {
-            if (i >= _e || !_t[i].IsName)
+            if (i >= _end || !_tokens[i].IsName)
                 throw Unsupported();
-            string name = _t[i++].Text;
-            while (i + 1 < _e && _t[i].Is(".") && (_t[i + 1].IsName || _t[i + 1].Is(".")))
+            string name = _tokens[i++].Text;
+            while (i + 1 < _end && _tokens[i].Is(".") && (_tokens[i + 1].IsName || _tokens[i + 1].Is(".")))
             {
                 i++;
-                if (_t[i].IsName)
-                    name = _t[i++].Text;
+                if (_tokens[i].IsName)
+                    name = _tokens[i++].Text;
             }
             return name;
         }
@@ -594,7 +594,7 @@ namespace SqlServer
 
         void Expect(ref int i, string s)
         {
-            if (i >= _e || !_t[i].Is(s))
+            if (i >= _end || !_tokens[i].Is(s))
                 throw Unsupported();
             i++;
         }
@@ -610,25 +610,25 @@ namespace SqlServer
 
         object Eval(List<Tok> toks)
         {
-            List<Tok> t = _t;
-            int e = _e, i = 0;
-            _t = toks;
-            _e = toks.Count;
+            List<Tok> t = _tokens;
+            int e = _end, i = 0;
+            _tokens = toks;
+            _end = toks.Count;
             try { return Expr(ref i, null); }
-            finally { _t = t; _e = e; }
+            finally { _tokens = t; _end = e; }
         }
 
         void SkipExpr(ref int i)
         {
             int depth = 0, start = i;
-            while (i < _e)
+            while (i < _end)
             {
-                Tok x = _t[i];
+                Tok x = _tokens[i];
                 if (x.Is("(")) depth++;
                 else if (x.Is(")")) { if (depth == 0) return; depth--; }
                 else if (depth == 0 && (x.Is(",") || x.Is(";") || x.Is("AS") || (x.Kind == TokenKind.Word && IsClause(x.Up))))
                     return;
-                else if (depth == 0 && i > start && (x.IsName || x.Kind == TokenKind.Str) && !IsOperand(_t[i - 1]))
+                else if (depth == 0 && i > start && (x.IsName || x.Kind == TokenKind.Str) && !IsOperand(_tokens[i - 1]))
                     return;
                 i++;
             }
@@ -645,7 +645,7 @@ namespace SqlServer
         bool? Cond(ref int i, Ctx ctx)
         {
             bool? r = Test(ref i, ctx);
-            while (i < _e && _t[i].Is("AND"))
+            while (i < _end && _tokens[i].Is("AND"))
             {
                 i++;
                 bool? b = Test(ref i, ctx);
@@ -657,15 +657,15 @@ namespace SqlServer
         bool? Test(ref int i, Ctx ctx)
         {
             object a = Expr(ref i, ctx);
-            if (_t[i].Is("IS"))
+            if (_tokens[i].Is("IS"))
             {
                 i++;
                 Expect(ref i, "NULL");
                 return a == null;
             }
             // LIKE comes without wildcards: it compares the text as = does.
-            bool like = _t[i].Is("LIKE");
-            if (!like && !_t[i].Is("="))
+            bool like = _tokens[i].Is("LIKE");
+            if (!like && !_tokens[i].Is("="))
                 throw Unsupported();
             i++;
             object v = Expr(ref i, ctx);
@@ -675,24 +675,24 @@ namespace SqlServer
 
         object Expr(ref int i, Ctx ctx)
         {
-            if (_t[i].Is("-"))
+            if (_tokens[i].Is("-"))
             {
                 i++;
                 return Sql.Negate(Expr(ref i, ctx));
             }
-            if (_t[i].Is("+")) i++;
+            if (_tokens[i].Is("+")) i++;
             object v = Primary(ref i, ctx);
             // Arithmetic between values is not run here.
-            if (i < _e && _t[i].Kind == TokenKind.Sym && "+-*/%".Contains(_t[i].Text))
+            if (i < _end && _tokens[i].Kind == TokenKind.Sym && "+-*/%".Contains(_tokens[i].Text))
                 throw Unsupported();
             return v;
         }
 
         object Primary(ref int i, Ctx ctx)
         {
-            if (i >= _e)
+            if (i >= _end)
                 throw Unsupported();
-            Tok x = _t[i++];
+            Tok x = _tokens[i++];
             switch (x.Kind)
             {
                 case TokenKind.Str: return x.Text;
@@ -708,7 +708,7 @@ namespace SqlServer
                 case TokenKind.Sym:
                     if (x.Is("("))
                     {
-                        if (_t[i].Is("SELECT")) throw Unsupported();
+                        if (_tokens[i].Is("SELECT")) throw Unsupported();
                         object inner = Expr(ref i, ctx);
                         Expect(ref i, ")");
                         return inner;
@@ -718,13 +718,13 @@ namespace SqlServer
             string u = x.Kind == TokenKind.Word ? x.Up : null;
             if (u == "NULL") return null;
             if (u == "CASE") throw Unsupported();
-            if (x.Kind == TokenKind.Word && i < _e && _t[i].Is("("))
+            if (x.Kind == TokenKind.Word && i < _end && _tokens[i].Is("("))
                 return Function(u, ref i, ctx);
             // A column, maybe written as alias.column or table.column.
             string name = x.Text;
-            while (i + 1 < _e && _t[i].Is(".") && _t[i + 1].IsName)
+            while (i + 1 < _end && _tokens[i].Is(".") && _tokens[i + 1].IsName)
             {
-                name = _t[i + 1].Text;
+                name = _tokens[i + 1].Text;
                 i += 2;
             }
             if (ctx == null || ctx.Table == null)
@@ -739,10 +739,10 @@ namespace SqlServer
             var args = new List<object>();
             if (IsAggregate(i - 2))
                 throw Unsupported();
-            while (!_t[i].Is(")"))
+            while (!_tokens[i].Is(")"))
             {
                 args.Add(Expr(ref i, ctx));
-                if (_t[i].Is(",")) i++;
+                if (_tokens[i].Is(",")) i++;
             }
             i++;
             switch (fn)
