@@ -90,18 +90,18 @@ namespace ServerInstallation.Database.Upgrades
 
                 // This connection string uses a different format for the shared library. It uses
                 // Windows authentication unless a user name is given.
-                string conStr2 = "Trusted_Connection=True;";
+                string sqlAuth = "Trusted_Connection=True;";
                 if (!String.IsNullOrWhiteSpace(user))
-                    conStr2 = ";UID=" + user + ";PWD=" + password;
+                    sqlAuth = ";UID=" + user + ";PWD=" + password;
 
-                string constr2 = String.Format("Server={0};Database={1};{2}", server, db, conStr2);
+                string sqlConStr = String.Format("Server={0};Database={1};{2}", server, db, sqlAuth);
 
                 // Checks Log for null before each call, so the library's messages reach the log
                 // only when a listener is subscribed.
                 Action<string, bool> forwardLog = (string s, bool b) => { if (Log != null) Log(s, b); };
 
                 SynergyServerDBUpgrades.Upgrader.Log += forwardLog;
-                SynergyServerDBUpgrades.Upgrader.DoUpgrades(constr2);
+                SynergyServerDBUpgrades.Upgrader.DoUpgrades(sqlConStr);
 
                 return true;
             }
