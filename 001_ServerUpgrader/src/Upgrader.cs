@@ -11,10 +11,9 @@ namespace ServerUpgrader
         {
             if (step is UpgradeStep)
             {
-                UpgradeStep step2 = (UpgradeStep) step;
                 // An upgrade step with nothing left to do is hidden; steps of any other type fall
                 // through and are always shown.
-                return step2.HasSomethingToDo();
+                return ((UpgradeStep) step).HasSomethingToDo();
             }
             return true;
         }
