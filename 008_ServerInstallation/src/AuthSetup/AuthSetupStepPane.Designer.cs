@@ -29,11 +29,11 @@ namespace ServerInstallation.AuthSetup
         private void InitializeComponent()
         {
             this.use_ad_box = new System.Windows.Forms.CheckBox();
-            this.smtp_auth_box = new System.Windows.Forms.GroupBox();
+            this.ad_group_box = new System.Windows.Forms.GroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.ad_server_box = new System.Windows.Forms.TextBox();
-            this.smtp_auth_box.SuspendLayout();
+            this.ad_group_box.SuspendLayout();
             this.SuspendLayout();
             // 
             // use_ad_box
@@ -47,20 +47,20 @@ namespace ServerInstallation.AuthSetup
             this.use_ad_box.UseVisualStyleBackColor = true;
             this.use_ad_box.CheckedChanged += new System.EventHandler(this.use_ad_box_CheckedChanged);
             // 
-            // smtp_auth_box
+            // ad_group_box
             // 
-            this.smtp_auth_box.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.ad_group_box.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.smtp_auth_box.Controls.Add(this.label1);
-            this.smtp_auth_box.Controls.Add(this.label5);
-            this.smtp_auth_box.Controls.Add(this.ad_server_box);
-            this.smtp_auth_box.Controls.Add(this.use_ad_box);
-            this.smtp_auth_box.Location = new System.Drawing.Point(7, 13);
-            this.smtp_auth_box.Name = "smtp_auth_box";
-            this.smtp_auth_box.Size = new System.Drawing.Size(435, 191);
-            this.smtp_auth_box.TabIndex = 9;
-            this.smtp_auth_box.TabStop = false;
+            this.ad_group_box.Controls.Add(this.label1);
+            this.ad_group_box.Controls.Add(this.label5);
+            this.ad_group_box.Controls.Add(this.ad_server_box);
+            this.ad_group_box.Controls.Add(this.use_ad_box);
+            this.ad_group_box.Location = new System.Drawing.Point(7, 13);
+            this.ad_group_box.Name = "ad_group_box";
+            this.ad_group_box.Size = new System.Drawing.Size(435, 191);
+            this.ad_group_box.TabIndex = 9;
+            this.ad_group_box.TabStop = false;
             // 
             // label1
             // 
@@ -93,11 +93,11 @@ namespace ServerInstallation.AuthSetup
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.smtp_auth_box);
+            this.Controls.Add(this.ad_group_box);
             this.Name = "AuthSetupStepPane";
             this.Size = new System.Drawing.Size(458, 223);
-            this.smtp_auth_box.ResumeLayout(false);
-            this.smtp_auth_box.PerformLayout();
+            this.ad_group_box.ResumeLayout(false);
+            this.ad_group_box.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -105,7 +105,7 @@ namespace ServerInstallation.AuthSetup
         #endregion
 
         private System.Windows.Forms.CheckBox use_ad_box;
-        private System.Windows.Forms.GroupBox smtp_auth_box;
+        private System.Windows.Forms.GroupBox ad_group_box;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox ad_server_box;
         private System.Windows.Forms.Label label1;
