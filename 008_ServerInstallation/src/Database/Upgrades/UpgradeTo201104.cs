@@ -12,7 +12,7 @@ namespace ServerInstallation.Database.Upgrades
         /// Set false only when the environment variable is exactly "0"; unset or any other value
         /// keeps the upgrade on.
         /// </summary>
-        private bool _do_it = true;
+        private bool _do_unicode_upgrade = true;
         public UpgradeTo201104() :
             base(201104)
         {
@@ -20,7 +20,7 @@ namespace ServerInstallation.Database.Upgrades
             // instance.
             string env = Environment.GetEnvironmentVariable("Do12dSUnicodeUpgrade");
             if (env == "0") {
-				_do_it = false;
+				_do_unicode_upgrade = false;
             }
         }
 
@@ -29,7 +29,7 @@ namespace ServerInstallation.Database.Upgrades
             try
             {
 				// When disabled, the version still counts as performed; no columns are converted.
-				if (!_do_it) {
+				if (!_do_unicode_upgrade) {
                     return;
                 }
                 // The foreign key to Contact is dropped before the contact id columns become
@@ -286,7 +286,7 @@ GO
         {
 			// Skipped under the same switch as PerformUpgrade, so the full-text columns stay as
 			// they were when the Unicode upgrade is off.
-			if (!_do_it) {
+			if (!_do_unicode_upgrade) {
                 return;
             }
             // Each column is removed from its full-text index, widened to nvarchar(max), then
