@@ -509,7 +509,7 @@ INSERT INTO EntityPermission (ServerID, TargetID, TargetServerID,  TargetType, E
 VALUES (1, 1, 1, @TargetType, @EntityID, @EntityServerID, 2, @PermissionID, 1, 0)";
 
                 comm = new SqlCommand(query, conn, trans);
-                comm.Parameters.AddWithValue("@TargetType", 19);
+                comm.Parameters.AddWithValue("@TargetType", (int)SecurityTargetType.Role);
                 comm.Parameters.AddWithValue("@EntityID", key.ID);
                 comm.Parameters.AddWithValue("@EntityServerID", key.ServerID);
                 comm.Parameters.AddWithValue("@PermissionID", permission_id);

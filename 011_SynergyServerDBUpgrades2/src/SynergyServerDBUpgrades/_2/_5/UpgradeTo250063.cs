@@ -133,7 +133,7 @@ INSERT INTO EntityPermission (ServerID, TargetID, TargetServerID,  TargetType, E
 VALUES (1, 1, 1, @TargetType, @EntityID, @EntityServerID, 2, @PermissionID, 1, 0)";
 
                 cmd = new SqlCommand(qry, conn, trans);
-                cmd.Parameters.AddWithValue("@TargetType", 19);
+                cmd.Parameters.AddWithValue("@TargetType", (int)SecurityTargetType.Role);
                 cmd.Parameters.AddWithValue("@EntityID", id.ID);
                 cmd.Parameters.AddWithValue("@EntityServerID", id.ServerID);
                 cmd.Parameters.AddWithValue("@PermissionID", permissionID);
