@@ -95,7 +95,7 @@ FROM FolderAccess
 
             comm = new SqlCommand(string.Format(query, tn), conn, trans);
             comm.ExecuteNonQuery();
-            MigrateFromTempTable(tn, 1, conn, trans);
+            MigrateFromTempTable(tn, (int)EntityType.Folder, conn, trans);
         }
 
         private void MigrateFileAccess(SqlConnection conn, SqlTransaction trans)
@@ -124,7 +124,7 @@ FROM FileAccess
 
             comm = new SqlCommand(string.Format(query, tn), conn, trans);
             comm.ExecuteNonQuery();
-            MigrateFromTempTable(tn, 9, conn, trans);
+            MigrateFromTempTable(tn, (int)EntityType.File, conn, trans);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ FROM ProjectAccess
 
             comm = new SqlCommand(string.Format(query, tn), conn, trans);
             comm.ExecuteNonQuery();
-            MigrateFromTempTable(tn, 0, conn, trans);
+            MigrateFromTempTable(tn, (int)EntityType.Project, conn, trans);
             
 
 
@@ -231,7 +231,7 @@ FROM CategoryAccess
             comm = new SqlCommand(string.Format(query, tn), conn, trans);
             comm.ExecuteNonQuery();
 
-            MigrateFromTempTable(tn, 24, conn, trans);
+            MigrateFromTempTable(tn, (int)EntityType.Category, conn, trans);
 
         }
 
@@ -261,7 +261,7 @@ FROM TDProjectAccess
             comm = new SqlCommand(string.Format(query, tn), conn, trans);
             comm.ExecuteNonQuery();
 
-            MigrateFromTempTable(tn, 16, conn, trans);
+            MigrateFromTempTable(tn, (int)EntityType.TDProject, conn, trans);
         }
 
         /// <summary>
