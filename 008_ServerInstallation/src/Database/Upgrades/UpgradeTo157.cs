@@ -1,4 +1,5 @@
 using System;
+using Contracts.Data;
 
 namespace ServerInstallation.Database.Upgrades
 {
@@ -32,7 +33,7 @@ GO
                 Executor.Execute(sqls[0], conn, trans);
                 // The stylesheet is loaded from the XSLTS folder of the install package and
                 // written in the same transaction as the schema changes.
-                Seeder.AddXSLT(6, "HTML", ".html", System.IO.Path.Combine(InstallerCommon.InstallerGlobals.PackagePath, "XSLTS", "10_6_html.xslt"), conn, trans);
+                Seeder.AddXSLT((int)SimpleReportType.IssuedFileRegistry, "HTML", ".html", System.IO.Path.Combine(InstallerCommon.InstallerGlobals.PackagePath, "XSLTS", "10_6_html.xslt"), conn, trans);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data.Odbc;
+using Contracts.Data;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
@@ -22,7 +23,7 @@ namespace ServerInstallation.Database.Upgrades
             {
                 // The stylesheet is read from the installer package, so the package path must be
                 // set before this runs.
-                Seeder.AddXSLT(7, "HTML", ".html", Path.Combine(InstallerGlobals.PackagePath, @"XSLTS\11_7_html.xslt"), conn, trans);
+                Seeder.AddXSLT((int)SimpleReportType.Project, "HTML", ".html", Path.Combine(InstallerGlobals.PackagePath, @"XSLTS\11_7_html.xslt"), conn, trans);
             }
             catch (Exception ex)
             {
