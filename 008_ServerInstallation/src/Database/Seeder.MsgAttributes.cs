@@ -1,5 +1,6 @@
 using System;
 using System.Data.Odbc;
+using Contracts.Data;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using ServerInstallation.Properties;
@@ -84,32 +85,32 @@ namespace ServerInstallation.Database
         /// </summary>
         private static void CreateMSGAttributes(OdbcConnection conn, OdbcTransaction trans)
         {
-            int attribute_id = InsertAttribute("To", 0, "The recipient of the email", conn, trans);
+            int attribute_id = InsertAttribute("To", (int)AttributeType.String, "The recipient of the email", conn, trans);
             int sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
-            attribute_id = InsertAttribute("Subject", 0, "The subject of the email", conn, trans);
+            attribute_id = InsertAttribute("Subject", (int)AttributeType.String, "The subject of the email", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
-            attribute_id = InsertAttribute("From Email", 0, "The sender's email address", conn, trans);
+            attribute_id = InsertAttribute("From Email", (int)AttributeType.String, "The sender's email address", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
-            attribute_id = InsertAttribute("From", 0, "The sender of an email", conn, trans);
+            attribute_id = InsertAttribute("From", (int)AttributeType.String, "The sender of an email", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
-            attribute_id = InsertAttribute("Sent Date", 3, "The sent date of the email", conn, trans);
+            attribute_id = InsertAttribute("Sent Date", (int)AttributeType.Date, "The sent date of the email", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
-            attribute_id = InsertAttribute("Attachments", 1, "Any files attached to an email", conn, trans);
+            attribute_id = InsertAttribute("Attachments", (int)AttributeType.Integer, "Any files attached to an email", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
 
             // Direction uses type 4 and is the only attribute here given enumeration items.
-            attribute_id = InsertAttribute("Direction", 4, "The direction of an email", conn, trans);
+            attribute_id = InsertAttribute("Direction", (int)AttributeType.Enum, "The direction of an email", conn, trans);
             sys_id = InsertSystemAttribute(attribute_id, 0, conn, trans);
             InsertSystemAttributeExtension(sys_id, "msg", conn, trans);
             // Items are keyed on the attribute ID, not the system link ID, even though the
