@@ -5,7 +5,7 @@ namespace Teigha.TG {
 
 /// <summary>
 /// The entry points of the SDK's native DGN library that the wrappers call and that neither
-/// TG_DbPINVOKE.cs nor TG_DbPINVOKE.2.cs declares.
+/// TG_DbPINVOKE.cs nor TG_DbPINVOKE.Ortg_Db.cs declares.
 /// </summary>
 partial class TG_DbPINVOKE {
   const string Lib = "TG_Db";

@@ -67,7 +67,7 @@ partial class TG_DbPINVOKE {
         overflowDelegate,
         systemExceptionDelegate
       );
-      // The Ortg_Db library takes its own two callbacks (TG_DbPINVOKE.2.cs).
+      // The Ortg_Db library takes its own two callbacks (TG_DbPINVOKE.Ortg_Db.cs).
       SWIGRegisterExceptionCallbacks_TG(applicationDelegate, argumentDelegate);
       // Gives native code a way to build managed strings, both from UTF-16 text and from a byte
       // buffer with a length.
