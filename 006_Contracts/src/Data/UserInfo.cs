@@ -65,8 +65,7 @@ namespace Contracts.Data
 
         public override int GetHashCode()
         {
-            object id = ID;
-            return id == null ? 0 : id.GetHashCode();
+            return ID == null ? 0 : ID.GetHashCode();
         }
     }
 }
