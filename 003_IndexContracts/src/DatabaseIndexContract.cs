@@ -174,8 +174,8 @@ namespace IndexContracts
 		string _table_name = "";
 
 		/// <summary>
-		/// Builds a global temp table with an ID, ServerID and ServerGUID column to receive search
-		/// results.
+		/// Builds a global temp table with an ID, ServerID, ServerGUID and Rank column to receive
+		/// search results.
 		/// </summary>
 		public static TempTable CreateResultTable(IDatabase db)
 		{
@@ -183,6 +183,7 @@ namespace IndexContracts
 			cols.Add("ID bigint NOT NULL");
 			cols.Add("ServerID int NOT NULL");
 			cols.Add("ServerGUID uniqueidentifier NOT NULL");
+			cols.Add("Rank real NULL");
 			return new TempTable(db, cols);
 		}
 		/// <summary>
@@ -269,10 +270,11 @@ namespace IndexContracts
 		{
 			// The "?" parameters are positional and must be added in the same order as the columns
 			// listed.
-			string insert_query = string.Format("INSERT INTO {0} (ID, ServerID,  Rank) VALUES (?, ?, ?)", TableName);
+			string insert_query = string.Format("INSERT INTO {0} (ID, ServerID, ServerGUID, Rank) VALUES (?, ?, ?, ?)", TableName);
 			IDBCommand look_up_in_temp_table_comm = _db.CreateCommand(insert_query);
 			look_up_in_temp_table_comm.AddParameter("?", entity_id.ID);
 			look_up_in_temp_table_comm.AddParameter("?", entity_id.ServerID);
+			look_up_in_temp_table_comm.AddParameter("?", entity_id.ServerGUID);
 			look_up_in_temp_table_comm.AddParameter("?", rank);
 			look_up_in_temp_table_comm.ExecuteNonQuery();
 		}

@@ -89,10 +89,10 @@ public class IndexContractsTests
         ms.Position = 0;
         Assert.Equal(name, ((TempTable)new DataContractSerializer(typeof(TempTable)).ReadObject(ms)).TableName);
         Assert.Equal(new[] {
-            "CreateCommand CREATE TABLE " + name + "(\r\nID bigint NOT NULL,\r\nServerID int NOT NULL,\r\nServerGUID uniqueidentifier NOT NULL\r\n)\r\n".Replace("\r\n", Environment.NewLine),
+            "CreateCommand CREATE TABLE " + name + "(\r\nID bigint NOT NULL,\r\nServerID int NOT NULL,\r\nServerGUID uniqueidentifier NOT NULL,\r\nRank real NULL\r\n)\r\n".Replace("\r\n", Environment.NewLine),
             "ExecuteNonQuery", "CommitChanges",
-            "CreateCommand INSERT INTO " + name + " (ID, ServerID,  Rank) VALUES (?, ?, ?)",
-            "AddParameter 42", "AddParameter 1", "AddParameter 0.5", "ExecuteNonQuery",
+            "CreateCommand INSERT INTO " + name + " (ID, ServerID, ServerGUID, Rank) VALUES (?, ?, ?, ?)",
+            "AddParameter 42", "AddParameter 1", "AddParameter 0f8fad5b-d9cb-469f-a165-70867728950e", "AddParameter 0.5", "ExecuteNonQuery",
             "CreateCommand DROP TABLE " + name, "ExecuteNonQuery" }, calls);
     }
 
