@@ -128,14 +128,18 @@ namespace Contracts {
 			}
 
 			/// <summary>
-			/// Loops because a single Stream.Read may return fewer bytes than asked.
+			/// Loops because a single Stream.Read may return fewer bytes than asked; a stream that
+			/// ends first throws IOException.
 			/// </summary>
 			public byte[] ReadBytes(int size) {
 				byte[] data = new byte[size];
 				int bytesRead = _stream.Read(data, 0, size);
 
-				while(bytesRead < size)
-					bytesRead += _stream.Read(data, bytesRead, size - bytesRead);
+				while(bytesRead < size) {
+					int read = _stream.Read(data, bytesRead, size - bytesRead);
+					if(read == 0) throw new IOException("No data is available on the stream!");
+					bytesRead += read;
+				}
 
 				return data;
 			}

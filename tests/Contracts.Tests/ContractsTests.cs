@@ -341,6 +341,9 @@ namespace Contracts.Tests
             Assert.Equal(new byte[] { 0, 8, 7, 0 }, buf);
             Assert.False(StreamHelper.ReadData(ms, buf, 0, 1, false));
             Assert.Throws<IOException>(() => StreamHelper.ReadData(new MemoryStream(new byte[1]), buf, 0, 2, true));
+            // a stream that ends part way through a value is an error, not an endless wait
+            var truncated = System.Threading.Tasks.Task.Run(() => new StreamHelper.BinaryReader(new MemoryStream(new byte[2])).ReadInt32());
+            Assert.IsType<IOException>(Assert.Throws<AggregateException>(() => truncated.Wait(5000)).InnerException);
         }
 
         [Fact]
