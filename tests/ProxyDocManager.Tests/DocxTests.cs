@@ -79,6 +79,22 @@ namespace ProxyDocManager.Tests
         }
 
         [Fact]
+        public void SubstitutePlainTextPlaceholders_reports_a_failed_reopen()
+        {
+            using (var h = Word())
+            {
+                string file = h.PathOf("letter.docx");
+                Documents.Docx(file, new[] { new[] { "Dear [Name]" } });
+                h.Open(file);
+                File.Delete(file);
+
+                var reply = h.Call("SubstitutePlainTextPlaceholders", w => { w.Write(1); w.Write("Name"); w.Write("Ann"); });
+                Assert.False(reply.ReadBoolean());
+                Assert.NotEmpty(reply.ReadString());
+            }
+        }
+
+        [Fact]
         public void Attribute_placeholder_becomes_a_field_that_FindAttributes_and_UpdateAttributes_use()
         {
             using (var h = Word())

@@ -798,9 +798,7 @@ namespace ProxyDocManager.Managers
             catch (Exception e)
             {
                 error_message = e.Message;
-                // This returns true even when an exception was raised, so callers must check
-                // error_message.
-                return true;
+                return false;
             }
         }
 
