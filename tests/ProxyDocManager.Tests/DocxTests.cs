@@ -27,11 +27,11 @@ namespace ProxyDocManager.Tests
             return Enumerable.Range(0, reply.ReadInt32()).Select(i => reply.ReadString()).ToList();
         }
 
-        internal static FilePlaceHolder Status(string value)
+        internal static FilePlaceHolder Status(string value, long id = 7)
         {
             return new FilePlaceHolder
             {
-                attribute = new AttributeInfo { name = "Status", attribute_id = new EntityID(7, 0, Server) },
+                attribute = new AttributeInfo { name = "Status", attribute_id = new EntityID(id, 0, Server) },
                 value = value
             };
         }
@@ -125,6 +125,23 @@ namespace ProxyDocManager.Tests
                     Assert.Equal(attribute.full_name, variable.Name.Value);
                     Assert.Equal("Final", variable.Val.Value);
                 }
+            }
+        }
+
+        [Fact]
+        public void Attribute_placeholder_with_an_id_beyond_int_is_found_by_FindAttributes()
+        {
+            using (var h = Word())
+            {
+                string file = h.PathOf("report.docx");
+                Documents.Docx(file, new[] { new[] { "State: [Status]." } });
+                h.Open(file);
+
+                h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(Status("Draft", 13560811172868)); });
+
+                var found = h.Call("FindAttributes");
+                Assert.Equal(1, found.ReadInt32());
+                Assert.Equal(13560811172868, found.ReadEmbeddedFileAttribute().attribute_id.ID);
             }
         }
 

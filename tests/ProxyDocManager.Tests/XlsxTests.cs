@@ -98,6 +98,23 @@ namespace ProxyDocManager.Tests
         }
 
         [Fact]
+        public void Attribute_placeholder_with_an_id_beyond_int_is_found_by_FindAttributes()
+        {
+            using (var h = Excel())
+            {
+                string file = h.PathOf("book.xlsx");
+                Documents.Xlsx(file, new[] { new[] { "[Status]" } });
+                h.Open(file);
+
+                h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(DocxTests.Status("Draft", 13560811172868)); });
+
+                var found = h.Call("FindAttributes");
+                Assert.Equal(1, found.ReadInt32());
+                Assert.Equal(13560811172868, found.ReadEmbeddedFileAttribute().attribute_id.ID);
+            }
+        }
+
+        [Fact]
         public void Attribute_substituted_again_in_a_later_call_keeps_one_defined_name()
         {
             using (var h = Excel())

@@ -753,9 +753,9 @@ namespace ProxyDocManager.Managers
             var server_id = details[details.Length - 2];
             var guid_part = details[details.Length - 1];
 
-            int id;
+            long id;
 
-            if (!int.TryParse(server_id, out id))
+            if (!long.TryParse(server_id, out id))
             {
                 return null;
             }

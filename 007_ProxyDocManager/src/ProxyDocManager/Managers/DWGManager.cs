@@ -578,8 +578,7 @@ namespace ProxyDocManager.Managers
 
 		/// <summary>
 		/// The last two '_' parts are the id and the GUID, so at least four parts are needed. An id
-		/// that is not a valid int (for example, too large) returns null, and the property is
-		/// skipped.
+		/// that isn't a number returns null, and the property is skipped.
 		/// </summary>
 		private EntityID GetIDFromName(string name)
 		{
@@ -590,8 +589,8 @@ namespace ProxyDocManager.Managers
 			var id_str = split[split.Length - 2];
 			var guid_str = split[split.Length - 1];
 
-			int id = 0;
-			if (!int.TryParse(id_str, out id))
+			long id = 0;
+			if (!long.TryParse(id_str, out id))
 				return null;
 
 			Guid guid;

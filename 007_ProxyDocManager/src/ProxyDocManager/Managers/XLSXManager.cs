@@ -582,8 +582,8 @@ namespace ProxyDocManager.Managers
                 }                
             }
             string num = parts[parts.Length - 6];
-            int num_out;
-            if (!int.TryParse(num, out num_out))
+            long num_out;
+            if (!long.TryParse(num, out num_out))
             {
                 return null;
             }
