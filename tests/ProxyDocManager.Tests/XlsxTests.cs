@@ -38,23 +38,24 @@ namespace ProxyDocManager.Tests
         }
 
         [Fact]
-        public void SubstitutePlainTextPlaceholders_replaces_the_cell_and_EndSave_writes_it()
+        public void SubstitutePlainTextPlaceholders_replaces_the_placeholder_and_EndSave_writes_it()
         {
             using (var h = Excel())
             {
                 string file = h.PathOf("book.xlsx");
                 string saved = h.PathOf("saved.xlsx");
-                Documents.Xlsx(file, new[] { new[] { "Client: [Client]", "[Other]" } });
+                Documents.Xlsx(file, new[] { new[] { "Client: [Client]", "[Other]", "[Client] of [Town]" } });
                 h.Open(file);
 
-                var reply = h.Call("SubstitutePlainTextPlaceholders", w => { w.Write(1); w.Write("Client"); w.Write("Acme"); });
+                var reply = h.Call("SubstitutePlainTextPlaceholders", w => { w.Write(2); w.Write("Client"); w.Write("Acme"); w.Write("Town"); w.Write("Leeds"); });
                 Assert.True(reply.ReadBoolean());
                 h.Call("EndSave", w => w.Write(saved));
 
                 using (var doc = SpreadsheetDocument.Open(saved, false))
                 {
-                    Assert.Equal("Acme", CellOf(doc, "A1").InnerText);
+                    Assert.Equal("Client: Acme", CellOf(doc, "A1").InnerText);
                     Assert.Equal("[Other]", CellOf(doc, "B1").InnerText);
+                    Assert.Equal("Acme of Leeds", CellOf(doc, "C1").InnerText);
                 }
             }
         }

@@ -621,8 +621,8 @@ namespace ProxyDocManager.Managers
                             {
                                 continue;
                             }
-                            // A matched placeholder replaces the whole cell value, not only the
-                            // bracketed text. Scanning continues over the original string.
+                            // A matched placeholder replaces only its bracketed text in the cell
+                            // value. Scanning continues over the original string.
                             int index = val.ToString().IndexOf("[");
                             while (index >= 0)
                             {
@@ -634,7 +634,7 @@ namespace ProxyDocManager.Managers
                                 string placeholder = val.Substring(index + 1, end_index - index - 1);
                                 if (place_holders.ContainsKey(placeholder))
                                 {
-                                    cell.Value = place_holders[placeholder];
+                                    cell.Value = cell.Value.ToString().Replace("[" + placeholder + "]", place_holders[placeholder]);
                                 }
                                 index = val.IndexOf("[", end_index);
                             }
