@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Contracts.Data;
+using Contracts.Serialization;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
@@ -158,6 +159,21 @@ namespace ProxyDocManager.Tests
                     var link = doc.WorkbookPart.ExternalWorkbookParts.Single().ExternalRelationships.Single();
                     Assert.Equal("Calretia://5_" + Server, link.Uri.OriginalString);
                 }
+            }
+        }
+
+        [Fact]
+        public void UpdateReferencedFiles_reports_a_value_that_is_not_a_uri()
+        {
+            using (var h = Excel())
+            {
+                string file = h.PathOf("linked.xlsx");
+                Documents.Xlsx(file, new[] { new[] { "x" } }, link: "file:///C:/Data/Other.xlsx");
+                h.Open(file);
+
+                byte[] frame = h.Send("UpdateReferencedFiles", w => { w.Write(1); w.Write("file:///C:/Data/Other.xlsx"); w.Write(@"Data\Other.xlsx"); });
+
+                Assert.False(new SerializingBinaryReader(new MemoryStream(frame)).ReadBoolean());
             }
         }
 

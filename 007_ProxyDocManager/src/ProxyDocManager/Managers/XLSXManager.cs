@@ -445,7 +445,7 @@ namespace ProxyDocManager.Managers
             }
             catch (Exception ex)
             {
-                //bad
+                throw;
             }
             finally
             {
