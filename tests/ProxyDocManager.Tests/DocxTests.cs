@@ -27,11 +27,11 @@ namespace ProxyDocManager.Tests
             return Enumerable.Range(0, reply.ReadInt32()).Select(i => reply.ReadString()).ToList();
         }
 
-        internal static FilePlaceHolder Status(string value, long id = 7)
+        internal static FilePlaceHolder Status(string value)
         {
             return new FilePlaceHolder
             {
-                attribute = new AttributeInfo { name = "Status", attribute_id = new EntityID(id, 0, Server) },
+                attribute = new AttributeInfo { name = "Status", attribute_id = new EntityID(13560811172868, 0, Server) },
                 value = value
             };
         }
@@ -109,8 +109,8 @@ namespace ProxyDocManager.Tests
                 var found = h.Call("FindAttributes");
                 Assert.Equal(1, found.ReadInt32());
                 var attribute = found.ReadEmbeddedFileAttribute();
-                Assert.Equal("SynergyAttribute_Status_7_" + Server, attribute.full_name);
-                Assert.Equal(7, attribute.attribute_id.ID);
+                Assert.Equal("SynergyAttribute_Status_13560811172868_" + Server, attribute.full_name);
+                Assert.Equal(13560811172868, attribute.attribute_id.ID);
                 Assert.Equal("Status", attribute.property);
                 Assert.Equal("Draft", attribute.value);
 
@@ -128,22 +128,6 @@ namespace ProxyDocManager.Tests
             }
         }
 
-        [Fact]
-        public void Attribute_placeholder_with_an_id_beyond_int_is_found_by_FindAttributes()
-        {
-            using (var h = Word())
-            {
-                string file = h.PathOf("report.docx");
-                Documents.Docx(file, new[] { new[] { "State: [Status]." } });
-                h.Open(file);
-
-                h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(Status("Draft", 13560811172868)); });
-
-                var found = h.Call("FindAttributes");
-                Assert.Equal(1, found.ReadInt32());
-                Assert.Equal(13560811172868, found.ReadEmbeddedFileAttribute().attribute_id.ID);
-            }
-        }
 
         [Fact]
         public void References_are_found_managed_and_updated()
@@ -174,7 +158,7 @@ namespace ProxyDocManager.Tests
             using (var h = Word())
             {
                 string file = h.PathOf("fields.docx");
-                string status = "SynergyAttribute_Status_7_" + Server, owner = "SynergyAttribute_Owner_8_" + Server;
+                string status = "SynergyAttribute_Status_13560811172868_" + Server, owner = "SynergyAttribute_Owner_8_" + Server;
                 Documents.Docx(file, new[] { new[] { "x" } });
                 using (var doc = WordprocessingDocument.Open(file, true))
                     doc.MainDocumentPart.Document.Body.Append(

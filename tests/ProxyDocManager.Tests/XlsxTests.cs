@@ -77,9 +77,9 @@ namespace ProxyDocManager.Tests
                 var found = h.Call("FindAttributes");
                 Assert.Equal(1, found.ReadInt32());
                 var attribute = found.ReadEmbeddedFileAttribute();
-                string name = "SynergyAttribute_Status_7_" + Server.ToString().Replace("-", "_");
+                string name = "SynergyAttribute_Status_13560811172868_" + Server.ToString().Replace("-", "_");
                 Assert.Equal(name, attribute.full_name);
-                Assert.Equal(7, attribute.attribute_id.ID);
+                Assert.Equal(13560811172868, attribute.attribute_id.ID);
                 Assert.Equal(Server, attribute.attribute_id.ServerGUID);
                 Assert.Equal("Draft", attribute.value);
 
@@ -99,22 +99,6 @@ namespace ProxyDocManager.Tests
             }
         }
 
-        [Fact]
-        public void Attribute_placeholder_with_an_id_beyond_int_is_found_by_FindAttributes()
-        {
-            using (var h = Excel())
-            {
-                string file = h.PathOf("book.xlsx");
-                Documents.Xlsx(file, new[] { new[] { "[Status]" } });
-                h.Open(file);
-
-                h.Call("SubstituteAttributePlaceholders", w => { w.Write(1); w.Write(DocxTests.Status("Draft", 13560811172868)); });
-
-                var found = h.Call("FindAttributes");
-                Assert.Equal(1, found.ReadInt32());
-                Assert.Equal(13560811172868, found.ReadEmbeddedFileAttribute().attribute_id.ID);
-            }
-        }
 
         [Fact]
         public void Attribute_substituted_again_in_a_later_call_keeps_one_defined_name()
