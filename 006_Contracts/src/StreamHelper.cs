@@ -128,18 +128,15 @@ namespace Contracts {
 			}
 
 			/// <summary>
-			/// Loops because a single Stream.Read may return fewer bytes than asked; a stream that
-			/// ends first throws IOException.
+			/// A single Stream.Read may return fewer bytes than asked, so ReadData reads the rest; a
+			/// stream that ends first throws IOException.
 			/// </summary>
 			public byte[] ReadBytes(int size) {
 				byte[] data = new byte[size];
 				int bytesRead = _stream.Read(data, 0, size);
 
-				while(bytesRead < size) {
-					int read = _stream.Read(data, bytesRead, size - bytesRead);
-					if(read == 0) throw new IOException("No data is available on the stream!");
-					bytesRead += read;
-				}
+				if(bytesRead < size)
+					ReadData(_stream, data, bytesRead, size - bytesRead, true);
 
 				return data;
 			}
